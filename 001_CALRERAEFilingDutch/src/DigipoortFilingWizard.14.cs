@@ -1,0 +1,388 @@
+using System;
+
+using System.Text;
+using System.IO;
+using System.Resources;
+using System.Security;
+using System.Data;
+
+using ActiproSoftware.Wizard;
+using System.Threading;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using CALRERA.EFiling.CommonXbrlValidator;
+using System.ServiceModel;
+using AbacusServer;
+
+namespace CALRERA.EFiling.Dutch
+{
+    public partial class DigipoortFilingWizard : WizardDialogForm
+    {
+        #region Class Methods
+        /// <summary>
+        /// Going back from file selection skips the certificate page and returns to the welcome
+        /// page unless registration management is ticked; when it is ticked, the wizard's default
+        /// back navigation applies.
+        /// </summary>
+        private void wizard_FileSelectionPage_BackButtonClick(object sender, WizardPageCancelEventArgs e)
+        {
+            if (!this.chkMngRegistration.Checked)
+            {
+                this.Wizard.SelectedPage = this.wizard_WelcomePage;
+            }
+        }
+
+        private void wizard_ErrorStatusPage_Load(object sender, EventArgs e)
+        {
+            // The status text stores line breaks as "~". They are turned into real new lines
+            // before display, and an empty or null status is left as it is.
+            this.eFiler.sEfileStatus = !string.IsNullOrEmpty(this.eFiler.sEfileStatus) ? this.eFiler.sEfileStatus.Replace("~", Environment.NewLine) : this.eFiler.sEfileStatus;
+            this.txtFileRetunErrors.SuspendLayout();
+            this.txtFileRetunErrors.Text = this.eFiler.sEfileStatus;
+            this.txtFileRetunErrors.ResumeLayout();
+        }
+ 
+        /// <summary>
+        /// Sets the caption of the Next button for the page about to be shown. Each caption starts
+        /// with an English default and is overridden by the spreadsheet value only when
+        /// localization is on and the cell is not empty.
+        /// </summary>
+        private void Wizard_SelectionChanging(object sender, WizardPageCancelEventArgs e)
+        {
+            string strFinishButtonLabel = "Submit";
+            string strWizardSubmissionButtonLabel = "Finish";
+            string strSubmissionButtonLabel = "Next >";
+
+            if (this._nIsLocalizationRequired == 1)
+            {
+                // The application symbol is part of every cell reference below, for example
+                // "GETCELLVALUE(&:<symbol>:EGOV:WIZARD_BUTTON_SUBMIT)".
+                string symbolName = this._abacusApplication.Evaluate("+APPLICATION");
+                string strLabel = string.Empty;
+                strLabel = this._abacusApplication.Evaluate("GETCELLVALUE(&:" + symbolName + ":EGOV:WIZARD_BUTTON_SUBMIT)"); 
+                strFinishButtonLabel = !string.IsNullOrEmpty(strLabel) ? strLabel : strFinishButtonLabel;
+                // In validation-only mode the caption is always "Validate", replacing any
+                // localized submit label. This check sits inside the localization branch, so
+                // without localization the caption stays "Submit".
+                if (this.rdbValidationOnly.Checked)
+                {
+                    strFinishButtonLabel = "Validate";
+                }
+
+                strLabel = this._abacusApplication.Evaluate("GETCELLVALUE(&:" + symbolName + ":EGOV:WIZARD_BUTTON_FINISH)"); 
+                strWizardSubmissionButtonLabel = !string.IsNullOrEmpty(strLabel) ? strLabel : strWizardSubmissionButtonLabel;
+
+                strLabel = this._abacusApplication.Evaluate("GETCELLVALUE(&:" + symbolName + ":EGOV:WIZARD_BUTTON_NEXT)"); 
+                strSubmissionButtonLabel = !string.IsNullOrEmpty(strLabel) ? strLabel : strSubmissionButtonLabel;
+            }
+
+            if (e.Page == this.wizard_FileSelectionPage)
+            {
+                this.Wizard.NextButtonText = strFinishButtonLabel;
+            }
+            else if (e.Page == this.wizard_SuccessStatusPage || e.Page == this.wizard_ErrorStatusPage)
+            {
+                this.Wizard.NextButtonText = strWizardSubmissionButtonLabel;
+                // On the result pages Enter is mapped to the Cancel button.
+                this.Wizard.FormAcceptButton = ActiproSoftware.Wizard.WizardAcceptButtonDefault.CancelButton;
+            }
+            else
+            {
+                this.Wizard.NextButtonText = strSubmissionButtonLabel;
+            }
+        }
+
+        private void wizard_SuccessStatusPage_Load(object sender, EventArgs e)
+        {
+            // The status is normalised here as on the error page, and the normalised text is
+            // written back into eFiler.sEfileStatus.
+            this.eFiler.sEfileStatus = !string.IsNullOrEmpty(this.eFiler.sEfileStatus) ? this.eFiler.sEfileStatus.Replace("~", Environment.NewLine) : this.eFiler.sEfileStatus;
+            this.lblSuccessPageText.SuspendLayout();
+            this.lblSuccessPageText.Text = this.sSuccessPageText;
+            this.txtSuccessMsg.Text = this.eFiler.sEfileStatus;
+            this.lblSuccessPageText.ResumeLayout();
+            // Cancel is disabled once a result is shown, so the only way out is the Finish button,
+            // which closes the form.
+            this.Wizard.CancelButtonEnabled = false;
+        }
+
+        private void wizard_FileSelectionPage_Load(object sender, EventArgs e)
+        {
+            // Clears the shared wait-cursor flag once the file selection page has loaded.
+            OctComputation.bWaitCursor = false;
+            this.rdbSubmitReturns.Checked = true;
+        }
+
+        private void wizard_SuccessStatusPage_NextButtonClick(object sender, WizardPageCancelEventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            // Sleeps on the UI thread for 2 seconds before closing, so the wait cursor stays
+            // visible and the form does not respond during that time.
+            Thread.Sleep(2000);
+            Cursor.Current = Cursors.Default;
+            this.Close();
+        }
+        private void wizard_ErrorStatusPage_NextButtonClick(object sender, WizardPageCancelEventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            Thread.Sleep(2000);
+            Cursor.Current = Cursors.Default;
+            this.Close();
+        }
+        private void wizard_CertficateFileSelectionPage_Enter(object sender, EventArgs e)
+        {
+            string strKeyName;
+            string strValue;
+            string strConfigSection = "DigipoortAuthentication";
+            // This buffer of 1024 spaces receives GetPrivateProfileString output. Trailing spaces
+            // are trimmed afterwards, and a result equal to "\0" is read as "no CompanyURL key".
+            string sUtilityName = new string(' ', 1024);
+
+            if (this.chkTestSubmission.Checked)
+            {
+                // Test submissions read and write a separate section of the settings file.
+                strConfigSection = "DigipoortAuthenticationTest";
+            }
+              strKeyName = this._resourceManager.GetString("DIGIPOORT_CONFIG_FILE_NAME");
+            this._iniFilePath = this._localFolderPath + "\\" + strKeyName;
+            strValue = this._appDataPath + "\\" + strKeyName;
+            // Prefers the settings file in the local folder, then the copy under the app-data
+            // path. If neither exists, the local path is kept so that a later save creates the
+            // file there.
+            this._iniFilePath = System.IO.File.Exists(this._iniFilePath) ? this._iniFilePath : System.IO.File.Exists(strValue) ? strValue : this._iniFilePath;
+            GetPrivateProfileString(strConfigSection, "CompanyURL", "", sUtilityName, 1024, this._iniFilePath);
+            strValue = sUtilityName.TrimEnd(' ');
+            // When the section has a CompanyURL, all fields are loaded from the file. Otherwise
+            // they are filled with test defaults or the values already held by eFiler.
+            if (!string.Equals(strValue, "\0"))
+            {
+                InitWithConfigValues(strConfigSection);
+            }
+            else
+            {
+                if (chkTestSubmission.Checked)
+                {
+                    txtCompanyUrl.Text = "www.testcompany.example";
+                    txtAuthorizationURL.Text = "http://geenausp.nl";
+                    txtCertificatePassword.Text = "<CERTIFICATE_PASSWORD>";
+                    txtCertificateFileName.Text = "C:\\DigiK-testcert_FINAL.p12";
+                }
+                else
+                {
+                    txtCompanyUrl.Text = eFiler.CompanyUrl;
+                    txtAuthorizationURL.Text = "http://geenausp.nl";
+                    txtCertificatePassword.Text = eFiler.CertPassword;
+                    txtCertificateFileName.Text = eFiler.CertficatePath;
+                }
+            }
+        }
+
+        private void wizard_CertficateFileSelectionPage_NextButtonClick(object sender, WizardPageCancelEventArgs e)
+        {
+            string sMissDetails = string.Empty;
+            string strLabel = string.Empty;
+            string strWeekDays = string.Empty;
+
+            // A wait cursor means a previous click is still being processed, so the repeated click
+            // is ignored.
+            if (Cursor.Current == Cursors.WaitCursor)
+            {
+                return;
+            }
+            Cursor.Current = Cursors.WaitCursor;
+
+            // Each field is checked in turn. Valid values go into eFiler, and the label of each
+            // missing field is added to one list so the user sees every gap at once. The password
+            // is not trimmed, so spaces in it are kept.
+            if (!string.IsNullOrEmpty(this.txtCompanyUrl.Text.Trim()))
+            {
+                this.eFiler.CompanyUrl = this.txtCompanyUrl.Text.Trim();
+            }
+            else
+            {
+                strLabel = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("AUTHENTICATION_LBL_URL") ? OctComputation.StringDictionary["AUTHENTICATION_LBL_URL"] : this._resourceManager.GetString("COMPANY_URL");
+                sMissDetails += strLabel + Environment.NewLine;
+            }
+            if (!string.IsNullOrEmpty(this.txtAuthorizationURL.Text.Trim()))
+            {
+                this.eFiler.AuthorizationURL = this.txtAuthorizationURL.Text.Trim();
+            }
+            else
+            {
+                strLabel = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("AUTHENTICATION_LBL_AUTH_URL") ? OctComputation.StringDictionary["AUTHENTICATION_LBL_AUTH_URL"] : this._resourceManager.GetString("AUTHORIZATION_URL");
+                sMissDetails += strLabel + Environment.NewLine;
+            }
+            // The certificate counts as missing if the path is blank or if the file does not
+            // exist.
+            if (!string.IsNullOrEmpty(this.txtCertificateFileName.Text.Trim()) && System.IO.File.Exists(this.txtCertificateFileName.Text.Trim()))
+            {
+                this.eFiler.CertficatePath = this.txtCertificateFileName.Text.Trim();
+            }
+            else
+            {
+                strLabel = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("AUTHENTICATION_LBL_CERT_FILE") ? OctComputation.StringDictionary["AUTHENTICATION_LBL_CERT_FILE"] : this._resourceManager.GetString("CERTIFICATE_FILE");
+                sMissDetails += strLabel + Environment.NewLine;
+            }
+            if (!string.IsNullOrEmpty(this.txtCertificatePassword.Text))
+            {
+                this.eFiler.CertPassword = this.txtCertificatePassword.Text;
+            }
+            else
+            {
+                strLabel = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("AUTHENTICATION_LBL_CERT_PSWRD") ? OctComputation.StringDictionary["AUTHENTICATION_LBL_CERT_PSWRD"] : this._resourceManager.GetString("CERTFICATE_PSWRD");
+                sMissDetails += strLabel + Environment.NewLine;
+            }
+
+            if (!string.IsNullOrEmpty(sMissDetails))
+            {
+                strLabel = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("FILL_NOTIFICATION") ? OctComputation.StringDictionary["FILL_NOTIFICATION"] : this._resourceManager.GetString("FILL_NOTIFICATION");
+                MessageBox.Show(strLabel + Environment.NewLine + Environment.NewLine + sMissDetails);
+                // Any missing field sends the user back to the welcome page without saving
+                // anything.
+                this.Wizard.SelectedPage = this.wizard_WelcomePage;
+                Cursor.Current = Cursors.Default;
+                return;
+            }
+
+            string strKeyName;
+            string strConfigSection = "DigipoortAuthentication";
+            string sUtilityName = new string(' ', 1024);
+
+            if (chkTestSubmission.Checked)
+            {
+                strConfigSection = "DigipoortAuthenticationTest";
+            }
+            else
+            {
+                strConfigSection = "DigipoortAuthentication";
+            }
+            
+            GetPrivateProfileString(strConfigSection, "CompanyURL", "", sUtilityName, 1024, this._iniFilePath);
+            strKeyName = sUtilityName.TrimEnd(' ');
+            // Settings are written only when the section has no CompanyURL yet or when
+            // registration management is ticked. A failed save is reported, but the wizard
+            // continues.
+            if (string.Equals(strKeyName, "\0") || this.chkMngRegistration.Checked)
+            {
+                if (!this.SaveAuthenticationdetailsToINIFile(strConfigSection))
+                {
+                    MessageBox.Show(this._resourceManager.GetString("CONFIG_FILE_SAVE_FAILED1"));
+                    Cursor.Current = Cursors.Default;
+                }
+            }
+
+            if (this.rdbCheckEFileStatus.Checked)
+            {
+                string sTransactionNumber = string.Empty;
+                string sCaseId = string.Empty;
+                // The path is set to a single space rather than empty; it is replaced below if the
+                // SYS$EFILE sheet exists.
+                this.eFiler.XbrlFilePath = " ";
+                strLabel = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("COMPUTATION_EFILE_ONCE") ? OctComputation.StringDictionary["COMPUTATION_EFILE_ONCE"] : this._resourceManager.GetString("COMPUTATION_EFILE_ONCE");
+
+                // A status check needs the SYS$EFILE sheet and its KENMERK reference from an
+                // earlier submission. Without them, the "file once first" message is shown.
+                if (this._abacusApplication.Evaluate("SHEETEXISTS(:[@]:, \"SYS$EFILE\")") != 0)
+                {
+                    sTransactionNumber = this._abacusApplication.Evaluate("SYS$EFILE:KENMERK");
+                    this.eFiler.XbrlFilePath = this._abacusApplication.Evaluate("SYS$EFILE:LATESTSUBMISSIONXML");
+                    // sCaseId is filled with the SUCCESS_MSG resource text, not with a case
+                    // number.
+                    sCaseId = this._resourceManager.GetString("SUCCESS_MSG");
+                    if (string.IsNullOrEmpty(sTransactionNumber))
+                    {
+                        this.eFiler.sEfileStatus = strLabel + Environment.NewLine;
+                        this.Wizard.SelectedPage = this.wizard_FileSelectionPage;
+                        Cursor.Current = Cursors.Default;
+                        return;
+                    }
+                }
+                else
+                {
+                    this.eFiler.sEfileStatus = strLabel + Environment.NewLine;
+                    this.Wizard.SelectedPage = this.wizard_SuccessStatusPage;
+                    Cursor.Current = Cursors.Default;
+                    return;
+                }
+                // On success the prelim assessments page is shown. On failure the status page is
+                // shown, and unless an acknowledgement error was already recorded, the
+                // service-failed and gateway-busy texts are placed before any existing status,
+                // joined by "or".
+                bool bFileChk = this.PopulateSYSEFileSched(sTransactionNumber, sCaseId, this.eFiler.XbrlFilePath);
+                if (bFileChk)
+                {
+                    this.eFiler.sEfileStatus = string.IsNullOrEmpty(this.eFiler.sEfileStatus) ? "" : this.eFiler.sEfileStatus.Replace("~", Environment.NewLine);
+                    this.Wizard.SelectedPage = this.wizard_PrelimAssessmentsPage;
+                }
+                else
+                {
+
+                    if (this.eFiler.bSubmsnAcknnldgmntGenError == false)
+                    {
+                        strLabel = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("STATUS_SERVICE_FAILED") ? OctComputation.StringDictionary["STATUS_SERVICE_FAILED"] : this._resourceManager.GetString("STATUS_SERVICE_FAILED");
+                        strWeekDays = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("STATUS_GATEWAY_BUSY") ? OctComputation.StringDictionary["STATUS_GATEWAY_BUSY"] : this._resourceManager.GetString("STATUS_GATEWAY_BUSY");
+                        this.eFiler.sEfileStatus = string.IsNullOrEmpty(this.eFiler.sEfileStatus) ? "" : "or" + Environment.NewLine + Environment.NewLine + this.eFiler.sEfileStatus;
+                        this.eFiler.sEfileStatus = strLabel + Environment.NewLine + Environment.NewLine + strWeekDays + Environment.NewLine + Environment.NewLine + this.eFiler.sEfileStatus;
+                    }
+                    this.Wizard.SelectedPage = this.wizard_SuccessStatusPage;
+                }
+                Cursor.Current = Cursors.Default;
+            }
+            else if (this._nWizardMode == 1)
+            {
+                this.Wizard.SelectedPage = this.wizard_FileSelectionPage;
+            }
+            else if (this._nWizardMode == 3)
+            {
+                this.Wizard.SelectedPage = this.wizard_TaxAssessmentPage;
+            }
+            else if (this._nWizardMode == 4)
+            {
+                this.Wizard.SelectedPage = this.wizard_UitStelPage;
+            }
+            else
+            {
+                this.Wizard.SelectedPage = this.wizard_CertficateFileSelectionPage;
+                
+            }
+            Cursor.Current = Cursors.Default;
+        }
+
+        private void CertificateBrowseButtonClick(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog1 = new OpenFileDialog();
+            openFileDialog1.InitialDirectory = @"c:\";
+
+            openFileDialog1.Filter = "cer files (*.p12)|*.p12";
+
+            openFileDialog1.RestoreDirectory = true;
+
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                txtCertificateFileName.Text = openFileDialog1.FileName;
+            }
+
+            // Next is re-enabled whenever a file name is present, even when the dialog was
+            // cancelled and the earlier name remains.
+            if (!string.IsNullOrEmpty(txtCertificateFileName.Text))
+            {
+                Wizard.NextButtonEnabled = true;
+            }
+        }
+
+        private void wizard_CertficateFileSelectionPage_BackButtonClick(object sender, WizardPageCancelEventArgs e)
+        {
+           
+        }
+
+       
+
+        private void wizard_CertficateFileSelectionPage_Load(object sender, EventArgs e)
+        {
+        }
+
+        
+   
+        #endregion Class Methods
+    }
+}

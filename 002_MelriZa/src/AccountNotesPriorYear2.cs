@@ -1,0 +1,30 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace MelriZa {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/ct1/v5/")]
+    public partial class AccountNotesPriorYear2 {
+        
+        private boolean pradjustField;
+        
+        public AccountNotesPriorYear2() {
+            this.pradjustField = boolean.@false;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(boolean.@false)]
+        public boolean pradjust {
+            get {
+                return this.pradjustField;
+            }
+            set {
+                this.pradjustField = value;
+            }
+        }
+    }
+}

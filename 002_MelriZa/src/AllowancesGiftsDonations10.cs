@@ -1,0 +1,82 @@
+namespace MelriZa {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v13/")]
+    public partial class AllowancesGiftsDonations10 {
+        private string approvedbodiesField;
+
+        private string approvedbodiesspouseField;
+
+        private string approvedsportbodiesField;
+
+        private string approvedsportbodiesspouseField;
+
+        private string approvedcharitiesField;
+
+        private string approvedcharitiesspouseField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string approvedbodies {
+            get {
+                return this.approvedbodiesField;
+            }
+            set {
+                this.approvedbodiesField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string approvedbodiesspouse {
+            get {
+                return this.approvedbodiesspouseField;
+            }
+            set {
+                this.approvedbodiesspouseField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string approvedsportbodies {
+            get {
+                return this.approvedsportbodiesField;
+            }
+            set {
+                this.approvedsportbodiesField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string approvedsportbodiesspouse {
+            get {
+                return this.approvedsportbodiesspouseField;
+            }
+            set {
+                this.approvedsportbodiesspouseField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string approvedcharities {
+            get {
+                return this.approvedcharitiesField;
+            }
+            set {
+                this.approvedcharitiesField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string approvedcharitiesspouse {
+            get {
+                return this.approvedcharitiesspouseField;
+            }
+            set {
+                this.approvedcharitiesspouseField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace MelriZa {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v9/")]
+    public partial class AllowancesHealthInsurance6 {
+        
+        private string amthealthselfField;
+        
+        private string amthealthspouseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amthealthself {
+            get {
+                return this.amthealthselfField;
+            }
+            set {
+                this.amthealthselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amthealthspouse {
+            get {
+                return this.amthealthspouseField;
+            }
+            set {
+                this.amthealthspouseField = value;
+            }
+        }
+    }
+}

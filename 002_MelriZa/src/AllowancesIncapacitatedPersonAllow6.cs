@@ -1,0 +1,38 @@
+namespace MelriZa {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v9/")]
+    public partial class AllowancesIncapacitatedPersonAllow6 {
+        
+        private string incappersonallowField;
+        
+        private string incappersonallowspouseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string incappersonallow {
+            get {
+                return this.incappersonallowField;
+            }
+            set {
+                this.incappersonallowField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string incappersonallowspouse {
+            get {
+                return this.incappersonallowspouseField;
+            }
+            set {
+                this.incappersonallowspouseField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+namespace MelriZa {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v9/")]
+    public partial class AllowancesOccupierRelief6 {
+        
+        private boolean indicatepropincentiveselfField;
+        
+        private boolean indicatepropincentivespouseField;
+        
+        private string occupierreliefselfField;
+        
+        private string occupierreliefspouseField;
+        
+        public AllowancesOccupierRelief6() {
+            this.indicatepropincentiveselfField = boolean.@false;
+            this.indicatepropincentivespouseField = boolean.@false;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(boolean.@false)]
+        public boolean indicatepropincentiveself {
+            get {
+                return this.indicatepropincentiveselfField;
+            }
+            set {
+                this.indicatepropincentiveselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(boolean.@false)]
+        public boolean indicatepropincentivespouse {
+            get {
+                return this.indicatepropincentivespouseField;
+            }
+            set {
+                this.indicatepropincentivespouseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string occupierreliefself {
+            get {
+                return this.occupierreliefselfField;
+            }
+            set {
+                this.occupierreliefselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string occupierreliefspouse {
+            get {
+                return this.occupierreliefspouseField;
+            }
+            set {
+                this.occupierreliefspouseField = value;
+            }
+        }
+    }
+}

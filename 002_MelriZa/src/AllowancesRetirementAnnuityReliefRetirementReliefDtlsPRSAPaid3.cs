@@ -1,0 +1,103 @@
+namespace MelriZa {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v9/")]
+    public partial class AllowancesRetirementAnnuityReliefRetirementReliefDtlsPRSAPaid3 {
+        
+        private string amtprsapaidField;
+        
+        private string amtprsapaidpriorField;
+        
+        private string amtprsapaidnextField;
+        
+        private string totalprsaclaimedField;
+        
+        private string prsacondedempField;
+        
+        private string prsaconmadeempField;
+        
+        private string prsaconprsaprovField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amtprsapaid {
+            get {
+                return this.amtprsapaidField;
+            }
+            set {
+                this.amtprsapaidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amtprsapaidprior {
+            get {
+                return this.amtprsapaidpriorField;
+            }
+            set {
+                this.amtprsapaidpriorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amtprsapaidnext {
+            get {
+                return this.amtprsapaidnextField;
+            }
+            set {
+                this.amtprsapaidnextField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string totalprsaclaimed {
+            get {
+                return this.totalprsaclaimedField;
+            }
+            set {
+                this.totalprsaclaimedField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string prsacondedemp {
+            get {
+                return this.prsacondedempField;
+            }
+            set {
+                this.prsacondedempField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string prsaconmadeemp {
+            get {
+                return this.prsaconmadeempField;
+            }
+            set {
+                this.prsaconmadeempField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string prsaconprsaprov {
+            get {
+                return this.prsaconprsaprovField;
+            }
+            set {
+                this.prsaconprsaprovField = value;
+            }
+        }
+    }
+}

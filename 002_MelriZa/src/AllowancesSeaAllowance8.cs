@@ -1,0 +1,85 @@
+namespace MelriZa
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v11/")]
+    public class AllowancesSeaAllowance8 {
+        
+        private string seanodaysselfField;
+        
+        private string seanodaysspouseField;
+        
+        private string seasalaryselfField;
+        
+        private string seasalaryspouseField;
+        
+        private string seaclaimselfField;
+        
+        private string seaclaimspouseField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string seanodaysself {
+            get {
+                return this.seanodaysselfField;
+            }
+            set {
+                this.seanodaysselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string seanodaysspouse {
+            get {
+                return this.seanodaysspouseField;
+            }
+            set {
+                this.seanodaysspouseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string seasalaryself {
+            get {
+                return this.seasalaryselfField;
+            }
+            set {
+                this.seasalaryselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string seasalaryspouse {
+            get {
+                return this.seasalaryspouseField;
+            }
+            set {
+                this.seasalaryspouseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string seaclaimself {
+            get {
+                return this.seaclaimselfField;
+            }
+            set {
+                this.seaclaimselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string seaclaimspouse {
+            get {
+                return this.seaclaimspouseField;
+            }
+            set {
+                this.seaclaimspouseField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+#pragma warning disable 1591
+
+namespace MelriZa {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v3/")]
+    public class AllowancesSharePurchase {
+        
+        private string amtshareselfField;
+        
+        private string amtsharespouseField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amtshareself {
+            get {
+                return this.amtshareselfField;
+            }
+            set {
+                this.amtshareselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amtsharespouse {
+            get {
+                return this.amtsharespouseField;
+            }
+            set {
+                this.amtsharespouseField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

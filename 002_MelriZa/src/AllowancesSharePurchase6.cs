@@ -1,0 +1,38 @@
+namespace MelriZa {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v9/")]
+    public partial class AllowancesSharePurchase6 {
+        
+        private string amtshareselfField;
+        
+        private string amtsharespouseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amtshareself {
+            get {
+                return this.amtshareselfField;
+            }
+            set {
+                this.amtshareselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amtsharespouse {
+            get {
+                return this.amtsharespouseField;
+            }
+            set {
+                this.amtsharespouseField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,62 @@
+namespace MelriZa {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v8/")]
+    public class AllowancesYearOfMarriage1 {
+        
+        private boolean yomreliefField;
+        
+        private string amtspouseincomeField;
+        
+        private string amtrepaymentclaimedselfField;
+        
+        private string amtrepaymentclaimedspouseField;
+        
+        public AllowancesYearOfMarriage1() {
+            this.yomreliefField = boolean.@false;
+        }
+        
+        [System.ComponentModel.DefaultValueAttribute(boolean.@false)]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public boolean yomrelief {
+            get {
+                return this.yomreliefField;
+            }
+            set {
+                this.yomreliefField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amtspouseincome {
+            get {
+                return this.amtspouseincomeField;
+            }
+            set {
+                this.amtspouseincomeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amtrepaymentclaimedself {
+            get {
+                return this.amtrepaymentclaimedselfField;
+            }
+            set {
+                this.amtrepaymentclaimedselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amtrepaymentclaimedspouse {
+            get {
+                return this.amtrepaymentclaimedspouseField;
+            }
+            set {
+                this.amtrepaymentclaimedspouseField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,172 @@
+namespace MelriZa {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/ct1/v5/")]
+    public partial class CapitalGainsOnLandAcquisitions2 {
+        
+        private boolean armslengthField;
+        
+        private string acquisitioncostsField;
+        
+        private string currentuseField;
+        
+        private string costlesscurruseField;
+        
+        private string enhanceexpenditureField;
+        
+        private string charegablegainField;
+        
+        private string netgainField;
+        
+        private string lossField;
+        
+        private string lossesforwardField;
+        
+        private string chargeableinitialField;
+        
+        private string chargeablelaterField;
+        
+        private string taxdueinitialField;
+        
+        private string taxduelaterField;
+        
+        public CapitalGainsOnLandAcquisitions2() {
+            this.armslengthField = boolean.@false;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(boolean.@false)]
+        public boolean armslength {
+            get {
+                return this.armslengthField;
+            }
+            set {
+                this.armslengthField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string acquisitioncosts {
+            get {
+                return this.acquisitioncostsField;
+            }
+            set {
+                this.acquisitioncostsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string currentuse {
+            get {
+                return this.currentuseField;
+            }
+            set {
+                this.currentuseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string costlesscurruse {
+            get {
+                return this.costlesscurruseField;
+            }
+            set {
+                this.costlesscurruseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string enhanceexpenditure {
+            get {
+                return this.enhanceexpenditureField;
+            }
+            set {
+                this.enhanceexpenditureField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string charegablegain {
+            get {
+                return this.charegablegainField;
+            }
+            set {
+                this.charegablegainField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string netgain {
+            get {
+                return this.netgainField;
+            }
+            set {
+                this.netgainField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string loss {
+            get {
+                return this.lossField;
+            }
+            set {
+                this.lossField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string lossesforward {
+            get {
+                return this.lossesforwardField;
+            }
+            set {
+                this.lossesforwardField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string chargeableinitial {
+            get {
+                return this.chargeableinitialField;
+            }
+            set {
+                this.chargeableinitialField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string chargeablelater {
+            get {
+                return this.chargeablelaterField;
+            }
+            set {
+                this.chargeablelaterField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string taxdueinitial {
+            get {
+                return this.taxdueinitialField;
+            }
+            set {
+                this.taxdueinitialField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string taxduelater {
+            get {
+                return this.taxduelaterField;
+            }
+            set {
+                this.taxduelaterField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,79 @@
+namespace MelriZa {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v5/")]
+    public class ChargesDeductionsMaintPayments2 {
+        public ChargesDeductionsMaintPayments2() {
+            this.mainttaxdeductedselfField = boolean.@false;
+            this.mainttaxdeductedspouseField = boolean.@false;
+            this.maintfirstclaimField = boolean.@false;
+        }
+
+        private string maintpayselfField;
+
+        private string maintpayspouseField;
+
+        private boolean mainttaxdeductedselfField;
+
+        private boolean mainttaxdeductedspouseField;
+
+        private boolean maintfirstclaimField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string maintpayself {
+            get {
+                return this.maintpayselfField;
+            }
+            set {
+                this.maintpayselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string maintpayspouse {
+            get {
+                return this.maintpayspouseField;
+            }
+            set {
+                this.maintpayspouseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(boolean.@false)]
+        public boolean mainttaxdeductedself {
+            get {
+                return this.mainttaxdeductedselfField;
+            }
+            set {
+                this.mainttaxdeductedselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(boolean.@false)]
+        public boolean mainttaxdeductedspouse {
+            get {
+                return this.mainttaxdeductedspouseField;
+            }
+            set {
+                this.mainttaxdeductedspouseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(boolean.@false)]
+        public boolean maintfirstclaim {
+            get {
+                return this.maintfirstclaimField;
+            }
+            set {
+                this.maintfirstclaimField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace MelriZa {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v8/")]
+    public class ChargesDeductionsSignificantBuildings1 {
+        
+        private string significantbuildingselfField;
+        
+        private string significantbuildingspouseField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string significantbuildingself {
+            get {
+                return this.significantbuildingselfField;
+            }
+            set {
+                this.significantbuildingselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string significantbuildingspouse {
+            get {
+                return this.significantbuildingspouseField;
+            }
+            set {
+                this.significantbuildingspouseField = value;
+            }
+        }
+    }
+}

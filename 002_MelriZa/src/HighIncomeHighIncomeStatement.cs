@@ -1,0 +1,2904 @@
+namespace MelriZa {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v8/")]
+    public class HighIncomeHighIncomeStatement {
+        
+        private string jointtaxableincField;
+        
+        private string taxableincomeselfField;
+        
+        private string taxableincomespouseField;
+        
+        private string aggspecifiedreliefselfField;
+        
+        private string aggspecifiedreliefspouseField;
+        
+        private string ringfenceincomeselfField;
+        
+        private string ringfenceincomespouseField;
+        
+        private string adjustedincomeselfField;
+        
+        private string adjustedincomespouseField;
+        
+        private string thresholdamtnoringfenceselfField;
+        
+        private string thresholdamtnoringfencepouseField;
+        
+        private string thresholdamtringfenceselfField;
+        
+        private string thresholdamtringfencespouseField;
+        
+        private string maxreliefallowselfField;
+        
+        private string maxreliefallowspouseField;
+        
+        private string tcomputationselfField;
+        
+        private string tcomputationspouseField;
+        
+        private string scomputationselfField;
+        
+        private string scomputationspouseField;
+        
+        private string ycomputationselfField;
+        
+        private string ycomputationspouseField;
+        
+        private string recalctaxableincomeselfField;
+        
+        private string recalctaxableincomespouseField;
+        
+        private string taxliabsect485selfField;
+        
+        private string taxliabsect485spouseField;
+        
+        private string tradespecreliefselfField;
+        
+        private string tradespecreliefspouseField;
+        
+        private string othertradespecreliefselfField;
+        
+        private string othertradespecreliefspouseField;
+        
+        private string tradinglossfwdselfField;
+        
+        private string tradinglossfwdspouseField;
+        
+        private string othertradinglossfwdselfField;
+        
+        private string othertradinglossfwdspouseField;
+        
+        private string casevcapallselfField;
+        
+        private string casevcapallspouseField;
+
+        private string othercasevcapallselfField;
+        
+        private string othercasevcapspouseField;
+        
+        private string casevlossselfField;
+        
+        private string casevlossspouseField;
+        
+        private boolean altapportionselfField;
+        
+        private boolean altapportionspouseField;
+        
+        private string altapportiondetailsField;
+        
+        private string stallionfeeusedselfField;
+        
+        private string stallionfeeusedspouseField;
+        
+        private string greyhoundfeeusedselfField;
+        
+        private string greyhoundfeeusedspouseField;
+        
+        private string woodlandfeeusedselfField;
+        
+        private string woodlandfeeusedspouseField;
+        
+        private string expatentusedselfField;
+        
+        private string expatentusedspouseField;
+        
+        private string exminingusedselfField;
+        
+        private string exminingusedspouseField;
+        
+        private string exminingusedsec143selfField;
+        
+        private string exminingusedsec143spouseField;
+        
+        private string exbookusedselfField;
+        
+        private string exbookusedspouseField;
+        
+        private string explayusedselfField;
+        
+        private string explayusedspouseField;
+        
+        private string exmusicalusedselfField;
+        
+        private string exmusicalusedspouseField;
+        
+        private string expaintingusedselfField;
+        
+        private string expaintingusedspouseField;
+        
+        private string exsculptureusedselfField;
+        
+        private string exsculptureusedspouseField;
+        
+        private string exprofstallfeeusedselfField;
+        
+        private string exprofstallfeeusedspouseField;
+        
+        private string exprofwoodlandusedselfField;
+        
+        private string exprofwoodlandusedspouseField;
+        
+        private string exprofgreyhoundusedselfField;
+        
+        private string exprofgreyhoundusedspouseField;
+        
+        private string exincpatentusedselfField;
+        
+        private string exincpatentusedspouseField;
+        
+        private string relintpdaqcompselfField;
+        
+        private string relintpdaqcompspouseField;
+        
+        private string relintpdaqcompextselfField;
+        
+        private string relintpdaqcompextspouseField;
+        
+        private string relintpdaqpshipselfField;
+        
+        private string relintpdaqpshipspouseField;
+        
+        private string wdahotelusedselfField;
+        
+        private string wdahotelusedspouseField;
+        
+        private string wdanursinghomeusedselfField;
+        
+        private string wdanursinghomeusedspouseField;
+        
+        private string wdaresidunitusedselfField;
+        
+        private string wdaresidunitusedspouseField;
+        
+        private string wdaconvalhomeusedselfField;
+        
+        private string wdaconvalhomeusedspouseField;
+        
+        private string wdahospitalusedselfField;
+        
+        private string wdahospitalusedspouseField;
+        
+        private string wdasportinjclinusedselfField;
+        
+        private string wdasportinjclinusedspouseField;
+        
+        private string wdamentalcareusedselfField;
+        
+        private string wdamentalcareusedspouseField;
+        
+        private string wdaholidaycampusedselfField;
+        
+        private string wdaholidaycampusedspouseField;
+        
+        private string wdaindbuildingusedselfField;
+        
+        private string wdaindbuildingusedspouseField;
+        
+        private string bahotelusedselfField;
+        
+        private string bahotelusedspouseField;
+        
+        private string banursinghomeusedselfField;
+        
+        private string banursinghomeusedspouseField;
+        
+        private string baresidunitusedselfField;
+        
+        private string baresidunitusedspouseField;
+        
+        private string baconvalhomeusedselfField;
+        
+        private string baconvalhomeusedspouseField;
+        
+        private string bahospitalusedselfField;
+        
+        private string bahospitalusedspouseField;
+        
+        private string basportinjclinusedselfField;
+        
+        private string basportinjclinusedspouseField;
+        
+        private string bamentalcareusedselfField;
+        
+        private string bamentalcareusedspouseField;
+        
+        private string baholidaycampusedselfField;
+        
+        private string baholidaycampusedspouseField;
+        
+        private string baindbuildingusedselfField;
+        
+        private string baindbuildingusedspouseField;
+        
+        private string taxingtradeusedselfField;
+        
+        private string taxingtradeusedspouseField;
+        
+        private string repaymenttaxusedselfField;
+        
+        private string repaymenttaxusedspouseField;
+        
+        private string custhsecapallselfField;
+        
+        private string custhsecapallspouseField;
+        
+        private string custhsedblrentselfField;
+        
+        private string custhsedblrentspouseField;
+        
+        private string templebaracccapallselfField;
+        
+        private string templebaracccapallspouseField;
+        
+        private string templebarcapallselfField;
+        
+        private string templebarcapallspouseField;
+        
+        private string templebardblrentselfField;
+        
+        private string templebardblrentspouseField;
+        
+        private string urbrenewacccapallselfField;
+        
+        private string urbreacccapallspouseField;
+        
+        private string urbrenewcapallusedselfField;
+        
+        private string urbrenewcapallspouseField;
+        
+        private string entareacapallselfField;
+        
+        private string entareacapallspouseField;
+        
+        private string carparkcapallselfField;
+        
+        private string carparkcapallspouseField;
+        
+        private string urbrenewdblrentallselfField;
+        
+        private string urbrenewdblrentallspouseField;
+        
+        private string qualresacccapallselfField;
+        
+        private string qualresacccapallspouseField;
+        
+        private string qualrescapallselfField;
+        
+        private string qualrescapallspouseField;
+        
+        private string qualresdblrentallselfField;
+        
+        private string qualresdblrentallspouseField;
+        
+        private string qualareasacccapallselfField;
+        
+        private string qualareasacccapallspouseField;
+        
+        private string overshopcapallselfField;
+        
+        private string overshopcapallspouseField;
+        
+        private string qualruralacccapallselfField;
+        
+        private string qualruralacccapallspouseField;
+        
+        private string qualruralcapallselfField;
+        
+        private string qualruralcapallspouseField;
+        
+        private string parkridefaccapallselfField;
+        
+        private string parkridefaccapallspouseField;
+        
+        private string parkrideschcapallselfField;
+        
+        private string parkrideschcapallspouseField;
+        
+        private string townrenewacccapallselfField;
+        
+        private string townrenewacccapallspouseField;
+        
+        private string townrenewcapallselfField;
+        
+        private string townrenewcapallspouseField;
+        
+        private string midshannonacccapallselfField;
+        
+        private string midshannonacccapallspouseField;
+        
+        private string midshannoncapallselfField;
+        
+        private string midshannoncapallspouseField;
+        
+        private string lessorsreliefselfField;
+        
+        private string lessorsreliefspouseField;
+        
+        private string clawbackreliefselfField;
+        
+        private string clawbackreliefspouseField;
+        
+        private string repaytaxreflossselfField;
+        
+        private string repaytaxreflossspouseField;
+        
+        private string repaytaxreflossextselfField;
+        
+        private string repaytaxreflossextspouseField;
+        
+        private string carryfwdlossselfField;
+        
+        private string carryfwdlossspouseField;
+        
+        private string reliefcaseivlossselfField;
+        
+        private string reliefcaseivlossspouseField;
+        
+        private string reliefcasevlossselfField;
+        
+        private string reliefcasevlossspouseField;
+        
+        private string terminallosssselfField;
+        
+        private string terminallossspouseField;
+        
+        private string investfilmselfField;
+        
+        private string investfilmspouseField;
+        
+        private string sigbuildingselfField;
+        
+        private string sigbuildingspouseField;
+        
+        private string carryfwdexcessrelselfField;
+        
+        private string carryfwdexcessrelspouseField;
+        
+        private string besreliefselfField;
+        
+        private string besreliefspouseField;
+        
+        private string thirdlevelselfField;
+        
+        private string thirdlevelspouseField;
+        
+        private string childcareselfField;
+        
+        private string childcarespouseField;
+        
+        private string donatsportselfField;
+        
+        private string donatsportspouseField;
+        
+        private string donatapprovbodiesselfField;
+        
+        private string donatapprovbodiesspouseField;
+        
+        private string otherurbanrenewalselfField;
+        
+        private string otherurbanrenewalspouseField;
+        
+        private string otherurbandblrentselfField;
+        
+        private string otherurbandblrentspouseField;
+        
+        private string totalcapallusedselfField;
+        
+        private string totalcapallusedspouseField;
+        
+        private string ringfencedirtselfField;
+        
+        private string ringfencedirtspouseField;
+        
+        private string ringfenceeudirtselfField;
+        
+        private string ringfenceeudirtspouseField;
+        
+        private string rfflppayttax20slefField;
+        
+        private string rfflppayttax20spouseField;
+        
+        private string rfflppayttax23selfField;
+        
+        private string rfflppayttax23spouseField;
+        
+        private string rfflpgaintax23selfField;
+        
+        private string rfflpgaintax23spouseField;
+        
+        private string rfoffshorepayttax20selfField;
+        
+        private string rfoffshorepayttax20spouseField;
+        
+        private string rfoffshorepayttax23selfField;
+        
+        private string rfoffshorepayttax23spouseField;
+        
+        private string rfoffshoregaintax23selfField;
+        
+        private string rfoffshoregaintax23spouseField;
+        
+        private string totalringfenceselfField;
+        
+        private string totalringfencespouseField;
+        
+        private string othercasevlossselfField;
+        
+        private string othercasevlossspouseField;
+        
+        /// <remarks/>
+        public HighIncomeHighIncomeStatement() {
+            this.altapportionselfField = boolean.@false;
+            this.altapportionspouseField = boolean.@false;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string jointtaxableinc {
+            get {
+                return this.jointtaxableincField;
+            }
+            set {
+                this.jointtaxableincField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string taxableincomeself {
+            get {
+                return this.taxableincomeselfField;
+            }
+            set {
+                this.taxableincomeselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string taxableincomespouse {
+            get {
+                return this.taxableincomespouseField;
+            }
+            set {
+                this.taxableincomespouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string aggspecifiedreliefself {
+            get {
+                return this.aggspecifiedreliefselfField;
+            }
+            set {
+                this.aggspecifiedreliefselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string aggspecifiedreliefspouse {
+            get {
+                return this.aggspecifiedreliefspouseField;
+            }
+            set {
+                this.aggspecifiedreliefspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string ringfenceincomeself {
+            get {
+                return this.ringfenceincomeselfField;
+            }
+            set {
+                this.ringfenceincomeselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string ringfenceincomespouse {
+            get {
+                return this.ringfenceincomespouseField;
+            }
+            set {
+                this.ringfenceincomespouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string adjustedincomeself {
+            get {
+                return this.adjustedincomeselfField;
+            }
+            set {
+                this.adjustedincomeselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string adjustedincomespouse {
+            get {
+                return this.adjustedincomespouseField;
+            }
+            set {
+                this.adjustedincomespouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string thresholdamtnoringfenceself {
+            get {
+                return this.thresholdamtnoringfenceselfField;
+            }
+            set {
+                this.thresholdamtnoringfenceselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string thresholdamtnoringfencepouse {
+            get {
+                return this.thresholdamtnoringfencepouseField;
+            }
+            set {
+                this.thresholdamtnoringfencepouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string thresholdamtringfenceself {
+            get {
+                return this.thresholdamtringfenceselfField;
+            }
+            set {
+                this.thresholdamtringfenceselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string thresholdamtringfencespouse {
+            get {
+                return this.thresholdamtringfencespouseField;
+            }
+            set {
+                this.thresholdamtringfencespouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string maxreliefallowself {
+            get {
+                return this.maxreliefallowselfField;
+            }
+            set {
+                this.maxreliefallowselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string maxreliefallowspouse {
+            get {
+                return this.maxreliefallowspouseField;
+            }
+            set {
+                this.maxreliefallowspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string tcomputationself {
+            get {
+                return this.tcomputationselfField;
+            }
+            set {
+                this.tcomputationselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string tcomputationspouse {
+            get {
+                return this.tcomputationspouseField;
+            }
+            set {
+                this.tcomputationspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string scomputationself {
+            get {
+                return this.scomputationselfField;
+            }
+            set {
+                this.scomputationselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string scomputationspouse {
+            get {
+                return this.scomputationspouseField;
+            }
+            set {
+                this.scomputationspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string ycomputationself {
+            get {
+                return this.ycomputationselfField;
+            }
+            set {
+                this.ycomputationselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string ycomputationspouse {
+            get {
+                return this.ycomputationspouseField;
+            }
+            set {
+                this.ycomputationspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string recalctaxableincomeself {
+            get {
+                return this.recalctaxableincomeselfField;
+            }
+            set {
+                this.recalctaxableincomeselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string recalctaxableincomespouse {
+            get {
+                return this.recalctaxableincomespouseField;
+            }
+            set {
+                this.recalctaxableincomespouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string taxliabsect485self {
+            get {
+                return this.taxliabsect485selfField;
+            }
+            set {
+                this.taxliabsect485selfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string taxliabsect485spouse {
+            get {
+                return this.taxliabsect485spouseField;
+            }
+            set {
+                this.taxliabsect485spouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string tradespecreliefself {
+            get {
+                return this.tradespecreliefselfField;
+            }
+            set {
+                this.tradespecreliefselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string tradespecreliefspouse {
+            get {
+                return this.tradespecreliefspouseField;
+            }
+            set {
+                this.tradespecreliefspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string othertradespecreliefself {
+            get {
+                return this.othertradespecreliefselfField;
+            }
+            set {
+                this.othertradespecreliefselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string othertradespecreliefspouse {
+            get {
+                return this.othertradespecreliefspouseField;
+            }
+            set {
+                this.othertradespecreliefspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string tradinglossfwdself {
+            get {
+                return this.tradinglossfwdselfField;
+            }
+            set {
+                this.tradinglossfwdselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string tradinglossfwdspouse {
+            get {
+                return this.tradinglossfwdspouseField;
+            }
+            set {
+                this.tradinglossfwdspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string othertradinglossfwdself {
+            get {
+                return this.othertradinglossfwdselfField;
+            }
+            set {
+                this.othertradinglossfwdselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string othertradinglossfwdspouse {
+            get {
+                return this.othertradinglossfwdspouseField;
+            }
+            set {
+                this.othertradinglossfwdspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string casevcapallself {
+            get {
+                return this.casevcapallselfField;
+            }
+            set {
+                this.casevcapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string casevcapallspouse {
+            get {
+                return this.casevcapallspouseField;
+            }
+            set {
+                this.casevcapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string othercasevcapallself {
+            get {
+                return this.othercasevcapallselfField;
+            }
+            set {
+                this.othercasevcapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string othercasevcapspouse {
+            get {
+                return this.othercasevcapspouseField;
+            }
+            set {
+                this.othercasevcapspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string casevlossself {
+            get {
+                return this.casevlossselfField;
+            }
+            set {
+                this.casevlossselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string casevlossspouse {
+            get {
+                return this.casevlossspouseField;
+            }
+            set {
+                this.casevlossspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(boolean.@false)]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public boolean altapportionself {
+            get {
+                return this.altapportionselfField;
+            }
+            set {
+                this.altapportionselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.DefaultValueAttribute(boolean.@false)]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public boolean altapportionspouse {
+            get {
+                return this.altapportionspouseField;
+            }
+            set {
+                this.altapportionspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string altapportiondetails {
+            get {
+                return this.altapportiondetailsField;
+            }
+            set {
+                this.altapportiondetailsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string stallionfeeusedself {
+            get {
+                return this.stallionfeeusedselfField;
+            }
+            set {
+                this.stallionfeeusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string stallionfeeusedspouse {
+            get {
+                return this.stallionfeeusedspouseField;
+            }
+            set {
+                this.stallionfeeusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string greyhoundfeeusedself {
+            get {
+                return this.greyhoundfeeusedselfField;
+            }
+            set {
+                this.greyhoundfeeusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string greyhoundfeeusedspouse {
+            get {
+                return this.greyhoundfeeusedspouseField;
+            }
+            set {
+                this.greyhoundfeeusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string woodlandfeeusedself {
+            get {
+                return this.woodlandfeeusedselfField;
+            }
+            set {
+                this.woodlandfeeusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string woodlandfeeusedspouse {
+            get {
+                return this.woodlandfeeusedspouseField;
+            }
+            set {
+                this.woodlandfeeusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string expatentusedself {
+            get {
+                return this.expatentusedselfField;
+            }
+            set {
+                this.expatentusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string expatentusedspouse {
+            get {
+                return this.expatentusedspouseField;
+            }
+            set {
+                this.expatentusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exminingusedself {
+            get {
+                return this.exminingusedselfField;
+            }
+            set {
+                this.exminingusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exminingusedspouse {
+            get {
+                return this.exminingusedspouseField;
+            }
+            set {
+                this.exminingusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exminingusedsec143self {
+            get {
+                return this.exminingusedsec143selfField;
+            }
+            set {
+                this.exminingusedsec143selfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exminingusedsec143spouse {
+            get {
+                return this.exminingusedsec143spouseField;
+            }
+            set {
+                this.exminingusedsec143spouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exbookusedself {
+            get {
+                return this.exbookusedselfField;
+            }
+            set {
+                this.exbookusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exbookusedspouse {
+            get {
+                return this.exbookusedspouseField;
+            }
+            set {
+                this.exbookusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string explayusedself {
+            get {
+                return this.explayusedselfField;
+            }
+            set {
+                this.explayusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string explayusedspouse {
+            get {
+                return this.explayusedspouseField;
+            }
+            set {
+                this.explayusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exmusicalusedself {
+            get {
+                return this.exmusicalusedselfField;
+            }
+            set {
+                this.exmusicalusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exmusicalusedspouse {
+            get {
+                return this.exmusicalusedspouseField;
+            }
+            set {
+                this.exmusicalusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string expaintingusedself {
+            get {
+                return this.expaintingusedselfField;
+            }
+            set {
+                this.expaintingusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string expaintingusedspouse {
+            get {
+                return this.expaintingusedspouseField;
+            }
+            set {
+                this.expaintingusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exsculptureusedself {
+            get {
+                return this.exsculptureusedselfField;
+            }
+            set {
+                this.exsculptureusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exsculptureusedspouse {
+            get {
+                return this.exsculptureusedspouseField;
+            }
+            set {
+                this.exsculptureusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exprofstallfeeusedself {
+            get {
+                return this.exprofstallfeeusedselfField;
+            }
+            set {
+                this.exprofstallfeeusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exprofstallfeeusedspouse {
+            get {
+                return this.exprofstallfeeusedspouseField;
+            }
+            set {
+                this.exprofstallfeeusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exprofwoodlandusedself {
+            get {
+                return this.exprofwoodlandusedselfField;
+            }
+            set {
+                this.exprofwoodlandusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exprofwoodlandusedspouse {
+            get {
+                return this.exprofwoodlandusedspouseField;
+            }
+            set {
+                this.exprofwoodlandusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exprofgreyhoundusedself {
+            get {
+                return this.exprofgreyhoundusedselfField;
+            }
+            set {
+                this.exprofgreyhoundusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exprofgreyhoundusedspouse {
+            get {
+                return this.exprofgreyhoundusedspouseField;
+            }
+            set {
+                this.exprofgreyhoundusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exincpatentusedself {
+            get {
+                return this.exincpatentusedselfField;
+            }
+            set {
+                this.exincpatentusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string exincpatentusedspouse {
+            get {
+                return this.exincpatentusedspouseField;
+            }
+            set {
+                this.exincpatentusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string relintpdaqcompself {
+            get {
+                return this.relintpdaqcompselfField;
+            }
+            set {
+                this.relintpdaqcompselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string relintpdaqcompspouse {
+            get {
+                return this.relintpdaqcompspouseField;
+            }
+            set {
+                this.relintpdaqcompspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string relintpdaqcompextself {
+            get {
+                return this.relintpdaqcompextselfField;
+            }
+            set {
+                this.relintpdaqcompextselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string relintpdaqcompextspouse {
+            get {
+                return this.relintpdaqcompextspouseField;
+            }
+            set {
+                this.relintpdaqcompextspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string relintpdaqpshipself {
+            get {
+                return this.relintpdaqpshipselfField;
+            }
+            set {
+                this.relintpdaqpshipselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string relintpdaqpshipspouse {
+            get {
+                return this.relintpdaqpshipspouseField;
+            }
+            set {
+                this.relintpdaqpshipspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdahotelusedself {
+            get {
+                return this.wdahotelusedselfField;
+            }
+            set {
+                this.wdahotelusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdahotelusedspouse {
+            get {
+                return this.wdahotelusedspouseField;
+            }
+            set {
+                this.wdahotelusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdanursinghomeusedself {
+            get {
+                return this.wdanursinghomeusedselfField;
+            }
+            set {
+                this.wdanursinghomeusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdanursinghomeusedspouse {
+            get {
+                return this.wdanursinghomeusedspouseField;
+            }
+            set {
+                this.wdanursinghomeusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdaresidunitusedself {
+            get {
+                return this.wdaresidunitusedselfField;
+            }
+            set {
+                this.wdaresidunitusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdaresidunitusedspouse {
+            get {
+                return this.wdaresidunitusedspouseField;
+            }
+            set {
+                this.wdaresidunitusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdaconvalhomeusedself {
+            get {
+                return this.wdaconvalhomeusedselfField;
+            }
+            set {
+                this.wdaconvalhomeusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdaconvalhomeusedspouse {
+            get {
+                return this.wdaconvalhomeusedspouseField;
+            }
+            set {
+                this.wdaconvalhomeusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdahospitalusedself {
+            get {
+                return this.wdahospitalusedselfField;
+            }
+            set {
+                this.wdahospitalusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdahospitalusedspouse {
+            get {
+                return this.wdahospitalusedspouseField;
+            }
+            set {
+                this.wdahospitalusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdasportinjclinusedself {
+            get {
+                return this.wdasportinjclinusedselfField;
+            }
+            set {
+                this.wdasportinjclinusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdasportinjclinusedspouse {
+            get {
+                return this.wdasportinjclinusedspouseField;
+            }
+            set {
+                this.wdasportinjclinusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdamentalcareusedself {
+            get {
+                return this.wdamentalcareusedselfField;
+            }
+            set {
+                this.wdamentalcareusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdamentalcareusedspouse {
+            get {
+                return this.wdamentalcareusedspouseField;
+            }
+            set {
+                this.wdamentalcareusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdaholidaycampusedself {
+            get {
+                return this.wdaholidaycampusedselfField;
+            }
+            set {
+                this.wdaholidaycampusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdaholidaycampusedspouse {
+            get {
+                return this.wdaholidaycampusedspouseField;
+            }
+            set {
+                this.wdaholidaycampusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdaindbuildingusedself {
+            get {
+                return this.wdaindbuildingusedselfField;
+            }
+            set {
+                this.wdaindbuildingusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string wdaindbuildingusedspouse {
+            get {
+                return this.wdaindbuildingusedspouseField;
+            }
+            set {
+                this.wdaindbuildingusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string bahotelusedself {
+            get {
+                return this.bahotelusedselfField;
+            }
+            set {
+                this.bahotelusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string bahotelusedspouse {
+            get {
+                return this.bahotelusedspouseField;
+            }
+            set {
+                this.bahotelusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string banursinghomeusedself {
+            get {
+                return this.banursinghomeusedselfField;
+            }
+            set {
+                this.banursinghomeusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string banursinghomeusedspouse {
+            get {
+                return this.banursinghomeusedspouseField;
+            }
+            set {
+                this.banursinghomeusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string baresidunitusedself {
+            get {
+                return this.baresidunitusedselfField;
+            }
+            set {
+                this.baresidunitusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string baresidunitusedspouse {
+            get {
+                return this.baresidunitusedspouseField;
+            }
+            set {
+                this.baresidunitusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string baconvalhomeusedself {
+            get {
+                return this.baconvalhomeusedselfField;
+            }
+            set {
+                this.baconvalhomeusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string baconvalhomeusedspouse {
+            get {
+                return this.baconvalhomeusedspouseField;
+            }
+            set {
+                this.baconvalhomeusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string bahospitalusedself {
+            get {
+                return this.bahospitalusedselfField;
+            }
+            set {
+                this.bahospitalusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string bahospitalusedspouse {
+            get {
+                return this.bahospitalusedspouseField;
+            }
+            set {
+                this.bahospitalusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string basportinjclinusedself {
+            get {
+                return this.basportinjclinusedselfField;
+            }
+            set {
+                this.basportinjclinusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string basportinjclinusedspouse {
+            get {
+                return this.basportinjclinusedspouseField;
+            }
+            set {
+                this.basportinjclinusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string bamentalcareusedself {
+            get {
+                return this.bamentalcareusedselfField;
+            }
+            set {
+                this.bamentalcareusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string bamentalcareusedspouse {
+            get {
+                return this.bamentalcareusedspouseField;
+            }
+            set {
+                this.bamentalcareusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string baholidaycampusedself {
+            get {
+                return this.baholidaycampusedselfField;
+            }
+            set {
+                this.baholidaycampusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string baholidaycampusedspouse {
+            get {
+                return this.baholidaycampusedspouseField;
+            }
+            set {
+                this.baholidaycampusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string baindbuildingusedself {
+            get {
+                return this.baindbuildingusedselfField;
+            }
+            set {
+                this.baindbuildingusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string baindbuildingusedspouse {
+            get {
+                return this.baindbuildingusedspouseField;
+            }
+            set {
+                this.baindbuildingusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string taxingtradeusedself {
+            get {
+                return this.taxingtradeusedselfField;
+            }
+            set {
+                this.taxingtradeusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string taxingtradeusedspouse {
+            get {
+                return this.taxingtradeusedspouseField;
+            }
+            set {
+                this.taxingtradeusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string repaymenttaxusedself {
+            get {
+                return this.repaymenttaxusedselfField;
+            }
+            set {
+                this.repaymenttaxusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string repaymenttaxusedspouse {
+            get {
+                return this.repaymenttaxusedspouseField;
+            }
+            set {
+                this.repaymenttaxusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string custhsecapallself {
+            get {
+                return this.custhsecapallselfField;
+            }
+            set {
+                this.custhsecapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string custhsecapallspouse {
+            get {
+                return this.custhsecapallspouseField;
+            }
+            set {
+                this.custhsecapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string custhsedblrentself {
+            get {
+                return this.custhsedblrentselfField;
+            }
+            set {
+                this.custhsedblrentselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string custhsedblrentspouse {
+            get {
+                return this.custhsedblrentspouseField;
+            }
+            set {
+                this.custhsedblrentspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string templebaracccapallself {
+            get {
+                return this.templebaracccapallselfField;
+            }
+            set {
+                this.templebaracccapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string templebaracccapallspouse {
+            get {
+                return this.templebaracccapallspouseField;
+            }
+            set {
+                this.templebaracccapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string templebarcapallself {
+            get {
+                return this.templebarcapallselfField;
+            }
+            set {
+                this.templebarcapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string templebarcapallspouse {
+            get {
+                return this.templebarcapallspouseField;
+            }
+            set {
+                this.templebarcapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string templebardblrentself {
+            get {
+                return this.templebardblrentselfField;
+            }
+            set {
+                this.templebardblrentselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string templebardblrentspouse {
+            get {
+                return this.templebardblrentspouseField;
+            }
+            set {
+                this.templebardblrentspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string urbrenewacccapallself {
+            get {
+                return this.urbrenewacccapallselfField;
+            }
+            set {
+                this.urbrenewacccapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string urbreacccapallspouse {
+            get {
+                return this.urbreacccapallspouseField;
+            }
+            set {
+                this.urbreacccapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string urbrenewcapallusedself {
+            get {
+                return this.urbrenewcapallusedselfField;
+            }
+            set {
+                this.urbrenewcapallusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string urbrenewcapallspouse {
+            get {
+                return this.urbrenewcapallspouseField;
+            }
+            set {
+                this.urbrenewcapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string entareacapallself {
+            get {
+                return this.entareacapallselfField;
+            }
+            set {
+                this.entareacapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string entareacapallspouse {
+            get {
+                return this.entareacapallspouseField;
+            }
+            set {
+                this.entareacapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string carparkcapallself {
+            get {
+                return this.carparkcapallselfField;
+            }
+            set {
+                this.carparkcapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string carparkcapallspouse {
+            get {
+                return this.carparkcapallspouseField;
+            }
+            set {
+                this.carparkcapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string urbrenewdblrentallself {
+            get {
+                return this.urbrenewdblrentallselfField;
+            }
+            set {
+                this.urbrenewdblrentallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string urbrenewdblrentallspouse {
+            get {
+                return this.urbrenewdblrentallspouseField;
+            }
+            set {
+                this.urbrenewdblrentallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string qualresacccapallself {
+            get {
+                return this.qualresacccapallselfField;
+            }
+            set {
+                this.qualresacccapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string qualresacccapallspouse {
+            get {
+                return this.qualresacccapallspouseField;
+            }
+            set {
+                this.qualresacccapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string qualrescapallself {
+            get {
+                return this.qualrescapallselfField;
+            }
+            set {
+                this.qualrescapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string qualrescapallspouse {
+            get {
+                return this.qualrescapallspouseField;
+            }
+            set {
+                this.qualrescapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string qualresdblrentallself {
+            get {
+                return this.qualresdblrentallselfField;
+            }
+            set {
+                this.qualresdblrentallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string qualresdblrentallspouse {
+            get {
+                return this.qualresdblrentallspouseField;
+            }
+            set {
+                this.qualresdblrentallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string qualareasacccapallself {
+            get {
+                return this.qualareasacccapallselfField;
+            }
+            set {
+                this.qualareasacccapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string qualareasacccapallspouse {
+            get {
+                return this.qualareasacccapallspouseField;
+            }
+            set {
+                this.qualareasacccapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string overshopcapallself {
+            get {
+                return this.overshopcapallselfField;
+            }
+            set {
+                this.overshopcapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string overshopcapallspouse {
+            get {
+                return this.overshopcapallspouseField;
+            }
+            set {
+                this.overshopcapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string qualruralacccapallself {
+            get {
+                return this.qualruralacccapallselfField;
+            }
+            set {
+                this.qualruralacccapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string qualruralacccapallspouse {
+            get {
+                return this.qualruralacccapallspouseField;
+            }
+            set {
+                this.qualruralacccapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string qualruralcapallself {
+            get {
+                return this.qualruralcapallselfField;
+            }
+            set {
+                this.qualruralcapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string qualruralcapallspouse {
+            get {
+                return this.qualruralcapallspouseField;
+            }
+            set {
+                this.qualruralcapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string parkridefaccapallself {
+            get {
+                return this.parkridefaccapallselfField;
+            }
+            set {
+                this.parkridefaccapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string parkridefaccapallspouse {
+            get {
+                return this.parkridefaccapallspouseField;
+            }
+            set {
+                this.parkridefaccapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string parkrideschcapallself {
+            get {
+                return this.parkrideschcapallselfField;
+            }
+            set {
+                this.parkrideschcapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string parkrideschcapallspouse {
+            get {
+                return this.parkrideschcapallspouseField;
+            }
+            set {
+                this.parkrideschcapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string townrenewacccapallself {
+            get {
+                return this.townrenewacccapallselfField;
+            }
+            set {
+                this.townrenewacccapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string townrenewacccapallspouse {
+            get {
+                return this.townrenewacccapallspouseField;
+            }
+            set {
+                this.townrenewacccapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string townrenewcapallself {
+            get {
+                return this.townrenewcapallselfField;
+            }
+            set {
+                this.townrenewcapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string townrenewcapallspouse {
+            get {
+                return this.townrenewcapallspouseField;
+            }
+            set {
+                this.townrenewcapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string midshannonacccapallself {
+            get {
+                return this.midshannonacccapallselfField;
+            }
+            set {
+                this.midshannonacccapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string midshannonacccapallspouse {
+            get {
+                return this.midshannonacccapallspouseField;
+            }
+            set {
+                this.midshannonacccapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string midshannoncapallself {
+            get {
+                return this.midshannoncapallselfField;
+            }
+            set {
+                this.midshannoncapallselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string midshannoncapallspouse {
+            get {
+                return this.midshannoncapallspouseField;
+            }
+            set {
+                this.midshannoncapallspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string lessorsreliefself {
+            get {
+                return this.lessorsreliefselfField;
+            }
+            set {
+                this.lessorsreliefselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string lessorsreliefspouse {
+            get {
+                return this.lessorsreliefspouseField;
+            }
+            set {
+                this.lessorsreliefspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string clawbackreliefself {
+            get {
+                return this.clawbackreliefselfField;
+            }
+            set {
+                this.clawbackreliefselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string clawbackreliefspouse {
+            get {
+                return this.clawbackreliefspouseField;
+            }
+            set {
+                this.clawbackreliefspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string repaytaxreflossself {
+            get {
+                return this.repaytaxreflossselfField;
+            }
+            set {
+                this.repaytaxreflossselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string repaytaxreflossspouse {
+            get {
+                return this.repaytaxreflossspouseField;
+            }
+            set {
+                this.repaytaxreflossspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string repaytaxreflossextself {
+            get {
+                return this.repaytaxreflossextselfField;
+            }
+            set {
+                this.repaytaxreflossextselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string repaytaxreflossextspouse {
+            get {
+                return this.repaytaxreflossextspouseField;
+            }
+            set {
+                this.repaytaxreflossextspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string carryfwdlossself {
+            get {
+                return this.carryfwdlossselfField;
+            }
+            set {
+                this.carryfwdlossselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string carryfwdlossspouse {
+            get {
+                return this.carryfwdlossspouseField;
+            }
+            set {
+                this.carryfwdlossspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string reliefcaseivlossself {
+            get {
+                return this.reliefcaseivlossselfField;
+            }
+            set {
+                this.reliefcaseivlossselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string reliefcaseivlossspouse {
+            get {
+                return this.reliefcaseivlossspouseField;
+            }
+            set {
+                this.reliefcaseivlossspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string reliefcasevlossself {
+            get {
+                return this.reliefcasevlossselfField;
+            }
+            set {
+                this.reliefcasevlossselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string reliefcasevlossspouse {
+            get {
+                return this.reliefcasevlossspouseField;
+            }
+            set {
+                this.reliefcasevlossspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string terminallosssself {
+            get {
+                return this.terminallosssselfField;
+            }
+            set {
+                this.terminallosssselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string terminallossspouse {
+            get {
+                return this.terminallossspouseField;
+            }
+            set {
+                this.terminallossspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string investfilmself {
+            get {
+                return this.investfilmselfField;
+            }
+            set {
+                this.investfilmselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string investfilmspouse {
+            get {
+                return this.investfilmspouseField;
+            }
+            set {
+                this.investfilmspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string sigbuildingself {
+            get {
+                return this.sigbuildingselfField;
+            }
+            set {
+                this.sigbuildingselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string sigbuildingspouse {
+            get {
+                return this.sigbuildingspouseField;
+            }
+            set {
+                this.sigbuildingspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string carryfwdexcessrelself {
+            get {
+                return this.carryfwdexcessrelselfField;
+            }
+            set {
+                this.carryfwdexcessrelselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string carryfwdexcessrelspouse {
+            get {
+                return this.carryfwdexcessrelspouseField;
+            }
+            set {
+                this.carryfwdexcessrelspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string besreliefself {
+            get {
+                return this.besreliefselfField;
+            }
+            set {
+                this.besreliefselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string besreliefspouse {
+            get {
+                return this.besreliefspouseField;
+            }
+            set {
+                this.besreliefspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string thirdlevelself {
+            get {
+                return this.thirdlevelselfField;
+            }
+            set {
+                this.thirdlevelselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string thirdlevelspouse {
+            get {
+                return this.thirdlevelspouseField;
+            }
+            set {
+                this.thirdlevelspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string childcareself {
+            get {
+                return this.childcareselfField;
+            }
+            set {
+                this.childcareselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string childcarespouse {
+            get {
+                return this.childcarespouseField;
+            }
+            set {
+                this.childcarespouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string donatsportself {
+            get {
+                return this.donatsportselfField;
+            }
+            set {
+                this.donatsportselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string donatsportspouse {
+            get {
+                return this.donatsportspouseField;
+            }
+            set {
+                this.donatsportspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string donatapprovbodiesself {
+            get {
+                return this.donatapprovbodiesselfField;
+            }
+            set {
+                this.donatapprovbodiesselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string donatapprovbodiesspouse {
+            get {
+                return this.donatapprovbodiesspouseField;
+            }
+            set {
+                this.donatapprovbodiesspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string otherurbanrenewalself {
+            get {
+                return this.otherurbanrenewalselfField;
+            }
+            set {
+                this.otherurbanrenewalselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string otherurbanrenewalspouse {
+            get {
+                return this.otherurbanrenewalspouseField;
+            }
+            set {
+                this.otherurbanrenewalspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string otherurbandblrentself {
+            get {
+                return this.otherurbandblrentselfField;
+            }
+            set {
+                this.otherurbandblrentselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string otherurbandblrentspouse {
+            get {
+                return this.otherurbandblrentspouseField;
+            }
+            set {
+                this.otherurbandblrentspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string totalcapallusedself {
+            get {
+                return this.totalcapallusedselfField;
+            }
+            set {
+                this.totalcapallusedselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string totalcapallusedspouse {
+            get {
+                return this.totalcapallusedspouseField;
+            }
+            set {
+                this.totalcapallusedspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string ringfencedirtself {
+            get {
+                return this.ringfencedirtselfField;
+            }
+            set {
+                this.ringfencedirtselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string ringfencedirtspouse {
+            get {
+                return this.ringfencedirtspouseField;
+            }
+            set {
+                this.ringfencedirtspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string ringfenceeudirtself {
+            get {
+                return this.ringfenceeudirtselfField;
+            }
+            set {
+                this.ringfenceeudirtselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string ringfenceeudirtspouse {
+            get {
+                return this.ringfenceeudirtspouseField;
+            }
+            set {
+                this.ringfenceeudirtspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rfflppayttax20slef {
+            get {
+                return this.rfflppayttax20slefField;
+            }
+            set {
+                this.rfflppayttax20slefField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rfflppayttax20spouse {
+            get {
+                return this.rfflppayttax20spouseField;
+            }
+            set {
+                this.rfflppayttax20spouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rfflppayttax23self {
+            get {
+                return this.rfflppayttax23selfField;
+            }
+            set {
+                this.rfflppayttax23selfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rfflppayttax23spouse {
+            get {
+                return this.rfflppayttax23spouseField;
+            }
+            set {
+                this.rfflppayttax23spouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rfflpgaintax23self {
+            get {
+                return this.rfflpgaintax23selfField;
+            }
+            set {
+                this.rfflpgaintax23selfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rfflpgaintax23spouse {
+            get {
+                return this.rfflpgaintax23spouseField;
+            }
+            set {
+                this.rfflpgaintax23spouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rfoffshorepayttax20self {
+            get {
+                return this.rfoffshorepayttax20selfField;
+            }
+            set {
+                this.rfoffshorepayttax20selfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rfoffshorepayttax20spouse {
+            get {
+                return this.rfoffshorepayttax20spouseField;
+            }
+            set {
+                this.rfoffshorepayttax20spouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rfoffshorepayttax23self {
+            get {
+                return this.rfoffshorepayttax23selfField;
+            }
+            set {
+                this.rfoffshorepayttax23selfField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rfoffshorepayttax23spouse {
+            get {
+                return this.rfoffshorepayttax23spouseField;
+            }
+            set {
+                this.rfoffshorepayttax23spouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rfoffshoregaintax23self {
+            get {
+                return this.rfoffshoregaintax23selfField;
+            }
+            set {
+                this.rfoffshoregaintax23selfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rfoffshoregaintax23spouse {
+            get {
+                return this.rfoffshoregaintax23spouseField;
+            }
+            set {
+                this.rfoffshoregaintax23spouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string totalringfenceself {
+            get {
+                return this.totalringfenceselfField;
+            }
+            set {
+                this.totalringfenceselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string totalringfencespouse {
+            get {
+                return this.totalringfencespouseField;
+            }
+            set {
+                this.totalringfencespouseField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string othercasevlossself {
+            get {
+                return this.othercasevlossselfField;
+            }
+            set {
+                this.othercasevlossselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string othercasevlossspouse {
+            get {
+                return this.othercasevlossspouseField;
+            }
+            set {
+                this.othercasevlossspouseField = value;
+            }
+        }
+    }
+}

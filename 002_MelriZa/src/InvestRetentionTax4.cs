@@ -1,0 +1,57 @@
+namespace MelriZa {
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v7/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    public class InvestRetentionTax4 {
+        
+        private string noaccountselfField;
+        
+        private string noaccountspouseField;
+        
+        private string amountselfField;
+        
+        private string amountspouseField;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string noaccountself {
+            get {
+                return this.noaccountselfField;
+            }
+            set {
+                this.noaccountselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string noaccountspouse {
+            get {
+                return this.noaccountspouseField;
+            }
+            set {
+                this.noaccountspouseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amountself {
+            get {
+                return this.amountselfField;
+            }
+            set {
+                this.amountselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amountspouse {
+            get {
+                return this.amountspouseField;
+            }
+            set {
+                this.amountspouseField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+namespace MelriZa
+{
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v6/")]
+    public class InvestSavingAccounts3
+    {
+        
+        private string amountselfField;
+        
+        private string amountspouseField;
+        
+        private bool dirtrefundField;
+        
+        public InvestSavingAccounts3() {
+            this.dirtrefundField = false;
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amountself {
+            get {
+                return this.amountselfField;
+            }
+            set {
+                this.amountselfField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string amountspouse {
+            get {
+                return this.amountspouseField;
+            }
+            set {
+                this.amountspouseField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(typeof(bool), "false")]
+        public bool dirtrefund {
+            get {
+                return this.dirtrefundField;
+            }
+            set {
+                this.dirtrefundField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.ComponentModel;
+
+
+namespace MelriZa {
+    
+    
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://www.ros.ie/schemas/ct1/v5/")]
+    [GeneratedCode("svcutil", "4.0.30319.17929")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class InvestmentIncomeDistributionsReceived {
+        
+        private string amountdistributionField;
+        
+        /// <remarks/>
+        [XmlAttribute(DataType="integer")]
+        public string amountdistribution {
+            get {
+                return this.amountdistributionField;
+            }
+            set {
+                this.amountdistributionField = value;
+            }
+        }
+    }
+}

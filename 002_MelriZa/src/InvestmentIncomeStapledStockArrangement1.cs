@@ -1,0 +1,36 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.ComponentModel;
+
+namespace MelriZa {
+    
+    
+    [Serializable]
+    [XmlType(AnonymousType=true, Namespace="http://www.ros.ie/schemas/ct1/v5/")]
+    [GeneratedCode("svcutil", "4.0.30319.17929")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class InvestmentIncomeStapledStockArrangement1 {
+        
+        private boolean stapledstockField;
+        
+        public InvestmentIncomeStapledStockArrangement1() {
+            stapledstockField = boolean.@false;
+        }
+        
+        /// <remarks/>
+        [XmlAttribute()]
+        [DefaultValue(boolean.@false)]
+        public boolean stapledstock {
+            get {
+                return this.stapledstockField;
+            }
+            set {
+                this.stapledstockField = value;
+            }
+        }
+    }
+}

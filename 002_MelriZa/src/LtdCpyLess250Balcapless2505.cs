@@ -1,0 +1,143 @@
+namespace MelriZa {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/ct1/v8/")]
+    public class LtdCpyLess250Balcapless2505 {
+        
+        private string direcbalField;
+        
+        private string swfgoodsField;
+        
+        private string bdprepayField;
+        
+        private string cashbankField;
+        
+        private string blocreditField;
+        
+        private string accrualsField;
+        
+        private string cabalanField;
+        
+        private string cabalancreditField;
+        
+        private string taxcreditField;
+        
+        private string sharefundsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string direcbal {
+            get {
+                return this.direcbalField;
+            }
+            set {
+                this.direcbalField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string swfgoods {
+            get {
+                return this.swfgoodsField;
+            }
+            set {
+                this.swfgoodsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string bdprepay {
+            get {
+                return this.bdprepayField;
+            }
+            set {
+                this.bdprepayField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string cashbank {
+            get {
+                return this.cashbankField;
+            }
+            set {
+                this.cashbankField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string blocredit {
+            get {
+                return this.blocreditField;
+            }
+            set {
+                this.blocreditField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string accruals {
+            get {
+                return this.accrualsField;
+            }
+            set {
+                this.accrualsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string cabalan {
+            get {
+                return this.cabalanField;
+            }
+            set {
+                this.cabalanField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string cabalancredit {
+            get {
+                return this.cabalancreditField;
+            }
+            set {
+                this.cabalancreditField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string taxcredit {
+            get {
+                return this.taxcreditField;
+            }
+            set {
+                this.taxcreditField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string sharefunds {
+            get {
+                return this.sharefundsField;
+            }
+            set {
+                this.sharefundsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,63 @@
+namespace MelriZa
+{
+    using System;
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ros.ie/schemas/form11/v3/")]
+    public class PayeBenefitInKindLoanBenefitInKind
+    {
+        
+        private PayeBenefitInKindLoanBenefitInKindLoanDetails loanDetailsField;
+        
+        private PayeBenefitInKindLoanBenefitInKindLoantype loantypeField;
+        
+        private boolean spouseField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PayeBenefitInKindLoanBenefitInKindLoanDetails LoanDetails
+        {
+            get
+            {
+                return this.loanDetailsField;
+            }
+            set
+            {
+                this.loanDetailsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public PayeBenefitInKindLoanBenefitInKindLoantype loantype
+        {
+            get
+            {
+                return this.loantypeField;
+            }
+            set
+            {
+                this.loantypeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public boolean spouse
+        {
+            get
+            {
+                return this.spouseField;
+            }
+            set
+            {
+                this.spouseField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+namespace MelriZa {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v11/")]
+    public partial class PayeDirectorship3 {
+        
+        private string directorshipregistrationField;
+        
+        private decimal directorshippercentField;
+        
+        private bool directorshippercentFieldSpecified;
+        
+        private boolean directorshipspouseField;
+        
+        public PayeDirectorship3() {
+            this.directorshipspouseField = boolean.@false;
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string directorshipregistration {
+            get {
+                return this.directorshipregistrationField;
+            }
+            set {
+                this.directorshipregistrationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal directorshippercent {
+            get {
+                return this.directorshippercentField;
+            }
+            set {
+                this.directorshippercentField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool directorshippercentSpecified {
+            get {
+                return this.directorshippercentFieldSpecified;
+            }
+            set {
+                this.directorshippercentFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.ComponentModel.DefaultValueAttribute(boolean.@false)]
+        public boolean directorshipspouse {
+            get {
+                return this.directorshipspouseField;
+            }
+            set {
+                this.directorshipspouseField = value;
+            }
+        }
+    }
+}

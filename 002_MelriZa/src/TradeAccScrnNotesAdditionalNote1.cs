@@ -1,0 +1,25 @@
+namespace MelriZa {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v4/")]
+    public partial class TradeAccScrnNotesAdditionalNote1 {
+        
+        private string additionalnotetextField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string additionalnotetext {
+            get {
+                return this.additionalnotetextField;
+            }
+            set {
+                this.additionalnotetextField = value;
+            }
+        }
+    }
+}

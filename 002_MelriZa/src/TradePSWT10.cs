@@ -1,0 +1,36 @@
+using System.Xml.Serialization;
+
+namespace MelriZa {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v13/")]
+    public class TradePSWT10 {
+        
+        private decimal pswtField;
+        
+        private bool pswtFieldSpecified;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal pswt {
+            get {
+                return this.pswtField;
+            }
+            set {
+                this.pswtField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool pswtSpecified {
+            get {
+                return this.pswtFieldSpecified;
+            }
+            set {
+                this.pswtFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace MelriZa {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v11/")]
+    public class UkForeignForeignAccountDetails5 {
+        
+        private UkForeignForeignAccountDetailsForeignAccounts5[] foreignAccountsField;
+        
+        private UkForeignForeignAccountDetailsLifePolicies5[] lifePoliciesField;
+        
+        private UkForeignForeignAccountDetailsOffshoreFunds5[] offshoreFundsField;
+        
+        private UkForeignForeignAccountDetailsOtherOffshoreFunds5[] otherOffshoreFundsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("ForeignAccounts", Order=0)]
+        public UkForeignForeignAccountDetailsForeignAccounts5[] ForeignAccounts {
+            get {
+                return this.foreignAccountsField;
+            }
+            set {
+                this.foreignAccountsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("LifePolicies", Order=1)]
+        public UkForeignForeignAccountDetailsLifePolicies5[] LifePolicies {
+            get {
+                return this.lifePoliciesField;
+            }
+            set {
+                this.lifePoliciesField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("OffshoreFunds", Order=2)]
+        public UkForeignForeignAccountDetailsOffshoreFunds5[] OffshoreFunds {
+            get {
+                return this.offshoreFundsField;
+            }
+            set {
+                this.offshoreFundsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("OtherOffshoreFunds", Order=3)]
+        public UkForeignForeignAccountDetailsOtherOffshoreFunds5[] OtherOffshoreFunds {
+            get {
+                return this.otherOffshoreFundsField;
+            }
+            set {
+                this.otherOffshoreFundsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,132 @@
+namespace MelriZa {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v8/")]
+    public class UkForeignForeignRents2 {
+        
+        private string rentgrossselfField;
+        
+        private string rentgrossspouseField;
+        
+        private string rentsexpensesselfField;
+        
+        private string rentsexpensesspouseField;
+        
+        private string netprofitrentselfField;
+        
+        private string netprofitrentspouseField;
+        
+        private decimal renttaxdedselfField;
+        
+        private bool renttaxdedselfFieldSpecified;
+        
+        private decimal renttaxdedspouseField;
+        
+        private bool renttaxdedspouseFieldSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rentgrossself {
+            get {
+                return this.rentgrossselfField;
+            }
+            set {
+                this.rentgrossselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rentgrossspouse {
+            get {
+                return this.rentgrossspouseField;
+            }
+            set {
+                this.rentgrossspouseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rentsexpensesself {
+            get {
+                return this.rentsexpensesselfField;
+            }
+            set {
+                this.rentsexpensesselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string rentsexpensesspouse {
+            get {
+                return this.rentsexpensesspouseField;
+            }
+            set {
+                this.rentsexpensesspouseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string netprofitrentself {
+            get {
+                return this.netprofitrentselfField;
+            }
+            set {
+                this.netprofitrentselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string netprofitrentspouse {
+            get {
+                return this.netprofitrentspouseField;
+            }
+            set {
+                this.netprofitrentspouseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal renttaxdedself {
+            get {
+                return this.renttaxdedselfField;
+            }
+            set {
+                this.renttaxdedselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renttaxdedselfSpecified {
+            get {
+                return this.renttaxdedselfFieldSpecified;
+            }
+            set {
+                this.renttaxdedselfFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public decimal renttaxdedspouse {
+            get {
+                return this.renttaxdedspouseField;
+            }
+            set {
+                this.renttaxdedspouseField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool renttaxdedspouseSpecified {
+            get {
+                return this.renttaxdedspouseFieldSpecified;
+            }
+            set {
+                this.renttaxdedspouseFieldSpecified = value;
+            }
+        }
+    }
+}

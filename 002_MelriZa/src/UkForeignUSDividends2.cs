@@ -1,0 +1,36 @@
+namespace MelriZa {
+    using System.Xml.Serialization;
+
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ros.ie/schemas/form11/v8/")]
+    public class UkForeignUSDividends2 {
+        
+        private string subusdividendsselfField;
+        
+        private string subusdividendsspouseField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string subusdividendsself {
+            get {
+                return this.subusdividendsselfField;
+            }
+            set {
+                this.subusdividendsselfField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string subusdividendsspouse {
+            get {
+                return this.subusdividendsspouseField;
+            }
+            set {
+                this.subusdividendsspouseField = value;
+            }
+        }
+    }
+}
