@@ -41,6 +41,7 @@ namespace MelriZa
             bool resultStatus = false;
             string errorResponse = "";
             response = "";
+            OctComputation.responseXmlROS = null;
 
             var binding = GetCustomBinding();
             try
@@ -125,6 +126,7 @@ namespace MelriZa
             bool resultStatus = false;
             string errorResponse = "";
             response = "";
+            OctComputation.responseXmlROS = null;
 
             var binding = GetCustomBinding();
             try
@@ -234,6 +236,7 @@ namespace MelriZa
             var resultStatus = false;
             var errorResponse = "";
             response = "";
+            OctComputation.responseXmlROS = null;
 
             var binding = GetCustomBinding();
             try
@@ -330,6 +333,7 @@ namespace MelriZa
             ROSPortTypeClient client = null;
             var resultStatus = false;
             response = "";
+            OctComputation.responseXmlROS = null;
 
             var binding = GetCALCCustomBinding();
             try
@@ -400,6 +404,7 @@ namespace MelriZa
             ROSPortTypeClient client = null;
             var resultStatus = false;
             response = "";
+            OctComputation.responseXmlROS = null;
 
             new AcknowledgementCtBase();
 

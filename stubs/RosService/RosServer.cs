@@ -83,7 +83,7 @@ namespace RosService
                         if ((n = ssl.Read(body, read, body.Length - read)) == 0)
                             throw new EndOfStreamException();
 
-                    Console.Error.WriteLine("DEBUGREQ " + Encoding.UTF8.GetString(body)); int status = 200;
+                    int status = 200;
                     string reply;
                     try { reply = Answer(body); }
                     catch (Exception e) { status = 500; reply = Fault(e.Message); }

@@ -1,8 +1,9 @@
 #!/bin/sh
-# Makes the localhost certificate that the ROS stand-in (RosService) serves, signed by a local
-# test CA, and has Mono trust that CA for the current user, so that the filers see no SSL policy
-# errors. Run from the repo root. Files go to stubs/RosService/certs (ignored by git).
+# Builds the ROS stand-in (RosService), makes the localhost certificate it serves, signed by a
+# local test CA, and has Mono trust that CA for the current user, so that the filers see no SSL
+# policy errors. Run from the repo root. Files go to stubs/RosService/certs (ignored by git).
 set -e
+dotnet build stubs/RosService/RosService.csproj -v q -nologo
 dir=stubs/RosService/certs
 mkdir -p "$dir"
 cd "$dir"
