@@ -32,8 +32,8 @@ namespace CALRERA.EFiling.Dutch
             bufferManager.ReturnBuffer(buffer.Array);
             MemoryStream stream = new MemoryStream(msgContents);
 
-            //Calling the new function to get Message from the stream removing the digipoort Headers
-            return ReadMessage(RemoveEnvelope(stream), int.MaxValue);
+            //Calling the Stream overload, which removes the digipoort Headers
+            return ReadMessage(stream, int.MaxValue);
         }
 
         /// <summary>
@@ -65,12 +65,10 @@ namespace CALRERA.EFiling.Dutch
                 k = text.IndexOf(">", k) + 1;
 
                  text = text.Substring(0, j) + text.Substring(k);
-                // The result is always re-encoded as UTF-8, whatever charset the response
-                // declared.
-                MemoryStream outputDoc = new MemoryStream(new UTF8Encoding().GetBytes(text));
-                return outputDoc;
             }
-            return input;
+            // The input has been read to its end, so the text is handed on in a new stream. The
+            // result is always re-encoded as UTF-8, whatever charset the response declared.
+            return new MemoryStream(new UTF8Encoding().GetBytes(text));
         }
         private static void SaveDigipoortResponse(string xml)
         {
@@ -98,7 +96,9 @@ namespace CALRERA.EFiling.Dutch
         public override Message ReadMessage(Stream stream, int maxSizeOfHeaders, string contentType)
         {
             // contentType is not used here. The SOAP version always comes from the factory.
-            XmlReader reader = XmlReader.Create(stream);
+            // Mono's HTTP channel reads replies through this overload, so the headers are removed
+            // and the reply captured here.
+            XmlReader reader = XmlReader.Create(RemoveEnvelope(stream));
             return Message.CreateMessage(reader, maxSizeOfHeaders, this.MessageVersion);
         }
 

@@ -27,7 +27,7 @@ namespace CALRERA.EFiling.Dutch
         /// <param name="companyUrl"></param>
         /// <param name="certificatePath"></param>
         /// <param name="certPassword"></param>
-        private bool SetAuthenticationData(string companyUrl, string certificatePath, string certPassword)
+        internal bool SetAuthenticationData(string companyUrl, string certificatePath, string certPassword)
         {
             // The three values are stored only when all of them are non-empty. Otherwise the
             // previous values stay unchanged and false is returned.
