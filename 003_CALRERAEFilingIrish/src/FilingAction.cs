@@ -1,0 +1,11 @@
+namespace CALRERA.EFiling.Irish
+{
+    /// <summary>
+    /// The actions EFiler offers on a computation.
+    /// </summary>
+    public enum FilingAction
+    {
+        Validate,
+        File
+    }
+}
