@@ -199,11 +199,7 @@ namespace CALRERA.EFiling.Dutch
                             if (xmlFsclNmbr != null)
                                 xmlFsclNmbr.InnerXml = sFiscalNumber.Trim();
 
-                            // Only the literal years "2019" and "2020" use the ext1 paths. A later
-                            // year takes the default template but queries the bd-alg-tuple path,
-                            // and with no such prefix registered in that branch the query throws
-                            // and ends in the invalid-extension catch.
-                            XmlNode xmlFsclTaxpayerNmbr = xmlDoc.SelectSingleNode(sFiscalyear == "2019" || sFiscalyear == "2020" ? "/xbrli:xbrl/bd-t-ext1:PostponementSpecification/bd-i-ext1:TaxpayerIdentificationNumber" : "/xbrli:xbrl/bd-alg-tuple:PostponementSpecification/bd-alg:TaxpayerIdentificationNumber", xmlNameSpcMgr);
+                            XmlNode xmlFsclTaxpayerNmbr = xmlDoc.SelectSingleNode(string.CompareOrdinal(sFiscalyear, "2019") >= 0 ? "/xbrli:xbrl/bd-t-ext1:PostponementSpecification/bd-i-ext1:TaxpayerIdentificationNumber" : "/xbrli:xbrl/bd-alg-tuple:PostponementSpecification/bd-alg:TaxpayerIdentificationNumber", xmlNameSpcMgr);
                             if (xmlFsclTaxpayerNmbr != null)
                                 xmlFsclTaxpayerNmbr.InnerXml = sFiscalNumber.Trim();
                         }
@@ -228,11 +224,11 @@ namespace CALRERA.EFiling.Dutch
                             if (xmlEndDate != null)
                                 xmlEndDate.InnerXml = strEndDt.Trim();
 
-                            XmlNode xmlExtStDate = xmlDoc.SelectSingleNode(sFiscalyear == "2019" || sFiscalyear == "2020" ? "/xbrli:xbrl/bd-t-ext1:PostponementSpecification/bd-i-ext1:FinancialYearStart" : "/xbrli:xbrl/bd-alg-tuple:PostponementSpecification/bd-alg:FinancialYearStart", xmlNameSpcMgr);
+                            XmlNode xmlExtStDate = xmlDoc.SelectSingleNode(string.CompareOrdinal(sFiscalyear, "2019") >= 0 ? "/xbrli:xbrl/bd-t-ext1:PostponementSpecification/bd-i-ext1:FinancialYearStart" : "/xbrli:xbrl/bd-alg-tuple:PostponementSpecification/bd-alg:FinancialYearStart", xmlNameSpcMgr);
                             if (xmlExtStDate != null)
                                 xmlExtStDate.InnerXml = sStartDate.Trim();
 
-                            XmlNode xmlExtEnDate = xmlDoc.SelectSingleNode(sFiscalyear == "2019" || sFiscalyear == "2020" ? "/xbrli:xbrl/bd-t-ext1:PostponementSpecification/bd-i-ext1:FinancialYearEnd" : "/xbrli:xbrl/bd-alg-tuple:PostponementSpecification/bd-alg:FinancialYearEnd", xmlNameSpcMgr);
+                            XmlNode xmlExtEnDate = xmlDoc.SelectSingleNode(string.CompareOrdinal(sFiscalyear, "2019") >= 0 ? "/xbrli:xbrl/bd-t-ext1:PostponementSpecification/bd-i-ext1:FinancialYearEnd" : "/xbrli:xbrl/bd-alg-tuple:PostponementSpecification/bd-alg:FinancialYearEnd", xmlNameSpcMgr);
                             if (xmlExtEnDate != null)
                                 xmlExtEnDate.InnerXml = sEndDate.Trim();
                         }
@@ -283,7 +279,7 @@ namespace CALRERA.EFiling.Dutch
                         }
 
                         //Set Taxpayer Initials
-                        XmlNode xmlTaxPyrInit = xmlDoc.SelectSingleNode(sFiscalyear == "2019" || sFiscalyear == "2020" ? "/xbrli:xbrl/bd-t-ext1:PostponementSpecification/bd-i-ext1:TaxpayerInitials" : "/xbrli:xbrl/bd-alg-tuple:PostponementSpecification/bd-alg:TaxpayerInitials", xmlNameSpcMgr);
+                        XmlNode xmlTaxPyrInit = xmlDoc.SelectSingleNode(string.CompareOrdinal(sFiscalyear, "2019") >= 0 ? "/xbrli:xbrl/bd-t-ext1:PostponementSpecification/bd-i-ext1:TaxpayerInitials" : "/xbrli:xbrl/bd-alg-tuple:PostponementSpecification/bd-alg:TaxpayerInitials", xmlNameSpcMgr);
                         if (xmlTaxPyrInit != null)
                         {
                             if (!string.IsNullOrEmpty(sTaxpayerInitials))
@@ -294,7 +290,7 @@ namespace CALRERA.EFiling.Dutch
                         }
 
                         //Set taxpayer prefix
-                        XmlNode xmlTaxPyrPrs = xmlDoc.SelectSingleNode(sFiscalyear == "2019" || sFiscalyear == "2020" ? "/xbrli:xbrl/bd-t-ext1:PostponementSpecification/bd-i-ext1:TaxpayerPrefix" : "/xbrli:xbrl/bd-alg-tuple:PostponementSpecification/bd-alg:TaxpayerPrefix", xmlNameSpcMgr);
+                        XmlNode xmlTaxPyrPrs = xmlDoc.SelectSingleNode(string.CompareOrdinal(sFiscalyear, "2019") >= 0 ? "/xbrli:xbrl/bd-t-ext1:PostponementSpecification/bd-i-ext1:TaxpayerPrefix" : "/xbrli:xbrl/bd-alg-tuple:PostponementSpecification/bd-alg:TaxpayerPrefix", xmlNameSpcMgr);
                         if (xmlTaxPyrPrs != null)
                         {
                             if (!string.IsNullOrEmpty(sTaxpayerPrefix))
@@ -304,7 +300,7 @@ namespace CALRERA.EFiling.Dutch
                         }
 
                         //set taxpayer surname
-                        XmlNode xmlTaxPyrSurNm = xmlDoc.SelectSingleNode(sFiscalyear == "2019" || sFiscalyear == "2020" ? "/xbrli:xbrl/bd-t-ext1:PostponementSpecification/bd-i-ext1:TaxpayerSurname" : "/xbrli:xbrl/bd-alg-tuple:PostponementSpecification/bd-alg:TaxpayerSurname", xmlNameSpcMgr);
+                        XmlNode xmlTaxPyrSurNm = xmlDoc.SelectSingleNode(string.CompareOrdinal(sFiscalyear, "2019") >= 0 ? "/xbrli:xbrl/bd-t-ext1:PostponementSpecification/bd-i-ext1:TaxpayerSurname" : "/xbrli:xbrl/bd-alg-tuple:PostponementSpecification/bd-alg:TaxpayerSurname", xmlNameSpcMgr);
                         if (xmlTaxPyrSurNm != null)
                         {
                             if (!string.IsNullOrEmpty(sTaxpayerSurname))

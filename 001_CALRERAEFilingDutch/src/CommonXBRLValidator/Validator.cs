@@ -90,11 +90,11 @@ namespace CommonXBRLValidator
             {
                 var transform = new XslCompiledTransform();
                 transform.Load(sStyleSheet);
-                var output = new StringWriter();
-                using (XmlWriter writer = XmlWriter.Create(output, transform.OutputSettings))
-                    transform.Transform(inlineDocument, null, writer);
+                var output = new MemoryStream();
+                transform.Transform(inlineDocument, null, output);
+                output.Position = 0;
                 xbrlDocument = new XmlDocument { XmlResolver = null };
-                xbrlDocument.LoadXml(output.ToString());
+                xbrlDocument.Load(output);
             }
             catch (Exception ex)
             {
