@@ -266,8 +266,12 @@ namespace CALRERA.EFiling.Dutch
 
         public string sGetTaxAssesmentDetails(string sMachtigingRaadpleegUrl, string sIdentityAttorneyNumber, string sIdentityAttorneyType, string sIdentityRepresentedNumber, string sIdentityRepresentedType, string sServiceName, string sCertFilePath, string sCertPassword, string sCompanyURL)
         {
+            IDutcheFilingLibrary frmDigipodlib = new DutcheFilingLibrary();
             string sTaxMessage = string.Empty;
-
+            frmDigipodlib.CertficatePath = sCertFilePath.Trim();
+            frmDigipodlib.CertPassword = sCertPassword.Trim();
+            frmDigipodlib.CompanyUrl = sCompanyURL;
+            frmDigipodlib.sGetTaxAuthorization19DaysOptOutStatus(sMachtigingRaadpleegUrl, sIdentityAttorneyNumber, sIdentityAttorneyType, sIdentityRepresentedNumber, sIdentityRepresentedType, sServiceName, ref sTaxMessage);
             return sTaxMessage;
         }
 

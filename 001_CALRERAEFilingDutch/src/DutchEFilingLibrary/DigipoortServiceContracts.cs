@@ -6,7 +6,8 @@ using System.Xml.Serialization;
 namespace DutchEFilingLibrary
 {
     // The Digipoort services the library calls, only the operations and fields it uses.
-    // Document/literal SOAP 1.1 with WS-Addressing; the bodies are signed, not encrypted.
+    // Document/literal SOAP 1.1 with WS-Addressing; the bodies are signed, not encrypted. The
+    // XmlSerializerFormat stands on each operation, where Mono also reads it.
 
     internal static class DigipoortNamespaces
     {
@@ -59,9 +60,9 @@ namespace DutchEFilingLibrary
     }
 
     [ServiceContract(Namespace = DigipoortNamespaces.Koppelvlak, Name = "AanleverService", ProtectionLevel = ProtectionLevel.Sign)]
-    [XmlSerializerFormat]
     public interface IAanleverService
     {
+        [XmlSerializerFormat]
         [OperationContract(Action = DigipoortNamespaces.Koppelvlak + "AanleverService/aanleverenRequest", ReplyAction = "*")]
         [FaultContract(typeof(FoutType), Name = "aanleverFault", Namespace = DigipoortNamespaces.Koppelvlak)]
         AanleverResponse aanleveren(AanleverRequest request);
@@ -97,9 +98,9 @@ namespace DutchEFilingLibrary
     }
 
     [ServiceContract(Namespace = DigipoortNamespaces.Koppelvlak, Name = "StatusinformatieService", ProtectionLevel = ProtectionLevel.Sign)]
-    [XmlSerializerFormat]
     public interface IStatusinformatieService
     {
+        [XmlSerializerFormat]
         [OperationContract(Action = DigipoortNamespaces.Koppelvlak + "StatusinformatieService/getStatussenProcesRequest", ReplyAction = "*")]
         [FaultContract(typeof(FoutType), Name = "statusinformatieFault", Namespace = DigipoortNamespaces.Koppelvlak)]
         GetStatussenProcesResponse getStatussenProces(GetStatussenProcesRequest request);
@@ -158,13 +159,14 @@ namespace DutchEFilingLibrary
     }
 
     [ServiceContract(Namespace = DigipoortNamespaces.Koppelvlak, Name = "OphaalService", ProtectionLevel = ProtectionLevel.Sign)]
-    [XmlSerializerFormat]
     public interface IOphaalService
     {
+        [XmlSerializerFormat]
         [OperationContract(Action = DigipoortNamespaces.Koppelvlak + "OphaalService/getBerichtenLijstRequest", ReplyAction = "*")]
         [FaultContract(typeof(FoutType), Name = "ophaalFault", Namespace = DigipoortNamespaces.Koppelvlak)]
         GetBerichtenLijstResponse getBerichtenLijst(GetBerichtenLijstRequest request);
 
+        [XmlSerializerFormat]
         [OperationContract(Action = DigipoortNamespaces.Koppelvlak + "OphaalService/getBerichtKenmerkRequest", ReplyAction = "*")]
         [FaultContract(typeof(FoutType), Name = "ophaalFault", Namespace = DigipoortNamespaces.Koppelvlak)]
         GetBerichtKenmerkResponse getBerichtKenmerk(GetBerichtKenmerkRequest request);
@@ -198,9 +200,9 @@ namespace DutchEFilingLibrary
     }
 
     [ServiceContract(Namespace = DigipoortNamespaces.Machtiging, Name = "MachtigingRaadpleegService", ProtectionLevel = ProtectionLevel.Sign)]
-    [XmlSerializerFormat]
     public interface IMachtigingRaadpleegService
     {
+        [XmlSerializerFormat]
         [OperationContract(Action = DigipoortNamespaces.Machtiging + "MachtigingRaadpleegService/raadplegenMachtigingRequest", ReplyAction = "*")]
         [FaultContract(typeof(FoutType), Name = "machtigingFault", Namespace = DigipoortNamespaces.Koppelvlak)]
         RaadplegenMachtigingResponse raadplegenMachtiging(RaadplegenMachtigingRequest request);

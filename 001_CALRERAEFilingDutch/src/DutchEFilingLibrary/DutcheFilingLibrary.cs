@@ -308,6 +308,12 @@ namespace DutchEFilingLibrary
         {
             X509Certificate2 certificate = new X509Certificate2(CertficatePath.Trim(), CertPassword);
 
+            // The certificate's subject (the company's address) is the expected identity, so the
+            // own certificate stands as the default service certificate of the signed exchange.
+            EndpointAddress address = new EndpointAddress(new Uri(sUrl.Trim()), EndpointIdentity.CreateDnsIdentity(CompanyUrl ?? string.Empty));
+
+            // On Mono this stops with MissingMethodException (EnableUnsecuredResponse), which the
+            // caller reports as its error.
             CustomBinding binding = _proxy.GetCustomBinding();
             if (binding == null)
             {
@@ -318,9 +324,6 @@ namespace DutchEFilingLibrary
                 ? (sender, cert, chain, errors) => true
                 : new System.Net.Security.RemoteCertificateValidationCallback(DigipoortServiceProxy.ServiceCertHandler);
 
-            // The certificate's subject (the company's address) is the expected identity, so the
-            // own certificate stands as the default service certificate of the signed exchange.
-            EndpointAddress address = new EndpointAddress(new Uri(sUrl.Trim()), EndpointIdentity.CreateDnsIdentity(CompanyUrl ?? string.Empty));
             ChannelFactory<TChannel> factory = new ChannelFactory<TChannel>(binding, address);
             factory.Credentials.ClientCertificate.Certificate = certificate;
             factory.Credentials.ServiceCertificate.DefaultCertificate = certificate;
