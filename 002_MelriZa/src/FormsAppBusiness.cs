@@ -1,4 +1,3 @@
-using ServiceReference1;
 using System;
 using System.Xml.Serialization;
 

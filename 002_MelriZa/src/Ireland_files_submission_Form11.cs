@@ -3,7 +3,6 @@ namespace MelriZa {
     using System.Xml.Serialization;
     using System;
     using System.Xml;
-    using MelriZa.org.w3.cs;
     using System.IO.Compression;
     using System.Security.Cryptography;
     
