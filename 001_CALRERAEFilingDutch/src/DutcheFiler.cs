@@ -854,11 +854,8 @@ namespace CALRERA.EFiling.Dutch
 
                 var response = responseTask.Result;
 
-                // Parse the response body.
-                response.Content.ReadAsStringAsync().ContinueWith(resTask => 
-                {
-                    error = resTask.Result;
-                });
+                // Read the response body before the client is disposed.
+                error = response.Content.ReadAsStringAsync().Result;
             }
 
             // This only turns null into an empty string. A non-empty body from the service is
