@@ -18,14 +18,11 @@ namespace CALRERA.EFiling.Dutch
     using CommonXBRLValidator;
     using System.ServiceModel;
     using System.ServiceModel.Security;
-    using att.gw.spdp._2008._10;
     using DutchEFilingLibrary;
     using System.Linq.Expressions;
 
-    public class DigipoortFilingWizard : WizardDialogForm
+    public partial class DigipoortFilingWizard : WizardDialogForm
     {
-        internal int _nWizardMode;
-        internal string _sXslFilePath;
 
         private string sGetResponseHtmlStream(Dictionary<XmlNode, XmlNodeList> XbrlNodesListPerContext, XmlNamespaceManager nsMgr, out string sErrorMsg)
         {

@@ -5,7 +5,6 @@ using System.Net;
 using System.Windows.Forms;
 using ActiproSoftware.Wizard;
 using System.Xml.XPath;
-using SaxonHE = net.sf.saxon;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Security.Cryptography;

@@ -12,7 +12,6 @@ using System.Resources;
 using Saxon.Api;
 using System.Xml.Schema;
 using System.Xml.Xsl;
-using CALRERA.EFiling.Dutch.OctService;
 
 using System.Net.Http;
 using Newtonsoft.Json;
@@ -25,7 +24,6 @@ using CommonXBRLValidator;
 
 using System.Net.Mime;
 using System.IO.Compression;
-using AbacusXbrlValidator.AbacusServer;
 
 namespace CALRERA.EFiling.Dutch
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using ActiproSoftware.Controls.Win;
-using ActiproSoftware.Extensions;
 using ActiproSoftware.Wizard;
 using Abacus;
 using System.Resources;
@@ -11,6 +9,7 @@ using System.Xml;
 using DutchEFilingLibrary;
 using CommonXBRLValidator;
 using System.Text;
+using Fenvolix = CALRERA.EFiling.Dutch;
 
 namespace CALRERA.EFiling.Dutch
 {

@@ -10,9 +10,7 @@ using ActiproSoftware.Wizard;
 using System.Threading;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using CALRERA.EFiling.CommonXbrlValidator;
 using System.ServiceModel;
-using AbacusServer;
 
 namespace CALRERA.EFiling.Dutch
 {
@@ -379,6 +377,49 @@ namespace CALRERA.EFiling.Dutch
 
         private void wizard_CertficateFileSelectionPage_Load(object sender, EventArgs e)
         {
+        }
+
+        /// <summary>
+        /// Loads the Digipoort settings of one section of the settings file into the certificate
+        /// page and into eFiler. The certificate password is stored encoded.
+        /// </summary>
+        private void InitWithConfigValues(string sSection)
+        {
+            this.txtCompanyUrl.Text = this.eFiler.CompanyUrl = ReadConfigValue(sSection, "CompanyURL");
+            this.txtAuthorizationURL.Text = this.eFiler.AuthorizationURL = ReadConfigValue(sSection, "AuthorizationURL");
+            this.txtCertificateFileName.Text = this.eFiler.CertficatePath = ReadConfigValue(sSection, "CertificatePath");
+            string sPassword = ReadConfigValue(sSection, "CertificatePassword");
+            try
+            {
+                sPassword = this.Decrypt(sPassword);
+            }
+            catch (FormatException)
+            {
+                // A password written by hand into the file is taken as it stands.
+            }
+            this.txtCertificatePassword.Text = this.eFiler.CertPassword = sPassword;
+        }
+
+        /// <summary>
+        /// Writes the settings held by eFiler into one section of the settings file; false when
+        /// any value could not be written.
+        /// </summary>
+        private bool SaveAuthenticationdetailsToINIFile(string sSection)
+        {
+            return WritePrivateProfileString(sSection, "CompanyURL", this.eFiler.CompanyUrl, this._iniFilePath) != 0
+                & WritePrivateProfileString(sSection, "AuthorizationURL", this.eFiler.AuthorizationURL, this._iniFilePath) != 0
+                & WritePrivateProfileString(sSection, "CertificatePath", this.eFiler.CertficatePath, this._iniFilePath) != 0
+                & WritePrivateProfileString(sSection, "CertificatePassword", this.Encrypt(this.eFiler.CertPassword ?? string.Empty), this._iniFilePath) != 0;
+        }
+
+        /// <summary>
+        /// One value of the settings file; empty when the key or the file is missing.
+        /// </summary>
+        private string ReadConfigValue(string sSection, string sKey)
+        {
+            string sBuffer = new string(' ', 1024);
+            GetPrivateProfileString(sSection, sKey, "", sBuffer, 1024, this._iniFilePath);
+            return sBuffer.TrimEnd(' ').Replace("\0", "").Trim();
         }
 
         

@@ -27,6 +27,38 @@ namespace CALRERA.EFiling.Dutch
         }
 
         /// <summary>
+        /// Puts a text value into the named cell of a schedule sheet of the current file.
+        /// </summary>
+        private void WritetoSYSSched(string sCellName, string sValue, string sSheet)
+        {
+            _abacusApplication.Execute("PUT(&:[@]:" + sSheet + ":" + sCellName + ",\"" + sValue + "\")");
+        }
+
+        /// <summary>
+        /// The time the returns of a kenmerk were delivered. The status check that follows a
+        /// delivery records its time in the sheet's SUBMISSIONTIME cell; later status checks read
+        /// it back. When that fails, the error comes back in sError and the given time is returned.
+        /// </summary>
+        private string GetReturnsSubmissionTime(string sKenMerk, string sSheet, string sTime, out string sError)
+        {
+            sError = string.Empty;
+            try
+            {
+                if (IsReturnsFiling)
+                {
+                    WritetoSYSSched("SUBMISSIONTIME", sTime, sSheet);
+                }
+                string sSubmissionTime = Convert.ToString(_abacusApplication.Evaluate(sSheet + ":SUBMISSIONTIME"));
+                return string.IsNullOrEmpty(sSubmissionTime) ? sTime : sSubmissionTime;
+            }
+            catch (Exception ex)
+            {
+                sError = ex.Message;
+                return sTime;
+            }
+        }
+
+        /// <summary>
         /// Checks the gateway status for the given reference. When the call succeeds it records the
         /// result in the workbook (except in mode 1), shows an error link or success text, and
         /// stores the response on eFiler. It returns true only when the gateway call succeeds and

@@ -9,7 +9,6 @@ using System.Runtime.InteropServices;
 using System.Resources;
 using System.Windows.Forms;
 using ActiproSoftware.Wizard;
-using XBRLValidator;
 using System.Diagnostics;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
@@ -455,6 +454,7 @@ namespace CALRERA.EFiling.Dutch
                 rdbCheckEFileStatus.Visible = false;
                 rdbSubmitRtrns.Visible = false;
             }
+            if (_abacusApplication == null) return;
             DateTime chkCurPeriodEnd = (DateTime)_abacusApplication.Evaluate("LAST_PERIOD_END + 1");
             sFiscalyear = chkCurPeriodEnd.Year.ToString().Trim();
            

@@ -3,9 +3,7 @@
 using System;
 using System.Windows.Forms;
 using System.Xml.Schema;
-using CALRERA.EFiling.Utilities.Constants;
 
-using EFiling.Constants;
 
 
 using ActiproSoftware.Wizard;

@@ -19,5 +19,22 @@ namespace CALRERA.EFiling.Dutch
             CT_UITSTEL = 3,
             CT_PRELIM_ASSESSMENT = 4,
         }
+
+        /// <summary>
+        /// Dialog modes beside the wizard modes above. Offline preparation is none of the wizard
+        /// modes, so it takes the next free number.
+        /// </summary>
+        internal static class EDialogMode
+        {
+            internal const int OFFLINEPREPARATION = 5;
+        }
+
+        /// <summary>
+        /// Keys of the error texts in the string table.
+        /// </summary>
+        internal enum ERRORMESSAGES
+        {
+            ERROR_DESC,
+        }
     }
 }

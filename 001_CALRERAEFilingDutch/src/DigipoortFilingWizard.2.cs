@@ -10,7 +10,6 @@ using System.Xml.XPath;
 using ActiproSoftware.Wizard;
 using Abacus;
 using DutchEFilingLibrary;
-using eConnect.W12;
 using System.Xml.Schema;
 using System.Security;
 

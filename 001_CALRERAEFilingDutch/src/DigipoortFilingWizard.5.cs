@@ -2,18 +2,12 @@ using DutchEFilingLibrary;
 using System;
 using System.IO;
 using System.Xml;
-using AbacusServer;
 using System.Resources;
 using System.Collections.Generic;
-using Commonfunctions = DutchEFilingLibrary.CommonFunctions;
 using Configmanager = System.Configuration.ConfigurationManager;
-using SettingsProperties = DutchEFilingLibrary.Properties.Settings;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CALRERA.Net.Utilities;
-using CALRERA.EFiling.Internationalization;
-using CALRERA.EFiling.Internationalization.OctComputation.Interfaces;
 
 namespace CALRERA.EFiling.Dutch
 {

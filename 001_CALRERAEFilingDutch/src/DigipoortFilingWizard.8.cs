@@ -616,7 +616,7 @@ namespace CALRERA.EFiling.Dutch
                 {
                     XmlDocument xbrlXmlDoc = new XmlDocument();
                     xbrlXmlDoc.Load(sTempFileName); // Loading XBRL file for transformation using XSLt!
-                    XmlNamespaceManager nsMgr = this.DefaultNamespaceManager(xbrlXmlDoc);
+                    XmlNamespaceManager nsMgr = DefaultNamespaceManager(xbrlXmlDoc);
 
                     // Assessments are rendered from the extracted element list, and
                     // acknowledgements from the whole document.

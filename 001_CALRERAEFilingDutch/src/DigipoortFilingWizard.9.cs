@@ -3,7 +3,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Xml;
 using System.Security.Cryptography;
-using AbacusServer;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 #if !MANAGEDXCONSUMER

@@ -18,6 +18,7 @@ using System.Runtime.InteropServices;
 
 using CALRERA.EFiling.Dutch;
 using ActiproSoftware.Wizard;
+using DutchEFilingLibrary;
 
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;
@@ -251,7 +252,7 @@ namespace CALRERA.EFiling.Dutch
             // addresses are loaded and no settings are read in that case.
             if (this.GetDotNetVersionInstalledOnMachine() < 378389)
             {
-                this.eFiler.sEfileStatus = ((!this.OctComputation.isLocalizationEnabled) || (!this.OctComputation.StringDictionary.ContainsKey("WIZARD_DOTNET_V45_NOTE"))) ? this._resourceManager.GetString("WIZARD_DOTNET_V45_NOTE") : this.OctComputation.StringDictionary["WIZARD_DOTNET_V45_NOTE"];
+                this.eFiler.sEfileStatus = ((!OctComputation.isLocalizationEnabled) || (!OctComputation.StringDictionary.ContainsKey("WIZARD_DOTNET_V45_NOTE"))) ? this._resourceManager.GetString("WIZARD_DOTNET_V45_NOTE") : OctComputation.StringDictionary["WIZARD_DOTNET_V45_NOTE"];
                 Wizard.SelectedPage = (ActiproSoftware.Wizard.WizardPage)this.wizard_SuccessStatusPage;
                 return;
             }
@@ -323,35 +324,35 @@ namespace CALRERA.EFiling.Dutch
                     // Each address comes from the localized string dictionary when localization is
                     // on and the key exists. Otherwise it comes from the embedded resources. This
                     // same pattern is used for every user-facing string in this method.
-                    sAttr = this.OctComputation.isLocalizationEnabled && this.OctComputation.StringDictionary.ContainsKey("SERVICE_TEST_AANLEVER") ? this.OctComputation.StringDictionary["SERVICE_TEST_AANLEVER"] : this._resourceManager.GetString("SERVICE_TEST_AANLEVER");
+                    sAttr = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("SERVICE_TEST_AANLEVER") ? OctComputation.StringDictionary["SERVICE_TEST_AANLEVER"] : this._resourceManager.GetString("SERVICE_TEST_AANLEVER");
                     this._sAanleverServiceUrl = sAttr;
 
-                    sAttr = this.OctComputation.isLocalizationEnabled && this.OctComputation.StringDictionary.ContainsKey("SERVICE_TEST_STATUSINFORMATIE") ? this.OctComputation.StringDictionary["SERVICE_TEST_STATUSINFORMATIE"] : this._resourceManager.GetString("SERVICE_TEST_STATUSINFORMATIE");
+                    sAttr = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("SERVICE_TEST_STATUSINFORMATIE") ? OctComputation.StringDictionary["SERVICE_TEST_STATUSINFORMATIE"] : this._resourceManager.GetString("SERVICE_TEST_STATUSINFORMATIE");
                     this._sStatusInformatieUrl = sAttr;
 
                     if (this._nWizardMode == 1 || this._nWizardMode == 3)
                     {
-                        sAttr = this.OctComputation.isLocalizationEnabled && this.OctComputation.StringDictionary.ContainsKey("SERVICE_MACHTGING_RAADPLEEG_TEST") ? this.OctComputation.StringDictionary["SERVICE_MACHTGING_RAADPLEEG_TEST"] : this._resourceManager.GetString("SERVICE_MACHTGING_RAADPLEEG_TEST");
+                        sAttr = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("SERVICE_MACHTGING_RAADPLEEG_TEST") ? OctComputation.StringDictionary["SERVICE_MACHTGING_RAADPLEEG_TEST"] : this._resourceManager.GetString("SERVICE_MACHTGING_RAADPLEEG_TEST");
                         this._sMachtigingUrl = sAttr;
 
-                        sAttr = this.OctComputation.isLocalizationEnabled && this.OctComputation.StringDictionary.ContainsKey("SERVICE_OPHAAL_TEST_MIMICK") ? this.OctComputation.StringDictionary["SERVICE_OPHAAL_TEST_MIMICK"] : this._resourceManager.GetString("SERVICE_OPHAAL_TEST_MIMICK");
+                        sAttr = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("SERVICE_OPHAAL_TEST_MIMICK") ? OctComputation.StringDictionary["SERVICE_OPHAAL_TEST_MIMICK"] : this._resourceManager.GetString("SERVICE_OPHAAL_TEST_MIMICK");
                         this._sOphaalUrl = sAttr;
                     }
                 }
                 else
                 {
-                    sAttr = this.OctComputation.isLocalizationEnabled && this.OctComputation.StringDictionary.ContainsKey("SERVICE_AANLEVER") ? this.OctComputation.StringDictionary["SERVICE_AANLEVER"] : this._resourceManager.GetString("SERVICE_AANLEVER");
+                    sAttr = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("SERVICE_AANLEVER") ? OctComputation.StringDictionary["SERVICE_AANLEVER"] : this._resourceManager.GetString("SERVICE_AANLEVER");
                     this._sAanleverServiceUrl = sAttr;
 
-                    sAttr = this.OctComputation.isLocalizationEnabled && this.OctComputation.StringDictionary.ContainsKey("SERVICE_STATUSINFORMATIE") ? this.OctComputation.StringDictionary["SERVICE_STATUSINFORMATIE"] : this._resourceManager.GetString("SERVICE_STATUSINFORMATIE");
+                    sAttr = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("SERVICE_STATUSINFORMATIE") ? OctComputation.StringDictionary["SERVICE_STATUSINFORMATIE"] : this._resourceManager.GetString("SERVICE_STATUSINFORMATIE");
                     this._sStatusInformatieUrl = sAttr;
 
                     if (this._nWizardMode == 1 || this._nWizardMode == 3)
                     {
-                        sAttr = this.OctComputation.isLocalizationEnabled && this.OctComputation.StringDictionary.ContainsKey("SERVICE_MACHTGING_RAADPLEEG") ? this.OctComputation.StringDictionary["SERVICE_MACHTGING_RAADPLEEG"] : this._resourceManager.GetString("SERVICE_MACHTGING_RAADPLEEG");
+                        sAttr = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("SERVICE_MACHTGING_RAADPLEEG") ? OctComputation.StringDictionary["SERVICE_MACHTGING_RAADPLEEG"] : this._resourceManager.GetString("SERVICE_MACHTGING_RAADPLEEG");
                         this._sMachtigingUrl = sAttr;
 
-                        sAttr = this.OctComputation.isLocalizationEnabled && this.OctComputation.StringDictionary.ContainsKey("SERVICE_OPHAAL") ? this.OctComputation.StringDictionary["SERVICE_OPHAAL"] : this._resourceManager.GetString("SERVICE_OPHAAL");
+                        sAttr = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("SERVICE_OPHAAL") ? OctComputation.StringDictionary["SERVICE_OPHAAL"] : this._resourceManager.GetString("SERVICE_OPHAAL");
                         this._sOphaalUrl = sAttr;
                     }
                 }
@@ -418,8 +419,8 @@ namespace CALRERA.EFiling.Dutch
                                         // an "or" line.
                                         if (!this.eFiler.bSubmsnAcknnldgmntGenError)
                                         {
-                                            string sCompUrlFailure = this.OctComputation.isLocalizationEnabled && this.OctComputation.StringDictionary.ContainsKey("STATUS_SERVICE_FAILED") ? this.OctComputation.StringDictionary["STATUS_SERVICE_FAILED"] : this._resourceManager.GetString("STATUS_SERVICE_FAILED");
-                                            string sServiceBusy = this.OctComputation.isLocalizationEnabled && this.OctComputation.StringDictionary.ContainsKey("STATUS_GATEWAY_BUSY") ? this.OctComputation.StringDictionary["STATUS_GATEWAY_BUSY"] : this._resourceManager.GetString("STATUS_GATEWAY_BUSY");
+                                            string sCompUrlFailure = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("STATUS_SERVICE_FAILED") ? OctComputation.StringDictionary["STATUS_SERVICE_FAILED"] : this._resourceManager.GetString("STATUS_SERVICE_FAILED");
+                                            string sServiceBusy = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("STATUS_GATEWAY_BUSY") ? OctComputation.StringDictionary["STATUS_GATEWAY_BUSY"] : this._resourceManager.GetString("STATUS_GATEWAY_BUSY");
 
                                             this.eFiler.sEfileStatus = string.IsNullOrEmpty(this.eFiler.sEfileStatus) ? "" : "or" + Environment.NewLine + Environment.NewLine + this.eFiler.sEfileStatus;
                                             this.eFiler.sEfileStatus = sCompUrlFailure + Environment.NewLine + Environment.NewLine + sServiceBusy + Environment.NewLine + Environment.NewLine + this.eFiler.sEfileStatus;
@@ -435,7 +436,7 @@ namespace CALRERA.EFiling.Dutch
                                 }
                             }
 
-                            var fileReturnFailure = this.OctComputation.isLocalizationEnabled && this.OctComputation.StringDictionary.ContainsKey("COMPUTATION_EFILE_ONCE") ? this.OctComputation.StringDictionary["COMPUTATION_EFILE_ONCE"] : this._resourceManager.GetString("COMPUTATION_EFILE_ONCE");
+                            var fileReturnFailure = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("COMPUTATION_EFILE_ONCE") ? OctComputation.StringDictionary["COMPUTATION_EFILE_ONCE"] : this._resourceManager.GetString("COMPUTATION_EFILE_ONCE");
                             this.eFiler.sEfileStatus = fileReturnFailure + Environment.NewLine;
                             Wizard.SelectedPage = (ActiproSoftware.Wizard.WizardPage)this.wizard_SuccessStatusPage;
                             Cursor.Current = Cursors.Default;
@@ -472,6 +473,20 @@ namespace CALRERA.EFiling.Dutch
                 }
                 Cursor.Current = Cursors.Default;
             }
+        }
+
+        /// <summary>
+        /// The FUDB connection string from the FUDB settings file, looked for in the local folder
+        /// first and then in %APPDATA% like the Digipoort settings; empty when none is set.
+        /// </summary>
+        private string GetFUDBConnectionString()
+        {
+            string sFileName = this._resourceManager.GetString("FUDB_CONFIG_FILE_NAME");
+            this._fudbIniFilePath = this._localFolderPath + "\\" + sFileName;
+            this._fudbIniFilePath = File.Exists(this._fudbIniFilePath) ? this._fudbIniFilePath : this._appDataPath + "\\" + sFileName;
+            string sBuffer = new string(' ', 1024);
+            GetPrivateProfileString("FUDB", "ConnectionString", "", sBuffer, 1024, this._fudbIniFilePath);
+            return sBuffer.TrimEnd(' ').Replace("\0", "").Trim();
         }
 
         /// <summary>

@@ -10,12 +10,8 @@ using System.Xml.Schema;
 using System.Net.Http;
 using Newtonsoft.Json;
 
-using ActiproSoftware.UI.WinForms.Controls.TabStrip;
 using ActiproSoftware.Wizard;
 
-using TaxFiler.Common;
-
-using DigipoortGateway;
 using CALRERA.EFiling;
 using CALRERA.EFiling.Dutch;
 

@@ -10,7 +10,6 @@ using System.Xml;
 using Saxon.Api;
 using Abacus.Server;
 using System.Xml.Schema;
-using Networking.RESTful;
 using DutchEFilingLibrary;
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json.Linq;
