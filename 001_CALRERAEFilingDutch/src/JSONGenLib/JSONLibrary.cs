@@ -6,11 +6,13 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
 
 namespace JSONGenLib
 {
     public class JSONLibrary : IJSONLibrary
     {
+        private static readonly CamelCaseNamingStrategy CamelCase = new CamelCaseNamingStrategy();
         private string _workingFolder;
         private string _logFilePath;
 
@@ -86,8 +88,8 @@ namespace JSONGenLib
             switch (jurisdiction)
             {
                 case Jurisdictions.CIR:
-                    // The CIR gateway takes camel-case names: CompanyName becomes companyName.
-                    return char.ToLowerInvariant(name[0]) + name.Substring(1);
+                    // The CIR gateway takes camel-case names: CIRReturn becomes cirReturn.
+                    return CamelCase.GetPropertyName(name, false);
                 default:
                     return name;
             }
