@@ -137,6 +137,9 @@ namespace RosService
             ns.AddNamespace("ros", ServiceNs);
             var operation = envelope.SelectSingleNode("/soap:Envelope/soap:Header/ros:Operation", ns);
             var form = envelope.SelectSingleNode("/soap:Envelope/soap:Body/*", ns) as XmlElement;
+            // A client on Mono sends the form inside an element of no namespace (MelriZa's DocumentWrapper).
+            if (form != null && form.NamespaceURI.Length == 0 && form.FirstChild is XmlElement)
+                form = (XmlElement)form.FirstChild;
             if (operation == null || form == null)
                 throw new InvalidDataException("The request holds no Operation header or no form.");
 

@@ -5,25 +5,31 @@ namespace MelriZa
 {
     /// <summary>
     /// The ROS web service: one document/literal operation a form version, the Operation header
-    /// telling the service what to do with the form.
+    /// telling the service what to do with the form. XmlSerializerFormat stands on each operation
+    /// too, as Mono reads it only there.
     /// </summary>
     [ServiceContract(Namespace = "http://www.ros.ie/schemas/service/", ConfigurationName = "MelriZa.ROSPortType")]
     [XmlSerializerFormat(SupportFaults = true)]
     public interface ROSPortType
     {
         [OperationContract(Action = "", ReplyAction = "*")]
+        [XmlSerializerFormat(SupportFaults = true)]
         CT1v12Response CT1v12(CT1v12Request request);
 
         [OperationContract(Action = "", ReplyAction = "*")]
+        [XmlSerializerFormat(SupportFaults = true)]
         CT1v13Response CT1v13(CT1v13Request request);
 
         [OperationContract(Action = "", ReplyAction = "*")]
+        [XmlSerializerFormat(SupportFaults = true)]
         CT1v14Response CT1v14(CT1v14Request request);
 
         [OperationContract(Action = "", ReplyAction = "*")]
+        [XmlSerializerFormat(SupportFaults = true)]
         CT1v15Response CT1v15(CT1v15Request request);
 
         [OperationContract(Action = "", ReplyAction = "*")]
+        [XmlSerializerFormat(SupportFaults = true)]
         Form46gv1Response Form46gv1(Form46gv1Request request);
     }
 
