@@ -4,6 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Xml;
+using Abacus;
 using DutchEFilingLibrary;
 using Xunit;
 
@@ -42,29 +43,28 @@ namespace Backend.Tests.Digipoort
             }
         }
 
-        [Fact]
-        public void D7_StatusInformatie_ReportsTheSignedBindingStopAsItsStatusText()
+        // The host creates DutcheFiler by its full name and calls the method, as COM would.
+        private static string Host(string method, params string[] args)
         {
-            IDutcheFilingLibrary lib = new DutcheFilingLibrary { CertficatePath = _pfx, CertPassword = "pw" };
-            string response = string.Empty, error = string.Empty;
-
-            bool ok = lib.StatusInformatieSubmit("https://127.0.0.1:1/statusinformatie", "KM-1", "www.testcompany.example", "http://geenausp.nl", ref response, ref error);
-
-            Assert.False(ok);
-            Assert.Contains("EnableUnsecuredResponse", response);
-            Assert.Equal(response, lib.sEfileStatus);
+            return (string)AbacusHost.Call(new CellsApplication(), "CALRERA.EFiling.Dutch.DutcheFiler", method, args, new string[0]);
         }
 
         [Fact]
-        public void D8_AuthorisationQuery_ReportsTheSignedBindingStopAsItsResponse()
+        public void D7_sGetEFilingStatus_ReportsTheSignedBindingStopAsItsStatusText()
         {
-            IDutcheFilingLibrary lib = new DutcheFilingLibrary { CertficatePath = _pfx, CertPassword = "pw", CompanyUrl = "www.testcompany.example" };
-            string response = string.Empty;
+            string status = Host("sGetEFilingStatus", "https://127.0.0.1:1/statusinformatie", "KM-1", "www.testcompany.example", "http://geenausp.nl", _pfx, "pw");
 
-            bool ok = lib.sGetTaxAuthorization19DaysOptOutStatus("https://127.0.0.1:1/machtiging", "12345", "BECON", "000000001", "Fi", "SBA_VpB_2023", ref response);
+            Assert.StartsWith("Error: MissingMethodException", status);
+            Assert.Contains("EnableUnsecuredResponse", status);
+        }
 
-            Assert.False(ok);
-            Assert.Contains("EnableUnsecuredResponse", response);
+        [Fact]
+        public void D8_sGetTaxAssesmentDetails_ReportsTheSignedBindingStopAsItsResponse()
+        {
+            string status = Host("sGetTaxAssesmentDetails", "https://127.0.0.1:1/machtiging", "12345", "BECON", "000000001", "Fi", "SBA_VpB_2023", _pfx, "pw", "www.testcompany.example");
+
+            Assert.StartsWith("Error: MissingMethodException", status);
+            Assert.Contains("EnableUnsecuredResponse", status);
         }
 
         [Fact]
