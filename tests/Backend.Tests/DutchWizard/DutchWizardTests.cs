@@ -118,6 +118,26 @@ namespace Backend.Tests.DutchWizard
         }
 
         [Fact]
+        public void ValidationOnlyChecksTheChosenIxbrlWithTheLinkbaseRules()
+        {
+            var app = Computation(out string local);
+            string ixbrl = Path.Combine(local, "vpb2021.html");
+            File.Copy(Example("vpb2021.html"), ixbrl);
+            Drive(() => Launch(app, 0), wizard =>
+            {
+                Register(wizard, ixbrl);
+                Field<CheckBox>(wizard, "chkLoadiXbrl").Checked = true;
+                Field<TextBox>(wizard, "txtIxbrlFile").Text = ixbrl;
+                Field<RadioButton>(wizard, "rdbValidationOnly").Checked = true;
+                Field<CheckBox>(wizard, "chkFLBValidation").Checked = true;
+                Next(wizard);
+                Assert.Equal("wizard_SuccessStatusPage", Page(wizard));
+                Assert.StartsWith("The file is valid.", Field<TextBox>(wizard, "txtSuccessMsg").Text);
+            });
+            Assert.True(File.Exists(Path.Combine(local, "vpb2021_(ValidationOnly).XBRL.xml")));
+        }
+
+        [Fact]
         public void TaxAssessmentModeReportsTheFudbConnection()
         {
             var app = Computation(out string local);
