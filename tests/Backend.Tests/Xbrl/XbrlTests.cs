@@ -1,31 +1,106 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
 using Abacus;
+using ActiproSoftware.Wizard;
+using CALRERA.EFiling.Dutch;
 using CommonXBRLValidator;
 using Xunit;
 
 namespace Backend.Tests.Xbrl
 {
+    /// <summary>
+    /// XBRL validation: the linkbase rules as the host calls them (D14), and the wizard's validation
+    /// steps (D1, D2, D4, D5) from the host's launch. Needs stubs/Kernel32Ini/setup.sh for the wizard.
+    /// </summary>
     public class XbrlTests
     {
-        static readonly string Stylesheets = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppData", "Schema", "DutchFiling", "XBRL Stylesheets");
+        static readonly string AppData = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppData");
+        static readonly string Stylesheets = Path.Combine(AppData, "Schema", "DutchFiling", "XBRL Stylesheets");
         static readonly string Rules = Path.Combine(Stylesheets, "XBRLConsistencyRules2021.xslt");
 
-        /// <summary>Copies an example file of the Dutch part into a fresh folder.</summary>
-        static string Example(string name)
+        static string ExampleDir()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "001_CALRERAEFilingDutch"))) dir = Path.GetDirectoryName(dir);
-            string target = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(target);
-            File.Copy(Path.Combine(dir, "001_CALRERAEFilingDutch", "example", name), Path.Combine(target, name));
-            return Path.Combine(target, name);
+            return Path.Combine(dir, "001_CALRERAEFilingDutch", "example");
         }
 
-        static string ValidateRules(string xbrl)
+        static string TempDir()
         {
-            return (string)AbacusHost.Call(new CellsApplication(), "CALRERA.EFiling.Dutch.DutchXbrlValidation", "ValidateXBRLForLinkbaseRules", new[] { xbrl, Rules }, new string[0]);
+            string target = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(target);
+            return target;
         }
+
+        /// <summary>Copies an example file into a fresh folder.</summary>
+        static string Example(string name)
+        {
+            string copy = Path.Combine(TempDir(), name);
+            File.Copy(Path.Combine(ExampleDir(), name), copy);
+            return copy;
+        }
+
+        static string ValidateRules(string xbrl) =>
+            (string)AbacusHost.Call(new CellsApplication(), typeof(DutchXbrlValidation).FullName, "ValidateXBRLForLinkbaseRules", new[] { xbrl, Rules }, new string[0]);
+
+        static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+        /// <summary>
+        /// Launches the wizard as the host does, goes to the page, sets it up and presses Next;
+        /// returns the status the wizard shows.
+        /// </summary>
+        static string Wizard(CellsApplication app, string ixbrl, int mode, string page, Action<DigipoortFilingWizard> setUp)
+        {
+            string status = null;
+            Exception failure = null;
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                var wizard = System.Windows.Forms.Application.OpenForms.OfType<DigipoortFilingWizard>().Single();
+                try
+                {
+                    wizard.Wizard.SelectedPage = Field<WizardPage>(wizard, page);
+                    setUp(wizard);
+                    wizard.Wizard.Controls.OfType<Button>().First(b => b.Text == wizard.Wizard.NextButtonText).PerformClick();
+                    status = Field<DutchEFilingLibrary.DutcheFilingLibrary>(wizard, "eFiler").sEfileStatus;
+                }
+                catch (Exception ex) { failure = ex; }
+                finally { wizard.Close(); }
+            };
+            timer.Start();
+            Cursor.Current = Cursors.Default;
+            Assert.Equal("", AbacusHost.Call(app, typeof(DutcheFiler).FullName, "LaunchDigipoorteFilingWizard",
+                new[] { "@app", ixbrl, Stylesheets, "0", mode.ToString() }, new string[0]));
+            timer.Dispose();
+            if (failure != null) throw new Exception("wizard step failed", failure);
+            Assert.NotNull(status);
+            return status;
+        }
+
+        /// <summary>The example computation, writing into a fresh folder.</summary>
+        static CellsApplication Computation(out string folder)
+        {
+            var app = new CellsApplication(Path.Combine(ExampleDir(), "dutch-xbrl.cells"));
+            folder = TempDir();
+            app["+LOCALFOLDER"] = app["+SERVERDOCPATH"] = folder;
+            app["+APPDATA"] = AppData + "/";
+            return app;
+        }
+
+        static string ValidateOnly(int mode, string html) =>
+            Wizard(Computation(out _), html, mode, "wizard_FileSelectionPage", wizard =>
+            {
+                Field<CheckBox>(wizard, "chkLoadiXbrl").Checked = true;
+                Field<TextBox>(wizard, "txtIxbrlFile").Text = html;
+                Field<RadioButton>(wizard, "rdbValidationOnly").Checked = true;
+                Field<CheckBox>(wizard, "chkFLBValidation").Checked = mode != 2;
+            });
 
         [Fact]
         public void LinkbaseRulesPassOrReportTheFailures()
@@ -48,22 +123,57 @@ namespace Backend.Tests.Xbrl
         }
 
         [Fact]
-        public void InlineXbrlIsTurnedIntoAnInstanceAndChecked()
+        public void ValidateOnlyShowsWhetherTheReturnAndItsRulesHold()
         {
             string html = Example("vpb2021.html");
-            IValidator validator = new Validator();
-            string errors = "";
-            Assert.True(validator.ValidateIXbrlDocument(html, Stylesheets, ref errors), errors);
-            string instance = html.Substring(0, html.Length - 5) + "_(ValidationOnly).XBRL.xml";
-            Assert.Equal("", ValidateRules(instance));
-            validator.transformStyleSheetLocation = Stylesheets;
-            Assert.Equal("", validator.sValidateXbrlDocument(instance));
+            Assert.StartsWith("The file is valid.", ValidateOnly(0, html));
+            Assert.True(File.Exists(html.Replace(".html", "_(ValidationOnly).XBRL.xml")));
 
+            File.WriteAllText(html, File.ReadAllText(html).Replace(">200,000<", ">210,000<"));
+            string status = ValidateOnly(0, html);
+            Assert.StartsWith("The iXBRL file is invalid.", status);
+            Assert.Contains("XBRL Consistency validations failed", status);
+        }
+
+        [Fact]
+        public void ValidateOnlyChecksTheVatReturn()
+        {
+            Assert.StartsWith("The file is valid.", ValidateOnly(2, Example("ob2021q1.html")));
+        }
+
+        [Fact]
+        public void InstanceCheckReportsMissingContextsAndNonNumericValues()
+        {
+            string html = Example("vpb2021.html");
             File.WriteAllText(html, File.ReadAllText(html).Replace("contextRef=\"Msg\" unitRef=\"EUR\" decimals=\"INF\" scale=\"3\">50<", "contextRef=\"Year\" unitRef=\"EUR\" decimals=\"INF\">fifty<"));
-            errors = "";
-            Assert.False(validator.ValidateIXbrlDocument(html, Stylesheets, ref errors));
+            string errors = "";
+            Assert.False(new Validator().ValidateIXbrlDocument(html, Stylesheets, ref errors));
             Assert.Contains("missing context 'Year'", errors);
             Assert.Contains("non-numeric value 'fifty'", errors);
+        }
+
+        [Fact]
+        public void ExtensionIsBuiltFromTheComputationAndValidatedBeforeTheSubmit()
+        {
+            string status = Wizard(Computation(out string folder), Example("vpb2021.html"), 3, "wizard_UitStelPage",
+                wizard => Field<CheckBox>(wizard, "chkFLBValidation").Checked = true);
+            Assert.DoesNotContain("invalid", status, StringComparison.OrdinalIgnoreCase);
+            string xbrl = Path.Combine(folder, "Voorbeeld BV 2021_UITSTEL.xbrl");
+            Assert.Equal("", new Validator().sValidateXbrlDocument(xbrl));
+            var doc = new XmlDocument();
+            doc.Load(xbrl);
+            Assert.Equal("123456782", doc.DocumentElement.GetElementsByTagName("TaxpayerIdentificationNumber", "http://www.nltaxonomie.nl/nt15/bd/20210217/dictionary/bd-data-ext1")[0].InnerText);
+        }
+
+        [Fact]
+        public void PreliminaryAssessmentIsBuiltFromTheComputationAndValidatedBeforeTheSubmit()
+        {
+            string status = Wizard(Computation(out string folder), Example("vpb2021.html"), 4, "wizard_PrelimAssessmentsPage", wizard => { });
+            Assert.DoesNotContain("invalid", status, StringComparison.OrdinalIgnoreCase);
+            string xbrl = Path.Combine(folder, "Voorbeeld BV 2021_PRELIM_ASSESSMENTS.xbrl");
+            Assert.Equal("", new Validator().sValidateXbrlDocument(xbrl));
+            Assert.Equal("", ValidateRules(xbrl));
+            Assert.Contains(">200000<", File.ReadAllText(xbrl));
         }
     }
 }
