@@ -10,6 +10,10 @@ using CALRERA.EFiling.Dutch;
 using CommonXBRLValidator;
 using Xunit;
 
+// WinForms under Mono runs one message loop at a time: test classes that open forms must not run
+// side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Backend.Tests.Xbrl
 {
     /// <summary>
