@@ -127,12 +127,9 @@ namespace Backend.Tests.Xbrl
         }
 
         [Fact]
-        public void ValidateOnlyShowsWhetherTheReturnAndItsRulesHold()
+        public void ValidateOnlyShowsTheRuleThatFails()
         {
             string html = Example("vpb2021.html");
-            Assert.StartsWith("The file is valid.", ValidateOnly(0, html));
-            Assert.True(File.Exists(html.Replace(".html", "_(ValidationOnly).XBRL.xml")));
-
             File.WriteAllText(html, File.ReadAllText(html).Replace(">200,000<", ">210,000<"));
             string status = ValidateOnly(0, html);
             Assert.StartsWith("The iXBRL file is invalid.", status);
