@@ -176,5 +176,24 @@ namespace Backend.Tests.Xbrl
             Assert.Equal("", ValidateRules(xbrl));
             Assert.Contains(">200000<", File.ReadAllText(xbrl));
         }
+
+        [Fact]
+        public void ExtensionAcknowledgementOfLaterYearsIsRendered()
+        {
+            var ack = new XmlDocument();
+            ack.LoadXml("<xbrli:xbrl xmlns:xbrli='http://www.xbrl.org/2003/instance' xmlns:i='http://www.nltaxonomie.nl/nt15/bd/20210217/dictionary/bd-data-ext1' xmlns:t='http://www.nltaxonomie.nl/nt15/bd/20210217/dictionary/bd-tuples-ext1'>"
+                + "<xbrli:context id='c'><xbrli:entity><xbrli:identifier scheme='fi'>123456782</xbrli:identifier></xbrli:entity><xbrli:period><xbrli:startDate>2021-01-01</xbrli:startDate><xbrli:endDate>2021-12-31</xbrli:endDate></xbrli:period></xbrli:context>"
+                + "<t:PostponementDeclarationSpecification><i:TaxpayerIdentificationNumber contextRef='c'>123456782</i:TaxpayerIdentificationNumber><i:UltimateReactionDate contextRef='c'>2023-05-01</i:UltimateReactionDate></t:PostponementDeclarationSpecification></xbrli:xbrl>");
+            var nsMgr = new XmlNamespaceManager(ack.NameTable);
+            nsMgr.AddNamespace("xbrli", "http://www.xbrl.org/2003/instance");
+            using (var wizard = new DigipoortFilingWizard())
+            {
+                typeof(DigipoortFilingWizard).GetField("sFiscalyear", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(wizard, "2022");
+                var arguments = new object[] { ack, nsMgr, null };
+                string html = (string)typeof(DigipoortFilingWizard).GetMethod("sGetResponseHtmlStreamforextensions", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(wizard, arguments);
+                Assert.Equal("", arguments[2]);
+                Assert.Contains("2023-05-01", html);
+            }
+        }
     }
 }
