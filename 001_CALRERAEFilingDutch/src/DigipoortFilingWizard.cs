@@ -302,6 +302,7 @@ namespace CALRERA.EFiling.Dutch
                         {
                             this.eFiler.sEfileStatus = "Database connection to FUDB is failed. Please provide valid credentials in FUDB config file.";
                             Wizard.SelectedPage = (ActiproSoftware.Wizard.WizardPage)this.wizard_SuccessStatusPage;
+                            Cursor.Current = Cursors.Default;
                             return;
                         }
                     }

@@ -50,8 +50,6 @@ namespace Backend.Tests.DutchWizard
                 finally { wizard.Close(); }
             };
             timer.Start();
-            // Windows puts the cursor back on the next mouse move; Mono keeps what an earlier run left.
-            Cursor.Current = Cursors.Default;
             Assert.Equal("", launch());
             timer.Dispose();
             if (failure != null) throw new Exception("wizard step failed", failure);
