@@ -105,8 +105,8 @@ namespace ActiproSoftware.Wizard
                 button.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
                 Controls.Add(button);
             }
-            _back.Click += (s, e) => Move(false);
-            _next.Click += (s, e) => Move(true);
+            _back.Click += (s, e) => Navigate(false);
+            _next.Click += (s, e) => Navigate(true);
             _cancel.Click += (s, e) => CancelButtonClick?.Invoke(this, EventArgs.Empty);
             SetStyle(ControlStyles.ResizeRedraw, true);
         }
@@ -169,7 +169,7 @@ namespace ActiproSoftware.Wizard
             if (_selected == null && Pages.Count > 0) Show(Pages[0]);
         }
 
-        void Move(bool forward)
+        void Navigate(bool forward)
         {
             var page = _selected;
             if (page == null) return;
