@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Security.Cryptography;
-using System.Text;
 using System.Windows.Forms;
 using CALRERA.EFiling.Irish.Properties;
 using MelriZa;
@@ -104,8 +102,7 @@ namespace CALRERA.EFiling.Irish
             if (rdbManageCredentials.Checked)
             {
                 XmlHelper.WriteConfigValue(AuthenticationSection, "CertficatePath", txtCertificatePath.Text);
-                XmlHelper.WriteConfigValue(AuthenticationSection, "Password",
-                    Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(txtPassword.Text), null, DataProtectionScope.CurrentUser)));
+                XmlHelper.WriteConfigValue(AuthenticationSection, "Password", txtPassword.Text);
                 rdbSubmit.Enabled = txtCertificatePath.Text.Length > 0;
                 txtResponse.Text = "The certificate is stored in " + XmlHelper.ConfigXmlPath;
             }
@@ -136,7 +133,6 @@ namespace CALRERA.EFiling.Irish
                 string certificatePath, password;
                 XmlHelper.ReadConfigValue(AuthenticationSection, "CertficatePath", out certificatePath);
                 XmlHelper.ReadConfigValue(AuthenticationSection, "Password", out password);
-                password = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(password ?? ""), null, DataProtectionScope.CurrentUser));
 
                 string schemaFile = CTFiler.SchemaFile;
                 if (payloadType == PayloadTypes.CT1)
