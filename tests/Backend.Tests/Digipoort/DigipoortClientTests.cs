@@ -13,34 +13,53 @@ namespace Backend.Tests.Digipoort
     // The Digipoort client (jobs D7, D8 and the wizard's submit and status steps). On Mono the
     // certificate-signed binding stops at EnableUnsecuredResponse: the calls report that as
     // their error text.
-    public class DigipoortClientTests : IDisposable
+    // A client certificate made for the test: a PKCS#12 file Mono can read (SHA1/3DES), subject =
+    // the company's address, password "pw", in a fresh folder.
+    public sealed class TestCertificate : IDisposable
     {
-        private readonly string _dir = Path.Combine(Path.GetTempPath(), "digipoort-" + Guid.NewGuid().ToString("N"));
-        private readonly string _pfx;
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "digipoort-" + Guid.NewGuid().ToString("N"));
+        public readonly string Pfx;
 
-        public DigipoortClientTests()
+        public TestCertificate()
         {
-            Directory.CreateDirectory(_dir);
-            _pfx = Path.Combine(_dir, "client.pfx");
-            // A PKCS#12 file Mono can read (SHA1/3DES), subject = the company's address.
+            Directory.CreateDirectory(Dir);
+            Pfx = Path.Combine(Dir, "client.pfx");
             Openssl("req -x509 -newkey rsa:2048 -nodes -keyout key.pem -out cert.pem -days 2 -subj /CN=www.testcompany.example");
             Openssl("pkcs12 -export -inkey key.pem -in cert.pem -out client.pfx -passout pass:pw -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1");
         }
 
         public void Dispose()
         {
-            Directory.Delete(_dir, true);
+            Directory.Delete(Dir, true);
         }
 
         private void Openssl(string args)
         {
-            ProcessStartInfo psi = new ProcessStartInfo("openssl", args) { WorkingDirectory = _dir, UseShellExecute = false, RedirectStandardError = true };
+            ProcessStartInfo psi = new ProcessStartInfo("openssl", args) { WorkingDirectory = Dir, UseShellExecute = false, RedirectStandardError = true };
             using (Process p = Process.Start(psi))
             {
                 p.StandardError.ReadToEnd();
                 p.WaitForExit();
                 Assert.Equal(0, p.ExitCode);
             }
+        }
+    }
+
+    public class DigipoortClientTests : IDisposable
+    {
+        private readonly TestCertificate _certificate = new TestCertificate();
+        private readonly string _dir;
+        private readonly string _pfx;
+
+        public DigipoortClientTests()
+        {
+            _dir = _certificate.Dir;
+            _pfx = _certificate.Pfx;
+        }
+
+        public void Dispose()
+        {
+            _certificate.Dispose();
         }
 
         // The host creates DutcheFiler by its full name and calls the method, as COM would.
