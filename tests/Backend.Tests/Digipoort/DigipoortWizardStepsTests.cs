@@ -80,7 +80,8 @@ namespace Backend.Tests.Digipoort
                 {
                     Field<RadioButton>(wizard, "rdbCheckEFileStatus").Checked = true;
                     Next(wizard);
-                    Assert.Contains("EnableUnsecuredResponse", Field<DutchEFilingLibrary.DutcheFilingLibrary>(wizard, "eFiler").sEfileStatus);
+                    Assert.Equal("wizard_ErrorStatusPage", wizard.Wizard.SelectedPage.Name);
+                    Assert.Contains("EnableUnsecuredResponse", Field<TextBox>(wizard, "txtFileRetunErrors").Text);
                 });
             }
         }
