@@ -8,7 +8,9 @@ dir=stubs/RosService/certs
 mkdir -p "$dir"
 cd "$dir"
 if [ ! -f localhost.pfx ]; then
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=RosService test CA" \
+    # Each CA gets its own name: the trust store files certificates by subject, so a new CA under an
+    # old name would take the old one's place and then be removed with it.
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=RosService test CA $(date +%s%N)" \
         -addext "basicConstraints=critical,CA:TRUE" -addext "keyUsage=critical,keyCertSign,cRLSign" \
         -keyout ca.key -out ca.pem
     openssl req -newkey rsa:2048 -nodes -subj "/CN=localhost" -keyout localhost.key -out localhost.csr
