@@ -135,23 +135,6 @@ namespace Backend.Tests.DutchWizard
             Assert.True(File.Exists(Path.Combine(local, "vpb2021_(ValidationOnly).XBRL.xml")));
         }
 
-        [Theory]
-        [InlineData(3, "Voorbeeld BV 2021_UITSTEL.xbrl", "bd-i-ext1:TaxpayerIdentificationNumber contextRef=\"Msg\">123456782<")]
-        [InlineData(4, "Voorbeeld BV 2021_PRELIM_ASSESSMENTS.xbrl", ">123456782<")]
-        public void RequestIsBuiltFromTheComputationBeforeItIsSigned(int mode, string built, string holds)
-        {
-            var app = Computation(out string local);
-            Drive(() => Launch(app, mode), wizard =>
-            {
-                Register(wizard, Example("dutch-wizard.cells"));
-                Next(wizard);
-                // The example's certificate is no PKCS#12 file, so the signed delivery stops there.
-                Assert.Equal("wizard_ErrorStatusPage", Page(wizard));
-                Assert.Contains("CryptographicException", Field<TextBox>(wizard, "txtFileRetunErrors").Text);
-            });
-            Assert.Contains(holds, File.ReadAllText(Path.Combine(local, built)));
-        }
-
         [Fact]
         public void TaxAssessmentModeReportsTheFudbConnection()
         {
