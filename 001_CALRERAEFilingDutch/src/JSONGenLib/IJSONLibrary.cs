@@ -21,8 +21,7 @@ namespace JSONGenLib
     public interface IJSONLibrary
     {
         /// <summary>
-        /// Opens the library on a working folder, which must exist. With writeLog the errors of
-        /// the later calls are appended to logFileName in that folder (JSONGenLib.log when empty).
+        /// Opens the library on a working folder, which must exist.
         /// </summary>
         List<string> Connect(string workingFolder, bool writeLog, string logFileName);
 
@@ -30,7 +29,6 @@ namespace JSONGenLib
         /// Validates the document against the schema and, when it is valid, sets json to the
         /// root element as one property: elements become objects, simple values are typed by the
         /// schema (boolean, number, else text), an element the schema lets repeat is an array.
-        /// The validation handler, when given, also sees every schema error and warning.
         /// </summary>
         List<string> GenerateJSON(XmlSchema schema, XDocument document, Jurisdictions jurisdiction, ValidationEventHandler validationHandler, ref JObject json);
 

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -13,35 +12,18 @@ namespace JSONGenLib
     public class JSONLibrary : IJSONLibrary
     {
         private static readonly CamelCaseNamingStrategy CamelCase = new CamelCaseNamingStrategy();
-        private string _workingFolder;
-        private string _logFilePath;
 
         public List<string> Connect(string workingFolder, bool writeLog, string logFileName)
         {
             var errors = new List<string>();
-            if (string.IsNullOrEmpty(workingFolder) || !Directory.Exists(workingFolder))
-            {
+            if (!Directory.Exists(workingFolder))
                 errors.Add("The working folder does not exist: " + workingFolder);
-                return errors;
-            }
-            _workingFolder = workingFolder;
-            _logFilePath = writeLog ? Path.Combine(workingFolder, string.IsNullOrEmpty(logFileName) ? "JSONGenLib.log" : logFileName) : null;
             return errors;
         }
 
         public List<string> GenerateJSON(XmlSchema schema, XDocument document, Jurisdictions jurisdiction, ValidationEventHandler validationHandler, ref JObject json)
         {
             var errors = new List<string>();
-            if (_workingFolder == null)
-            {
-                errors.Add("The library is not connected.");
-                return errors;
-            }
-            if (schema == null || document == null || document.Root == null)
-            {
-                errors.Add("No schema or no XML document to convert.");
-                return Log(errors);
-            }
             try
             {
                 var schemas = new XmlSchemaSet();
@@ -51,35 +33,20 @@ namespace JSONGenLib
                 {
                     if (e.Severity == XmlSeverityType.Error)
                         errors.Add(string.Format("Line {0}: {1}", e.Exception?.LineNumber, e.Message));
-                    validationHandler?.Invoke(sender, e);
                 }, true);
             }
             catch (XmlSchemaException ex)
             {
                 errors.Add("The schema is not valid: " + ex.Message);
             }
-            if (errors.Count > 0)
-                return Log(errors);
-
-            json = new JObject(new JProperty(PropertyName(document.Root, jurisdiction), ToJson(document.Root, jurisdiction)));
+            if (errors.Count == 0)
+                json = new JObject(new JProperty(PropertyName(document.Root, jurisdiction), ToJson(document.Root, jurisdiction)));
             return errors;
         }
 
         public List<string> Disconnect()
         {
-            var errors = new List<string>();
-            if (_workingFolder == null)
-                errors.Add("The library is not connected.");
-            _workingFolder = null;
-            _logFilePath = null;
-            return errors;
-        }
-
-        private List<string> Log(List<string> errors)
-        {
-            if (_logFilePath != null)
-                File.AppendAllLines(_logFilePath, errors.Select(error => DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + error));
-            return errors;
+            return new List<string>();
         }
 
         private static string PropertyName(XObject node, Jurisdictions jurisdiction)

@@ -117,6 +117,7 @@ namespace Backend.Tests.UK
             string name = "Acme Holdings Ltd_full_original";
             Assert.Contains("<UTR>1234567890</UTR>", File.ReadAllText(Path.Combine(_dir, "XML_" + name + ".xml")));
             Assert.Contains("\"interestCapacity\": 2000000", File.ReadAllText(Path.Combine(_dir, "JSON_" + name + ".json")));
+            Assert.Contains("\"groupCompany\": [", File.ReadAllText(Path.Combine(_dir, "JSON_" + name + ".json")));
             Assert.Contains("\"ActivationKey\"", File.ReadAllText(Path.Combine(_dir, "MetaDataDoc_" + name + ".json")));
             Assert.StartsWith("@SHELLEXECUTE(\"" + _gateway.Url + "/MTD/CIREFile?DocId=", app.Log.Last());
         }
