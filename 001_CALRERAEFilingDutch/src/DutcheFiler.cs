@@ -134,6 +134,12 @@ namespace CALRERA.EFiling.Dutch
                     OctComputation.sLocalFolderPath = localFolderPath;
                     OctComputation.sAppDataPath = sAppDataPath;
                     OctComputation.sDigipoortResponseXml = string.Empty;
+                    // A test submission renders these bundled samples in place of the gateway's
+                    // answers: the assessment (mode 1) and the extension acknowledgement (mode 3).
+                    string sSampleFilePath = Path.Combine(sAppDataPath, @"Schema\DutchFiling\TaxAssessments\TaxAssessmentsSampleResponse.xbrl");
+                    OctComputation.sTaxAssessmentsSampleResponseXbrl = File.ReadAllText(sSampleFilePath);
+                    sSampleFilePath = Path.Combine(sAppDataPath, @"Schema\DutchFiling\Uitstel\UitstelSampleResponse.xbrl");
+                    OctComputation.sExtensionResponseXbrl = File.ReadAllText(sSampleFilePath);
                     if (!string.IsNullOrEmpty(compatiblePath) && !string.IsNullOrEmpty(fileName))
                     {
                         // The name from @CURRENTFILE() is assumed to be wrapped in one character

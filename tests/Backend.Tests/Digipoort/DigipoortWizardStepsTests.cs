@@ -10,7 +10,8 @@ using Xunit;
 namespace Backend.Tests.Digipoort
 {
     // The wizard's submit and status steps (D1) reach the Digipoort client with the registered
-    // certificate; on Mono the signed binding stops there and the wizard shows that error.
+    // certificate; on Mono the signed binding stops there and the wizard shows that error. The
+    // test submissions' bundled samples (D3, D4) reach the wizard's renderers.
     public class DigipoortWizardStepsTests
     {
         static string Example(string name)
@@ -26,8 +27,8 @@ namespace Backend.Tests.Digipoort
         static void Next(DigipoortFilingWizard wizard) =>
             wizard.Wizard.Controls.OfType<Button>().First(b => b.Text == wizard.Wizard.NextButtonText).PerformClick();
 
-        /// <summary>Launches mode 0 as the host does and runs the steps on the open wizard.</summary>
-        static void Drive(CellsApplication app, Action<DigipoortFilingWizard> steps)
+        /// <summary>Launches the mode as the host does and runs the steps on the open wizard.</summary>
+        static void Drive(CellsApplication app, Action<DigipoortFilingWizard> steps, int mode = 0)
         {
             Exception failure = null;
             var timer = new Timer { Interval = 300 };
@@ -42,7 +43,7 @@ namespace Backend.Tests.Digipoort
             timer.Start();
             Cursor.Current = Cursors.Default;
             AbacusHost.Call(app, typeof(DutcheFiler).FullName, "LaunchDigipoorteFilingWizard",
-                new[] { "@app", Example("vpb2021.html"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppData", "Schema", "DutchFiling", "XBRL Stylesheets"), "0", "0" }, new string[0]);
+                new[] { "@app", Example("vpb2021.html"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppData", "Schema", "DutchFiling", "XBRL Stylesheets"), "0", mode.ToString() }, new string[0]);
             timer.Dispose();
             if (failure != null) throw new Exception("wizard step failed", failure);
         }
@@ -84,6 +85,40 @@ namespace Backend.Tests.Digipoort
                     Assert.Contains("EnableUnsecuredResponse", Field<TextBox>(wizard, "txtFileRetunErrors").Text);
                 });
             }
+        }
+
+        /// <summary>
+        /// A test submission's first commit renders the launch's bundled sample in place of the
+        /// gateway's answer (the gateway itself stops at the signed binding on Mono): the wizard's
+        /// renderer writes its HTML beside the computation.
+        /// </summary>
+        static string RenderSample(int mode, Func<string> sample)
+        {
+            var app = new CellsApplication(Example("dutch-wizard.cells"));
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            app["+LOCALFOLDER"] = app["+SERVERDOCPATH"] = folder;
+            app["+APPDATA"] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppData") + "/";
+            string html = null;
+            Drive(app, wizard =>
+            {
+                var arguments = new object[] { sample().Trim(), "KM-1", null, null };
+                Assert.True((bool)typeof(DigipoortFilingWizard).GetMethod("TransformResponseXbrltoHtml", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(wizard, arguments), (string)arguments[3]);
+                html = File.ReadAllText((string)arguments[2]);
+            }, mode);
+            return html;
+        }
+
+        [Fact]
+        public void D3_TestRetrievalRendersTheBundledAssessment()
+        {
+            Assert.Contains("000000001V16", RenderSample(1, () => OctComputation.sTaxAssessmentsSampleResponseXbrl));
+        }
+
+        [Fact]
+        public void D4_TestRetrievalRendersTheBundledAcknowledgement()
+        {
+            Assert.Contains("2023-05-01", RenderSample(3, () => OctComputation.sExtensionResponseXbrl));
         }
     }
 }
