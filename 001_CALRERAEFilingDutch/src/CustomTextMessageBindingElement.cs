@@ -1,4 +1,3 @@
-using System;
 using System.ServiceModel.Channels;
 using System.Xml;
 
@@ -33,27 +32,13 @@ namespace CALRERA.EFiling.Dutch
         public override MessageVersion MessageVersion
         {
             get { return this.msgVersion; }
-            set
-            {
-                if (value == null)
-                {
-                    throw new ArgumentNullException("value");
-                }
-                this.msgVersion = value;
-            }
+            set { this.msgVersion = value; }
         }
 
         public string MediaType
         {
             get { return this.mediaType; }
-            set
-            {
-                if (value == null)
-                {
-                    throw new ArgumentNullException("value");
-                }
-                this.mediaType = value;
-            }
+            set { this.mediaType = value; }
         }
 
         public override MessageEncoderFactory CreateMessageEncoderFactory()
@@ -68,20 +53,12 @@ namespace CALRERA.EFiling.Dutch
 
         public override IChannelFactory<TChannel> BuildChannelFactory<TChannel>(BindingContext context)
         {
-            if (context == null)
-            {
-                throw new ArgumentNullException("context");
-            }
             context.BindingParameters.Add(this);
             return context.BuildInnerChannelFactory<TChannel>();
         }
 
         public override bool CanBuildChannelFactory<TChannel>(BindingContext context)
         {
-            if (context == null)
-            {
-                throw new ArgumentNullException("context");
-            }
             return context.CanBuildInnerChannelFactory<TChannel>();
         }
 

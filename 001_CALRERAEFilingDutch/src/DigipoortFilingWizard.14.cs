@@ -388,16 +388,7 @@ namespace CALRERA.EFiling.Dutch
             this.txtCompanyUrl.Text = this.eFiler.CompanyUrl = ReadConfigValue(sSection, "CompanyURL");
             this.txtAuthorizationURL.Text = this.eFiler.AuthorizationURL = ReadConfigValue(sSection, "AuthorizationURL");
             this.txtCertificateFileName.Text = this.eFiler.CertficatePath = ReadConfigValue(sSection, "CertificatePath");
-            string sPassword = ReadConfigValue(sSection, "CertificatePassword");
-            try
-            {
-                sPassword = this.Decrypt(sPassword);
-            }
-            catch (FormatException)
-            {
-                // A password written by hand into the file is taken as it stands.
-            }
-            this.txtCertificatePassword.Text = this.eFiler.CertPassword = sPassword;
+            this.txtCertificatePassword.Text = this.eFiler.CertPassword = this.Decrypt(ReadConfigValue(sSection, "CertificatePassword"));
         }
 
         /// <summary>

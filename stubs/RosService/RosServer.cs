@@ -50,11 +50,6 @@ namespace RosService
             new Thread(Accept) { IsBackground = true }.Start();
         }
 
-        public void Stop()
-        {
-            listener.Stop();
-        }
-
         void Accept()
         {
             while (true)

@@ -11,8 +11,6 @@ namespace Saxon.Api
     /// <summary>What a transformer does with a recoverable dynamic error.</summary>
     public enum RecoveryPolicy
     {
-        RecoverSilently,
-        RecoverWithWarnings,
         DoNotRecover
     }
 
@@ -58,19 +56,12 @@ namespace Saxon.Api
 
     public class DocumentBuilder
     {
-        /// <summary>Parses the document at a file or web address.</summary>
+        /// <summary>Parses the document at a file address.</summary>
         public XdmNode Build(Uri uri)
         {
             var document = new XmlDocument { XmlResolver = null };
-            if (uri.IsFile)
-            {
-                using (var stream = File.OpenRead(LocalPath(uri)))
-                    document.Load(stream);
-            }
-            else
-            {
-                document.Load(uri.AbsoluteUri);
-            }
+            using (var stream = File.OpenRead(LocalPath(uri)))
+                document.Load(stream);
             return new XdmNode(document);
         }
 

@@ -1,4 +1,3 @@
-using System;
 using System.ServiceModel.Channels;
 using System.Xml;
 
@@ -48,16 +47,12 @@ namespace MelriZa
 
         public override IChannelFactory<TChannel> BuildChannelFactory<TChannel>(BindingContext context)
         {
-            if (context == null)
-                throw new ArgumentNullException("context");
             context.BindingParameters.Add(this);
             return context.BuildInnerChannelFactory<TChannel>();
         }
 
         public override bool CanBuildChannelFactory<TChannel>(BindingContext context)
         {
-            if (context == null)
-                throw new ArgumentNullException("context");
             return context.CanBuildInnerChannelFactory<TChannel>();
         }
 

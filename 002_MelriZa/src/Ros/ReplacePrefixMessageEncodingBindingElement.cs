@@ -38,8 +38,6 @@ namespace MelriZa
 
         public override IChannelFactory<TChannel> BuildChannelFactory<TChannel>(BindingContext context)
         {
-            if (context == null)
-                throw new ArgumentNullException("context");
             context.BindingParameters.Add(this);
             return context.BuildInnerChannelFactory<TChannel>();
         }

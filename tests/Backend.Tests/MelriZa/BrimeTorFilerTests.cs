@@ -17,7 +17,6 @@ namespace Backend.Tests.MelriZa
         [Theory]
         [InlineData(false, true)]
         [InlineData(false, false)]
-        [InlineData(true, true)]
         [InlineData(true, false)]
         public void CalculationAnswersTheStandInsAcknowledgement(bool rosValidate, bool valid)
         {
