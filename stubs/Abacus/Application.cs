@@ -28,7 +28,8 @@ namespace Abacus
     /// <summary>
     /// The host's application object. A cells file has one value a line: the exact expression or
     /// name, a tab, then the value: "text" (quoted), true/false, a number, or #yyyy-MM-dd for a
-    /// date; '#' at the start of a line begins a comment.
+    /// date; '#' at the start of a line begins a comment. A text naming a file or folder that exists
+    /// relative to the current directory is made a full path, as the host hands the plug-ins.
     /// </summary>
     public class CellsApplication : Application
     {
@@ -46,7 +47,9 @@ namespace Abacus
                 if (line.Trim().Length == 0 || line.StartsWith("#", StringComparison.Ordinal)) continue;
                 int tab = line.IndexOf('\t');
                 if (tab < 0) throw new FormatException("No tab in cells line: " + line);
-                this[line.Substring(0, tab)] = Parse(line.Substring(tab + 1).Trim());
+                object value = Parse(line.Substring(tab + 1).Trim());
+                if (value is string text && (File.Exists(text) || Directory.Exists(text))) value = Path.GetFullPath(text);
+                this[line.Substring(0, tab)] = value;
             }
         }
 

@@ -87,13 +87,15 @@ namespace Backend.Tests.Xbrl
             return status;
         }
 
-        /// <summary>The example computation, writing into a fresh folder.</summary>
+        /// <summary>The example computation loaded from the repository root as the README runs it, writing into a fresh folder.</summary>
         static CellsApplication Computation(out string folder)
         {
-            var app = new CellsApplication(Path.Combine(ExampleDir(), "dutch-xbrl.cells"));
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Path.GetDirectoryName(Path.GetDirectoryName(ExampleDir()));
+            var app = new CellsApplication("001_CALRERAEFilingDutch/example/dutch-xbrl.cells");
+            Environment.CurrentDirectory = cwd;
             folder = TempDir();
             app["+LOCALFOLDER"] = app["+SERVERDOCPATH"] = folder;
-            app["+APPDATA"] = AppData + "/";
             return app;
         }
 
