@@ -88,9 +88,9 @@ namespace Backend.Tests.Digipoort
         }
 
         /// <summary>
-        /// A test submission's first commit renders the launch's bundled sample in place of the
-        /// gateway's answer (the gateway itself stops at the signed binding on Mono): the wizard's
-        /// renderer writes its HTML beside the computation.
+        /// A test submission renders the launch's bundled sample in place of the gateway's answer
+        /// (the gateway itself stops at the signed binding on Mono): the wizard's renderer writes
+        /// its HTML beside the computation.
         /// </summary>
         static string RenderSample(int mode, Func<string> sample)
         {
