@@ -54,7 +54,7 @@ namespace CALRERA.EFiling.Dutch
             if (!System.Convert.ToBoolean(((Abacus.Application)abacusApplication).Evaluate("NAMEEXISTS(::" + sheetName + ":,\"" + cellName + "\")")))
                 return cellValue;
 
-            cellValue = ((Abacus.Application)abacusApplication).Evaluate("@GETCELLVALUE(&" + cellName + ")");
+            cellValue = ((Abacus.Application)abacusApplication).Evaluate("@GETCELLVALUE(&::" + sheetName + ":" + cellName + ")");
             return cellValue;
         }
     }
