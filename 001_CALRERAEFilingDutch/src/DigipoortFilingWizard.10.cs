@@ -114,23 +114,24 @@ namespace CALRERA.EFiling.Dutch
                                 // integers still match ^\d+$. sFirstCharacter is kept so a minus
                                 // can be restored below as "-/-".
                                 string sFirstCharacter = sValueNodeValue.Length > 0 ? sValueNodeValue.Substring(0, 1) : string.Empty;
+                                string sUnsignedValue = sValueNodeValue;
                                 if (sFirstCharacter == "+" || sFirstCharacter == "-")
                                 {
-                                    sValueNodeValue = sValueNodeValue.Substring(1);
+                                    sUnsignedValue = sValueNodeValue.Substring(1);
                                 }
 
-                                bool bIsNumeric = Regex.IsMatch(sValueNodeValue, @"^\d+$");
+                                bool bIsNumeric = Regex.IsMatch(sUnsignedValue, @"^\d+$");
                                 if (bIsNumeric)
                                 {
                                     // Digits only, so Parse cannot fail on format, but a value
                                     // longer than long's range throws OverflowException and the
                                     // whole page is lost through the catch.
-                                    long lValueNodeValue = long.Parse(sValueNodeValue);
+                                    long lValueNodeValue = long.Parse(sUnsignedValue);
                                     // "N" uses the culture's separators and its default decimal
                                     // digits. Under nl-NL, 1234567 becomes "1.234.567,00" and
                                     // "-500" becomes "-/-500,00". Values with a decimal point fail
-                                    // the regex and keep their raw text, with the leading sign
-                                    // already removed.
+                                    // the regex and keep their raw text, including any leading
+                                    // sign.
                                     sValueNodeValue = lValueNodeValue.ToString("N", System.Globalization.CultureInfo.CurrentCulture);
                                     sValueNodeValue = sFirstCharacter == "-" ? "-/-" + sValueNodeValue : sValueNodeValue;
                                 }
