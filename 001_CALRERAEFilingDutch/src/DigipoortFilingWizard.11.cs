@@ -360,12 +360,14 @@ namespace CALRERA.EFiling.Dutch
                     }
                     catch (Exception expn)
                     {
+                        eFiler.sEfileStatus = expn.Message;
+                        Wizard.SelectedPage = wizard_SuccessStatusPage;
 
                     }
                     finally
                     {                        
                         // The log file is overwritten, not appended, on every status check, even
-                        // when an exception was swallowed. It holds only the last service
+                        // when an exception was caught. It holds only the last service
                         // response, and the error messages above point the user to it.
                         string sLogErrFile = "Tax assessments Errors:" + Environment.NewLine + OctComputation.sDigipoortResponseXml;
                         File.WriteAllText(_compFilePath + "\\Assessment.err.log", sLogErrFile);
@@ -831,15 +833,17 @@ namespace CALRERA.EFiling.Dutch
                             }
                             else
                             {
-                                string tempStr1 = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("ASSESSMENT_CANCEL_SUCCESS") ? OctComputation.StringDictionary["ASSESSMENT_CANCEL_SUCCESS"] : _resourceManager.GetString("ASSESSMENT_CANCEL_SUCCESS");
-                                string tempStr2 = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("ASSESSMENT_NO_ACTION") ? OctComputation.StringDictionary["ASSESSMENT_NO_ACTION"] : _resourceManager.GetString("ASSESSMENT_NO_ACTION");
                                 string tempStr3 = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("ASSESSMENT_DIGI_RESPONSE") ? OctComputation.StringDictionary["ASSESSMENT_DIGI_RESPONSE"] : _resourceManager.GetString("ASSESSMENT_DIGI_RESPONSE");
 
-                                // The service is not called here, so whatever the status already
-                                // holds is shown below the explanatory messages.
-                                eFiler.sEfileStatus = tempStr1 + Environment.NewLine + tempStr2 + Environment.NewLine + Environment.NewLine + tempStr3 + Environment.NewLine + eFiler.sEfileStatus;
+                                // A failed poll has already selected the error page, which is kept.
+                                if (Wizard.SelectedPage == wizard_SuccessStatusPage)
+                                    return;
 
-                                tempStr1 = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("ASSESSMENT_LTST_CANCEL_STATUS") ? OctComputation.StringDictionary["ASSESSMENT_LTST_CANCEL_STATUS"] : _resourceManager.GetString("ASSESSMENT_LTST_CANCEL_STATUS");
+                                // The cancellation is not confirmed yet, so whatever the status
+                                // already holds is shown below the response heading.
+                                eFiler.sEfileStatus = tempStr3 + Environment.NewLine + eFiler.sEfileStatus;
+
+                                string tempStr1 = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("ASSESSMENT_LTST_CANCEL_STATUS") ? OctComputation.StringDictionary["ASSESSMENT_LTST_CANCEL_STATUS"] : _resourceManager.GetString("ASSESSMENT_LTST_CANCEL_STATUS");
                                 SetSuccessPageText(tempStr1);
                                 Wizard.SelectedPage = wizard_PrelimAssessmentsPage;
                             }
@@ -860,6 +864,8 @@ namespace CALRERA.EFiling.Dutch
             }
             catch (Exception exp)
             {
+                eFiler.sEfileStatus = exp.Message;
+                Wizard.SelectedPage = wizard_SuccessStatusPage;
             }
         }
         #endregion
