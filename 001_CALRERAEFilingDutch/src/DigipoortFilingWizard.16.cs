@@ -646,7 +646,10 @@ namespace CALRERA.EFiling.Dutch
 
                 EnableRequiredTaxAssessmentOptions(sFile_UniqueID_dates);
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, base.TitleBarText);
+            }
         }
     }
 }
