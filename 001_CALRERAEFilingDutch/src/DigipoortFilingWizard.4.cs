@@ -264,6 +264,26 @@ namespace CALRERA.EFiling.Dutch
                         }
                     }
 
+                    XmlNode nodeTaxForeignBusinessProfitSettled_vavpb_tax = oMynewXBRLv62.SelectSingleNode("/xbrli:xbrl/bd-va-vpb-tuple:TaxData/bd-bedr:TaxForeignBusinessProfitSettled", nsManager_VAVPB_Vast);
+                    if (nodeTaxForeignBusinessProfitSettled_vavpb_tax != null)
+                    {
+                        if (!string.IsNullOrEmpty(sTaxForeignBusinessProfitSettled))
+                        {
+                            nodeTaxForeignBusinessProfitSettled_vavpb_tax.InnerXml = sTaxForeignBusinessProfitSettled.Trim();
+                            if (!string.IsNullOrEmpty(unitTaxForeignBusinessProfitSettled) && nodeTaxForeignBusinessProfitSettled_vavpb_tax.Attributes["unitRef"] != null)
+                            {
+                                nodeTaxForeignBusinessProfitSettled_vavpb_tax.Attributes["unitRef"].Value = ApplUnit = unitTaxForeignBusinessProfitSettled.Trim();
+                                if (!UnitsusedinXML.Contains(ApplUnit))
+                                    UnitsusedinXML.Add(ApplUnit);
+                            }
+                        }
+                        else
+                        {
+                            if (nodeTaxForeignBusinessProfitSettled_vavpb_tax.ParentNode != null)
+                                nodeTaxForeignBusinessProfitSettled_vavpb_tax.ParentNode.RemoveChild(nodeTaxForeignBusinessProfitSettled_vavpb_tax);
+                        }
+                    }
+
                     XmlNode nodeAdvanceLeviesTotal_vavpb_tax = oMynewXBRLv62.SelectSingleNode("/xbrli:xbrl/bd-va-vpb-tuple:TaxData/bd-bedr:AdvanceLeviesTotal", nsManager_VAVPB_Vast);
                     if (nodeAdvanceLeviesTotal_vavpb_tax != null)
                     {
