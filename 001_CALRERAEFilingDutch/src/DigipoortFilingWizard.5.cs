@@ -91,12 +91,12 @@ namespace CALRERA.EFiling.Dutch
                         XmlNode xnTaxConsultantInitialsNode = VAVPBXBRLFile.SelectSingleNode("/xbrli:xbrl/bd-alg:TaxConsultantInitials", VAVPBXBRLFile_nsmgr);
                         if (xnTaxConsultantInitialsNode != null)
                         {
-                            xnTaxConsultantInitialsNode.InnerXml = !string.IsNullOrEmpty(sTaxConsultantInitials) ? sTaxConsultantInitials.Trim() : string.Empty;
+                            xnTaxConsultantInitialsNode.InnerText = !string.IsNullOrEmpty(sTaxConsultantInitials) ? sTaxConsultantInitials.Trim() : string.Empty;
                         }
                         XmlNode xnTaxConsultantSurnameNode = VAVPBXBRLFile.SelectSingleNode("/xbrli:xbrl/bd-alg:TaxConsultantSurname", VAVPBXBRLFile_nsmgr);
                         if (xnTaxConsultantSurnameNode != null)
                         {
-                            xnTaxConsultantSurnameNode.InnerXml = !string.IsNullOrEmpty(sTaxConsultantSurname) ? sTaxConsultantSurname.Trim() : string.Empty;
+                            xnTaxConsultantSurnameNode.InnerText = !string.IsNullOrEmpty(sTaxConsultantSurname) ? sTaxConsultantSurname.Trim() : string.Empty;
                         }
 
                         //skipped the node, if not having the user-input
