@@ -392,7 +392,7 @@ namespace CALRERA.EFiling.Dutch
                     foreach (string sUnitId in lisUnitIds)
                     {
                         XmlNodeList xnNodeList = xmlDoc.SelectNodes(@"//*[@unitRef='" + sUnitId + "']", nsmgr);
-                        if (xnNodeList != null && xnNodeList.Count > 0)
+                        if (xnNodeList != null && xnNodeList.Count > 0 && (string.IsNullOrEmpty(sUnitRef) || sUnitId.Trim() != sUnitRef))
                         {
                             // Each new unit is appended at the end of the root element with a
                             // measure of the form iso4217:CODE. For example, a unit id of USD
