@@ -20,7 +20,8 @@ namespace CALRERA.EFiling.Dutch
             // Both outputs start empty so a caller never sees stale values. The path is set only
             // on a successful save, and the response only on a failure.
             sXbrlFilePathOut = sResponseOut=string.Empty;
-            // Each code in this list becomes its own xbrli:unit element at the end. Entries are
+            // Each code in this list becomes its own xbrli:unit element at the end, unless the
+            // renamed template unit already carries that id. Entries are
             // added only after a Contains check, so a code appears once per pass.
             List<string> sDistinctUnits = new List<string>(); //70166
             string localCurrency2016 = "2016";
@@ -481,6 +482,8 @@ namespace CALRERA.EFiling.Dutch
                     //New Element to create Unit in XBRL Document .. 70166 - Custom Currency :- Unit Creation on Non-empty inst
                     foreach (string strUnit in sDistinctUnits)
                     {
+                        if (oUnitNode != null && oUnitNode.Attributes["id"] != null && string.Equals(oUnitNode.Attributes["id"].Value, strUnit.Trim()))
+                            continue;
                         System.Xml.XmlNode oUnitNode70166 = oXmlDoc.CreateNode(XmlNodeType.Element, "xbrli:unit", "http://www.xbrl.org/2003/instance");
                         //Create Unit_ref attribute
                         System.Xml.XmlAttribute oUnitRefAttrb70166 = oXmlDoc.CreateAttribute("id");
