@@ -489,7 +489,7 @@ namespace CALRERA.EFiling.Dutch
                             else
                             {
                                 bStatus = false;
-                                sResponseOut = "In sufficient Preliminary Assessments request data!";
+                                sResponse = "In sufficient Preliminary Assessments request data!";
                             }
                         }
                         else
@@ -508,6 +508,7 @@ namespace CALRERA.EFiling.Dutch
                     {
                         // The builder failed, so the same invalid-report message is shown with
                         // whatever errors were collected.
+                        sMessage += sErrorStream;
                         sResponseOut = _resourceManager.GetString("PRELIMASSESSMENT_VAVPB_INVALID") + Environment.NewLine + Environment.NewLine + sMessage.Trim();
 
                         Wizard.SelectedPage = wizard_SuccessStatusPage;
