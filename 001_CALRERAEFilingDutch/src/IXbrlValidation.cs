@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using System.Xml;
 using CommonXBRLValidator;
 using Saxon.Api;
@@ -81,9 +82,9 @@ namespace CALRERA.EFiling.Dutch
             }
             catch (Exception ex)
             {
-                // Exceptions whose message contains any of these fragments are dropped without a
-                // report.
-                if (!ex.Message.Contains("head") && !ex.Message.Contains("body") && !ex.Message.Contains("tr") && !ex.Message.Contains("td") && !ex.Message.Contains("br") && !ex.Message.Contains("META"))
+                // Exceptions whose message contains any of these names as a whole word are dropped
+                // without a report.
+                if (!Regex.IsMatch(ex.Message, @"\b(head|body|tr|td|br|META)\b"))
                 {
                     xsltErrors = Environment.NewLine + ex.Message;
                 }
