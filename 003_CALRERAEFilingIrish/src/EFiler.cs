@@ -422,6 +422,7 @@ namespace CALRERA.EFiling.Irish
                     throw new FilingException("The ROS Validation service cannot validate your computation. Please check your computation for errors and try again.", target);
                 else if (target is WebException)
                     throw new FilingException("Cannot connect to the ROS Validation service. Please check that you are connected to the internet. " + target.Message, target);
+                else throw;
             }
         }
     }
