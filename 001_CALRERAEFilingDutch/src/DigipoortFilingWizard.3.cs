@@ -461,7 +461,7 @@ namespace CALRERA.EFiling.Dutch
                             {
                                 bSuccess = false;
 
-                                sResponseOut = "In sufficient Extension request data!";
+                                sError = "In sufficient Extension request data!";
                             }
                             #endregion
                         }
@@ -503,8 +503,7 @@ namespace CALRERA.EFiling.Dutch
                     }
                     else
                     {
-                        // sError comes from the gateway call. It is empty when the failure was
-                        // detected locally, such as missing request data.
+                        // sError comes from the gateway call, or names the missing request data.
                         sResponseOut = sError;
                         this.Wizard.SelectedPage = wizard_SuccessStatusPage;
                     }
