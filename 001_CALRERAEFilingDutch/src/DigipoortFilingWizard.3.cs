@@ -242,7 +242,7 @@ namespace CALRERA.EFiling.Dutch
                             //Set taxconsultant initial
                             XmlNode xmlTaxCnsInt = xmlDoc.SelectSingleNode("/xbrli:xbrl/bd-alg:TaxConsultantInitials", xmlNameSpcMgr);
                             if (xmlTaxCnsInt != null)
-                                xmlTaxCnsInt.InnerXml = (!string.IsNullOrEmpty(sTaxConsultantInitials) ? sTaxConsultantInitials.Trim() : string.Empty);
+                                xmlTaxCnsInt.InnerText = (!string.IsNullOrEmpty(sTaxConsultantInitials) ? sTaxConsultantInitials.Trim() : string.Empty);
 
                             //set taxconsultant prefix
                             XmlNode xmlTaxCnsPrs = xmlDoc.SelectSingleNode("/xbrli:xbrl/bd-alg:TaxConsultantPrefix", xmlNameSpcMgr);
@@ -252,7 +252,7 @@ namespace CALRERA.EFiling.Dutch
                                 // same rule applies to the consultant number and to the taxpayer
                                 // initials, prefix and surname below.
                                 if (!string.IsNullOrEmpty(sTaxConsultantPrefix))
-                                    xmlTaxCnsPrs.InnerXml = (!string.IsNullOrEmpty(sTaxConsultantPrefix) ? sTaxConsultantPrefix.Trim() : string.Empty);
+                                    xmlTaxCnsPrs.InnerText = (!string.IsNullOrEmpty(sTaxConsultantPrefix) ? sTaxConsultantPrefix.Trim() : string.Empty);
                                 else if (xmlTaxCnsPrs.ParentNode != null)
                                     xmlTaxCnsPrs.ParentNode.RemoveChild(xmlTaxCnsPrs);
                             }
@@ -260,7 +260,7 @@ namespace CALRERA.EFiling.Dutch
                             //set taxconsultant surname
                             XmlNode xmlTaxCnsSurName = xmlDoc.SelectSingleNode("/xbrli:xbrl/bd-alg:TaxConsultantSurname", xmlNameSpcMgr);
                             if (xmlTaxCnsSurName != null)
-                                xmlTaxCnsSurName.InnerXml = (!string.IsNullOrEmpty(sTaxConsultantSurname) ? sTaxConsultantSurname.Trim() : string.Empty);
+                                xmlTaxCnsSurName.InnerText = (!string.IsNullOrEmpty(sTaxConsultantSurname) ? sTaxConsultantSurname.Trim() : string.Empty);
 
                             //Set taxconsultant TelephoneNumber
                             XmlNode xmlTaxCnsTelephnNmbr = xmlDoc.SelectSingleNode("/xbrli:xbrl/bd-alg:TaxConsultantTelephoneNumber", xmlNameSpcMgr);
@@ -283,7 +283,7 @@ namespace CALRERA.EFiling.Dutch
                         if (xmlTaxPyrInit != null)
                         {
                             if (!string.IsNullOrEmpty(sTaxpayerInitials))
-                                xmlTaxPyrInit.InnerXml = (!string.IsNullOrEmpty(sTaxpayerInitials) ? sTaxpayerInitials.Trim() : string.Empty);
+                                xmlTaxPyrInit.InnerText = (!string.IsNullOrEmpty(sTaxpayerInitials) ? sTaxpayerInitials.Trim() : string.Empty);
                             else if (xmlTaxPyrInit.ParentNode != null)
                                 xmlTaxPyrInit.ParentNode.RemoveChild(xmlTaxPyrInit);
 
@@ -294,7 +294,7 @@ namespace CALRERA.EFiling.Dutch
                         if (xmlTaxPyrPrs != null)
                         {
                             if (!string.IsNullOrEmpty(sTaxpayerPrefix))
-                                xmlTaxPyrPrs.InnerXml = (!string.IsNullOrEmpty(sTaxpayerPrefix) ? sTaxpayerPrefix.Trim() : string.Empty);
+                                xmlTaxPyrPrs.InnerText = (!string.IsNullOrEmpty(sTaxpayerPrefix) ? sTaxpayerPrefix.Trim() : string.Empty);
                             else if (xmlTaxPyrPrs.ParentNode != null)
                                 xmlTaxPyrPrs.ParentNode.RemoveChild(xmlTaxPyrPrs);
                         }
@@ -304,7 +304,7 @@ namespace CALRERA.EFiling.Dutch
                         if (xmlTaxPyrSurNm != null)
                         {
                             if (!string.IsNullOrEmpty(sTaxpayerSurname))
-                                xmlTaxPyrSurNm.InnerXml = (!string.IsNullOrEmpty(sTaxpayerSurname) ? sTaxpayerSurname.Trim() : string.Empty);
+                                xmlTaxPyrSurNm.InnerText = (!string.IsNullOrEmpty(sTaxpayerSurname) ? sTaxpayerSurname.Trim() : string.Empty);
                             else if (xmlTaxPyrSurNm.ParentNode != null)
                                 xmlTaxPyrSurNm.ParentNode.RemoveChild(xmlTaxPyrSurNm);
                         }

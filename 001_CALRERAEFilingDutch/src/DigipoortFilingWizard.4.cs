@@ -124,13 +124,13 @@ namespace CALRERA.EFiling.Dutch
                         XmlNode nodeInitials_TaxConsultant = oMynewXBRLv62.SelectSingleNode("/xbrli:xbrl/bd-va-vpb-tuple:TaxData/bd-va-vpb-tuple:ConsultantAdvisorContactSpecification/bd-alg:Initials", nsManager_VAVPB_Vast);
                         if ((nodeInitials_TaxConsultant != null))
                         {
-                            nodeInitials_TaxConsultant.InnerXml = !string.IsNullOrEmpty(sTaxConsultantInitials) ? sTaxConsultantInitials.Trim() : string.Empty;
+                            nodeInitials_TaxConsultant.InnerText = !string.IsNullOrEmpty(sTaxConsultantInitials) ? sTaxConsultantInitials.Trim() : string.Empty;
                         }
 
                         XmlNode nodeSurName_TaxConsultant = oMynewXBRLv62.SelectSingleNode("/xbrli:xbrl/bd-va-vpb-tuple:TaxData/bd-va-vpb-tuple:ConsultantAdvisorContactSpecification/bd-alg:SurnameSignificantPart", nsManager_VAVPB_Vast);
                         if ((nodeSurName_TaxConsultant != null))
                         {
-                            nodeSurName_TaxConsultant.InnerXml = !string.IsNullOrEmpty(sTaxConsultantSurname) ? sTaxConsultantSurname.Trim() : string.Empty;
+                            nodeSurName_TaxConsultant.InnerText = !string.IsNullOrEmpty(sTaxConsultantSurname) ? sTaxConsultantSurname.Trim() : string.Empty;
                         }
 
                         XmlNode nodeTaxConsultantNumber_TaxConsultant = oMynewXBRLv62.SelectSingleNode("/xbrli:xbrl/bd-va-vpb-tuple:TaxData/bd-va-vpb-tuple:ConsultantAdvisorContactSpecification/bd-alg:ConsultantAdvisorBeconNumber", nsManager_VAVPB_Vast);

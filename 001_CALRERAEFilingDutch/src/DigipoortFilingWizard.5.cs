@@ -107,7 +107,7 @@ namespace CALRERA.EFiling.Dutch
                             // element instead of leaving template text.
                             if (!string.IsNullOrEmpty(taxConsultantPrefix))
                             {
-                                xnTaxConsultantPrefixNode.InnerXml = taxConsultantPrefix.Trim();
+                                xnTaxConsultantPrefixNode.InnerText = taxConsultantPrefix.Trim();
                             }
                             else
                             {

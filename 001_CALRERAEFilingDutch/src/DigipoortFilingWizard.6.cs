@@ -208,13 +208,13 @@ namespace CALRERA.EFiling.Dutch
                         XmlNode xnTaxConsultantInitials = xmlDoc.SelectSingleNode(@"/xbrli:xbrl/bd-i:TaxConsultantInitials", nsmgr);
                         if (xnTaxConsultantInitials != null)
                         {
-                            xnTaxConsultantInitials.InnerXml = !string.IsNullOrEmpty(sTaxConsultantInitials) ? sTaxConsultantInitials.Trim() : string.Empty;
+                            xnTaxConsultantInitials.InnerText = !string.IsNullOrEmpty(sTaxConsultantInitials) ? sTaxConsultantInitials.Trim() : string.Empty;
                         }
 
                         XmlNode xnTaxConsultantSurname = xmlDoc.SelectSingleNode(@"/xbrli:xbrl/bd-i:TaxConsultantSurname", nsmgr);
                         if (xnTaxConsultantSurname != null)
                         {
-                            xnTaxConsultantSurname.InnerXml = !string.IsNullOrEmpty(sTaxConsultantSurname) ? sTaxConsultantSurname.Trim() : string.Empty;
+                            xnTaxConsultantSurname.InnerText = !string.IsNullOrEmpty(sTaxConsultantSurname) ? sTaxConsultantSurname.Trim() : string.Empty;
                         }
 
                         XmlNode xnTaxConsultantNumber = xmlDoc.SelectSingleNode(@"/xbrli:xbrl/bd-i:TaxConsultantNumber", nsmgr);
@@ -236,7 +236,7 @@ namespace CALRERA.EFiling.Dutch
                         {
                             if (!string.IsNullOrEmpty(taxConsultantPrefix))
                             {
-                                xnTaxConsultantPrefix.InnerXml = taxConsultantPrefix.Trim();
+                                xnTaxConsultantPrefix.InnerText = taxConsultantPrefix.Trim();
                             }
                             else
                             {

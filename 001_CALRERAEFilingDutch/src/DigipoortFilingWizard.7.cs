@@ -232,13 +232,13 @@ namespace CALRERA.EFiling.Dutch
                         System.Xml.XmlNode oTaxConsultantInitials = oXmlDoc.SelectSingleNode("/xbrli:xbrl/bd-alg:TaxConsultantInitials", oNamespaceManager);
                         if (oTaxConsultantInitials != null)
                         {
-                            oTaxConsultantInitials.InnerXml = !string.IsNullOrEmpty(sTaxConsultantInitials) ? sTaxConsultantInitials.Trim() : string.Empty;
+                            oTaxConsultantInitials.InnerText = !string.IsNullOrEmpty(sTaxConsultantInitials) ? sTaxConsultantInitials.Trim() : string.Empty;
                         }
 
                         System.Xml.XmlNode oTaxConsultantSurname = oXmlDoc.SelectSingleNode("/xbrli:xbrl/bd-alg:TaxConsultantSurname", oNamespaceManager);
                         if (oTaxConsultantSurname != null)
                         {
-                            oTaxConsultantSurname.InnerXml = !string.IsNullOrEmpty(sTaxConsultantSurname) ? sTaxConsultantSurname.Trim() : string.Empty;
+                            oTaxConsultantSurname.InnerText = !string.IsNullOrEmpty(sTaxConsultantSurname) ? sTaxConsultantSurname.Trim() : string.Empty;
                         }
 
                         System.Xml.XmlNode oTaxConsultantNumber = oXmlDoc.SelectSingleNode("/xbrli:xbrl/bd-alg:TaxConsultantNumber", oNamespaceManager);
@@ -260,7 +260,7 @@ namespace CALRERA.EFiling.Dutch
                             // an empty prefix element is never sent.
                             if (!string.IsNullOrEmpty(taxConsultantPrefix))
                             {
-                                oTaxConsultantPrefix.InnerXml = taxConsultantPrefix.Trim();
+                                oTaxConsultantPrefix.InnerText = taxConsultantPrefix.Trim();
                             }
                             else
                             {

@@ -115,13 +115,13 @@ namespace CALRERA.EFiling.Dutch
             XmlNode elem = xdoc.SelectSingleNode("/xbrli:xbrl/bd-va-vpb-tuple:TaxData/bd-va-vpb-tuple:ConsultantAdvisorContactSpecification/bd-alg:Initials", xmgr);
             if (elem != null)
             {
-              elem.InnerXml = !string.IsNullOrEmpty(sTaxConsultantInitials) ? sTaxConsultantInitials.Trim() : string.Empty;
+              elem.InnerText = !string.IsNullOrEmpty(sTaxConsultantInitials) ? sTaxConsultantInitials.Trim() : string.Empty;
             }
 
             elem = xdoc.SelectSingleNode("/xbrli:xbrl/bd-va-vpb-tuple:TaxData/bd-va-vpb-tuple:ConsultantAdvisorContactSpecification/bd-alg:SurnameSignificantPart", xmgr);
             if (elem != null)
             {
-              elem.InnerXml = !string.IsNullOrEmpty(sTaxConsultantSurname) ? sTaxConsultantSurname.Trim() : string.Empty;
+              elem.InnerText = !string.IsNullOrEmpty(sTaxConsultantSurname) ? sTaxConsultantSurname.Trim() : string.Empty;
             }
 
             elem = xdoc.SelectSingleNode("/xbrli:xbrl/bd-va-vpb-tuple:TaxData/bd-va-vpb-tuple:ConsultantAdvisorContactSpecification/bd-alg:ConsultantAdvisorBeconNumber", xmgr);
@@ -143,7 +143,7 @@ namespace CALRERA.EFiling.Dutch
             {
               if (!string.IsNullOrEmpty(taxConsultantPrefix))
               {
-                elem.InnerXml = taxConsultantPrefix.Trim();
+                elem.InnerText = taxConsultantPrefix.Trim();
               }
               else
               {
