@@ -116,6 +116,14 @@ namespace Backend.Tests.Digipoort
         }
 
         [Fact]
+        public void D3_RenderedAmountsKeepTheirSign()
+        {
+            string html = RenderSample(1, () => OctComputation.sTaxAssessmentsSampleResponseXbrl.Replace("</xbrli:xbrl>",
+                "<bd-i:TaxableProfit contextRef=\"Msg\" unitRef=\"EUR\" decimals=\"2\">-1250.50</bd-i:TaxableProfit></xbrli:xbrl>"));
+            Assert.Contains("-1250.50", html);
+        }
+
+        [Fact]
         public void D4_TestRetrievalRendersTheBundledAcknowledgement()
         {
             Assert.Contains("2023-05-01", RenderSample(3, () => OctComputation.sExtensionResponseXbrl));

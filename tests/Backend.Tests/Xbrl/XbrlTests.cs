@@ -118,6 +118,8 @@ namespace Backend.Tests.Xbrl
             string broken = Example("vpb2021_broken.xbrl");
             Assert.Contains("XBRL Consistency validations failed", ValidateRules(broken));
             Assert.Contains("R03", File.ReadAllText(broken + "_XBRLConsistencyErrors.html"));
+
+            Assert.Contains("vpb2021_extract.xbrl", ValidateRules(Path.Combine(TempDir(), "vpb2021_extract.xbrl")));
         }
 
         [Fact]
@@ -177,6 +179,29 @@ namespace Backend.Tests.Xbrl
             Assert.Equal("", new Validator().sValidateXbrlDocument(xbrl));
             Assert.Equal("", ValidateRules(xbrl));
             Assert.Contains(">200000<", File.ReadAllText(xbrl));
+        }
+
+        [Fact]
+        public void PreliminaryAssessmentWritesNamesAsTextAndEachUnitOnce()
+        {
+            var app = Computation(out string folder);
+            app["+A901_EF_NAAM_GEMACHTIGDE"] = "Vries & Zn";
+            string appData = Path.Combine(TempDir(), "AppData");
+            foreach (string file in Directory.GetFiles(AppData, "*", SearchOption.AllDirectories))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(appData + file.Substring(AppData.Length)));
+                File.Copy(file, appData + file.Substring(AppData.Length));
+            }
+            app["+APPDATA"] = appData + "/";
+            string template = Path.Combine(appData, "Schema", "DutchFiling", "PrelimAssessments", "VAVPB2021.xbrl");
+            File.WriteAllText(template, File.ReadAllText(template).Replace("<bd-i:AdvanceLeviesTotal", "<xbrli:unit id=\"uEur\"><xbrli:measure>iso4217:EUR</xbrli:measure></xbrli:unit><bd-i:AdvanceLeviesTotal"));
+
+            string status = Wizard(app, Example("vpb2021.html"), 4, "wizard_PrelimAssessmentsPage", wizard => { });
+            Assert.DoesNotContain("invalid", status, StringComparison.OrdinalIgnoreCase);
+            var doc = new XmlDocument();
+            doc.Load(Path.Combine(folder, "Voorbeeld BV 2021_PRELIM_ASSESSMENTS.xbrl"));
+            Assert.Equal("Vries & Zn", doc.GetElementsByTagName("bd-i:TaxConsultantSurname")[0].InnerText);
+            Assert.Single(doc.GetElementsByTagName("xbrli:unit").Cast<XmlElement>(), unit => unit.GetAttribute("id") == "EUR");
         }
 
         [Fact]
