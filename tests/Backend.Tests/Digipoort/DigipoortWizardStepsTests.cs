@@ -17,8 +17,8 @@ namespace Backend.Tests.Digipoort
         static string Example(string name)
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "001_CALRERAEFilingDutch"))) dir = Path.GetDirectoryName(dir);
-            return Path.Combine(dir, "001_CALRERAEFilingDutch", "example", name);
+            while (!Directory.Exists(Path.Combine(dir, "CALRERA.EFiling.Dutch"))) dir = Path.GetDirectoryName(dir);
+            return Path.Combine(dir, "CALRERA.EFiling.Dutch", "example", name);
         }
 
         static T Field<T>(object form, string name) =>

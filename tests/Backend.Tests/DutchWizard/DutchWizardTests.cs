@@ -20,8 +20,8 @@ namespace Backend.Tests.DutchWizard
         static string Example(string name)
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "001_CALRERAEFilingDutch"))) dir = Path.GetDirectoryName(dir);
-            return Path.Combine(dir, "001_CALRERAEFilingDutch", "example", name);
+            while (!Directory.Exists(Path.Combine(dir, "CALRERA.EFiling.Dutch"))) dir = Path.GetDirectoryName(dir);
+            return Path.Combine(dir, "CALRERA.EFiling.Dutch", "example", name);
         }
 
         /// <summary>The example computation with a fresh local folder (no DigipoortConfig.ini yet).</summary>

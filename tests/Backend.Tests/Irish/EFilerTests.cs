@@ -29,9 +29,9 @@ namespace Backend.Tests.Irish
         {
             this.ros = ros;
             var example = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(example, "003_CALRERAEFilingIrish")))
+            while (!Directory.Exists(Path.Combine(example, "CALRERA.EFiling.Irish")))
                 example = Path.GetDirectoryName(example.TrimEnd('/'));
-            example = Path.Combine(example, "003_CALRERAEFilingIrish", "example");
+            example = Path.Combine(example, "CALRERA.EFiling.Irish", "example");
             File.Copy(Path.Combine(example, "CT1schema_s15.xsd"), ros.SchemaFile, true);
             transform = Path.Combine(ros.Folder, "Response.xslt");
             File.Copy(Path.Combine(example, "Response.xslt"), transform, true);

@@ -70,7 +70,7 @@ namespace Backend.Tests.UK
         CellsApplication Cells(string example, params string[] cells)
         {
             string file = Path.Combine(_dir, example);
-            File.WriteAllText(file, File.ReadAllText(Path.Combine(_gateway.Repo, "001_CALRERAEFilingDutch", "example", example))
+            File.WriteAllText(file, File.ReadAllText(Path.Combine(_gateway.Repo, "CALRERA.EFiling.Dutch", "example", example))
                 + "\n+FILEGUID\t\"" + Guid.NewGuid() + "\"\n" + string.Join("\n", cells) + "\n");
             return new CellsApplication(file);
         }
@@ -78,7 +78,7 @@ namespace Backend.Tests.UK
         CellsApplication CirCells()
         {
             return Cells("uk-cir.cells", "GRAPP:TMENU2:CIR_BASE_URL\t\"" + _gateway.Url + "/\"", "SYS$VARS:SERVERDOCPATH\t\"" + _dir + "\"",
-                "+HOME_DIRECTORY\t\"" + Path.Combine(_gateway.Repo, "001_CALRERAEFilingDutch", "example") + "/\"");
+                "+HOME_DIRECTORY\t\"" + Path.Combine(_gateway.Repo, "CALRERA.EFiling.Dutch", "example") + "/\"");
         }
 
         static object Call(CellsApplication app, string method, params string[] arguments)

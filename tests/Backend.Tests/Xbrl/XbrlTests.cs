@@ -29,8 +29,8 @@ namespace Backend.Tests.Xbrl
         static string ExampleDir()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "001_CALRERAEFilingDutch"))) dir = Path.GetDirectoryName(dir);
-            return Path.Combine(dir, "001_CALRERAEFilingDutch", "example");
+            while (!Directory.Exists(Path.Combine(dir, "CALRERA.EFiling.Dutch"))) dir = Path.GetDirectoryName(dir);
+            return Path.Combine(dir, "CALRERA.EFiling.Dutch", "example");
         }
 
         static string TempDir()
@@ -92,7 +92,7 @@ namespace Backend.Tests.Xbrl
         {
             string cwd = Environment.CurrentDirectory;
             Environment.CurrentDirectory = Path.GetDirectoryName(Path.GetDirectoryName(ExampleDir()));
-            var app = new CellsApplication("001_CALRERAEFilingDutch/example/dutch-xbrl.cells");
+            var app = new CellsApplication("CALRERA.EFiling.Dutch/example/dutch-xbrl.cells");
             Environment.CurrentDirectory = cwd;
             folder = TempDir();
             app["+LOCALFOLDER"] = app["+SERVERDOCPATH"] = folder;
