@@ -82,7 +82,7 @@ namespace CALRERA.EFiling.Dutch
         private Abacus.Server.DatabaseProperties _databaseProperties;
         private AbacusServer _abacusServer;
         private Abacus._Application _application;
-        string ServerOfllineDirectory;
+        string serverOfflineDirectory;
         string logFilePath;
 
         #endregion Declaration
@@ -115,7 +115,7 @@ namespace CALRERA.EFiling.Dutch
                 {
                     DigipoortFilingWizard frmDigipoort = new DigipoortFilingWizard();
                     string fileName = Convert.ToString(abacusApplication.Evaluate("@CURRENTFILE()"));
-                    string compatiblePath = Convert.ToString(abacusApplication.Evaluate("+FILE_DIRECTORY"));
+                    string fileDirectory = Convert.ToString(abacusApplication.Evaluate("+FILE_DIRECTORY"));
                     // +SERVERDOCPATH can fail to evaluate, for example when there is no server
                     // connection. In that case the local folder is used instead, so the log path
                     // is still set.
@@ -140,18 +140,18 @@ namespace CALRERA.EFiling.Dutch
                     OctComputation.sTaxAssessmentsSampleResponseXbrl = File.ReadAllText(sSampleFilePath);
                     sSampleFilePath = Path.Combine(sAppDataPath, @"Schema\DutchFiling\Uitstel\UitstelSampleResponse.xbrl");
                     OctComputation.sExtensionResponseXbrl = File.ReadAllText(sSampleFilePath);
-                    if (!string.IsNullOrEmpty(compatiblePath) && !string.IsNullOrEmpty(fileName))
+                    if (!string.IsNullOrEmpty(fileDirectory) && !string.IsNullOrEmpty(fileName))
                     {
                         // The name from @CURRENTFILE() is assumed to be wrapped in one character
                         // on each side, and both are stripped. For example, "\"Acme.ac\"" becomes
                         // "Acme.ac". A name shorter than 2 characters makes Substring throw, and
                         // the outer catch swallows it without showing the wizard.
                         OctComputation.sComputationFullName =
-                            (compatiblePath + "\\" + fileName.Substring(1, fileName.Length - 2));
+                            (fileDirectory + "\\" + fileName.Substring(1, fileName.Length - 2));
                     }
 
                     frmDigipoort._abacusApplication = abacusApplication;
-                    frmDigipoort._compFilePath = compatiblePath;
+                    frmDigipoort._compFilePath = fileDirectory;
                     frmDigipoort._iXbrlFilePath = sIXbrlFilePath;
                     frmDigipoort._sXslFilePath = sTransformationFilesPath;
                     frmDigipoort._localFolderPath = localFolderPath;
@@ -258,25 +258,25 @@ namespace CALRERA.EFiling.Dutch
         /// <returns></returns>
         public string sGetEFilingStatus(string sStautsInformatieUrl, string sKenMerk, string sCompanyURL, string sAuthorizationURL, string sCertFilePath, string sCertPassword)
         {
-            IDutcheFilingLibrary frmDigipodlib = new DutcheFilingLibrary();
+            IDutcheFilingLibrary efilingLibrary = new DutcheFilingLibrary();
             string sReturnMessage = string.Empty;
             string sError = string.Empty;
             // Trim throws on a null certificate path or password. That exception is not caught
             // here and goes back to the COM caller.
-            frmDigipodlib.CertficatePath = sCertFilePath.Trim();
-            frmDigipodlib.CertPassword = sCertPassword.Trim();
-            frmDigipodlib.StatusInformatieSubmit(sStautsInformatieUrl, sKenMerk, sCompanyURL, sAuthorizationURL, ref sReturnMessage, ref sError);
+            efilingLibrary.CertficatePath = sCertFilePath.Trim();
+            efilingLibrary.CertPassword = sCertPassword.Trim();
+            efilingLibrary.StatusInformatieSubmit(sStautsInformatieUrl, sKenMerk, sCompanyURL, sAuthorizationURL, ref sReturnMessage, ref sError);
             return sReturnMessage;
         }
 
         public string sGetTaxAssesmentDetails(string sMachtigingRaadpleegUrl, string sIdentityAttorneyNumber, string sIdentityAttorneyType, string sIdentityRepresentedNumber, string sIdentityRepresentedType, string sServiceName, string sCertFilePath, string sCertPassword, string sCompanyURL)
         {
-            IDutcheFilingLibrary frmDigipodlib = new DutcheFilingLibrary();
+            IDutcheFilingLibrary efilingLibrary = new DutcheFilingLibrary();
             string sTaxMessage = string.Empty;
-            frmDigipodlib.CertficatePath = sCertFilePath.Trim();
-            frmDigipodlib.CertPassword = sCertPassword.Trim();
-            frmDigipodlib.CompanyUrl = sCompanyURL;
-            frmDigipodlib.sGetTaxAuthorization19DaysOptOutStatus(sMachtigingRaadpleegUrl, sIdentityAttorneyNumber, sIdentityAttorneyType, sIdentityRepresentedNumber, sIdentityRepresentedType, sServiceName, ref sTaxMessage);
+            efilingLibrary.CertficatePath = sCertFilePath.Trim();
+            efilingLibrary.CertPassword = sCertPassword.Trim();
+            efilingLibrary.CompanyUrl = sCompanyURL;
+            efilingLibrary.sGetTaxAuthorization19DaysOptOutStatus(sMachtigingRaadpleegUrl, sIdentityAttorneyNumber, sIdentityAttorneyType, sIdentityRepresentedNumber, sIdentityRepresentedType, sServiceName, ref sTaxMessage);
             return sTaxMessage;
         }
 
@@ -473,7 +473,7 @@ namespace CALRERA.EFiling.Dutch
 
         public string Processandsubmitpayload(dynamic abacusApplication)
         {
-            JObject o = new JObject();
+            JObject json = new JObject();
             string exceptionMessage = string.Empty;
             string jsonFilePath = string.Empty;
             string xmlFileLocation = string.Empty;
@@ -535,12 +535,12 @@ namespace CALRERA.EFiling.Dutch
                     XDocument xmlDoc = XDocument.Load(xmlFileLocation);
                     XmlReader rd = XmlReader.Create(xmlSchemaLocation);
                     XmlSchema xs = XmlSchema.Read(rd, null);
-                    connectReturnMessage = jsonGenInterface.GenerateJSON(xs, xmlDoc, Jurisdictions.CIR, null, ref o);
+                    connectReturnMessage = jsonGenInterface.GenerateJSON(xs, xmlDoc, Jurisdictions.CIR, null, ref json);
                     if (connectReturnMessage.Count == 0)
                     {
                         //write the json file...
                         jsonFilePath = xmlFileLocation.Replace("XML_", "JSON_").Replace(".xml", ".json");
-                        File.WriteAllText(jsonFilePath, o.ToString());
+                        File.WriteAllText(jsonFilePath, json.ToString());
                     }
                     else
                     {
@@ -572,7 +572,7 @@ namespace CALRERA.EFiling.Dutch
 
                 // The CIR JSON goes in as a serialized string inside ClientData, so it is JSON
                 // encoded twice in the final body.
-                CIRClient.Payload = JsonConvert.SerializeObject(o);
+                CIRClient.Payload = JsonConvert.SerializeObject(json);
                 var cirservicepayload = new
                 {
                     ClientData = CIRClient,
@@ -588,7 +588,7 @@ namespace CALRERA.EFiling.Dutch
                 // to open the matching report page.
                 var guid = Guid.NewGuid();
                 E2ESubmitPayload = Gatewayurl + "/api/Client/CIR?DocId=" + guid;
-                submissionresponse = SubmitMTDPayload(@sPayload, E2ESubmitPayload);
+                submissionresponse = SubmitMTDPayload(sPayload, E2ESubmitPayload);
                 if (string.IsNullOrEmpty(submissionresponse))
                 {
                     try
@@ -678,7 +678,7 @@ namespace CALRERA.EFiling.Dutch
         public int GetSubmissionReceipt(dynamic abacusApplication, string uid, string fileID,string vrn ,string serviceURL)
         {
             int result = 0;
-            string exceptionMessage = string.Empty;
+            string receipt = string.Empty;
             try
             {
                 String uri = serviceURL + string.Format("/api/Client/ViewReceipt?uid={0}&fileID={1}&vrn={2}", uid, fileID,vrn);
@@ -686,13 +686,13 @@ namespace CALRERA.EFiling.Dutch
                 String tempPath = Convert.ToString(abacusApplication?.Evaluate("@Gettempdirectory()"));
                 // The temp directory value is joined without a separator, so it must already end
                 // with one.
-                var TempFile = tempPath + fileName + "_MTD_submission_receipt.html";
-                exceptionMessage = GetSubmissionReceipt(uri);
+                var receiptFile = tempPath + fileName + "_MTD_submission_receipt.html";
+                receipt = GetSubmissionReceipt(uri);
                 // Any non-empty body, including an error text from the service, is saved as the
                 // receipt and counted as success (1). Exceptions and empty bodies return 0.
-                if (!string.IsNullOrEmpty(exceptionMessage))
+                if (!string.IsNullOrEmpty(receipt))
                 {
-                    File.WriteAllText(TempFile, exceptionMessage);
+                    File.WriteAllText(receiptFile, receipt);
                     result = 1;
                 }
                 else
@@ -715,15 +715,15 @@ namespace CALRERA.EFiling.Dutch
             try
             {
                 var fileID = new Guid( Convert.ToString(abacusApplication?.Evaluate("+FILEGUID")));
-                var UTL = AbacusHelper.GetCellValue(abacusApplication, "CR", "SCFCIRUTR");
-                var apiPath = Convert.ToString(abacusApplication?.Evaluate("+GETCELLCONTENTS(&:GRAPP:TMENU2:CIR_BASE_URL)")) + "/api/Client/CIRReceipt?fileID=" + fileID + "&UTR=" + UTL;
+                var utr = AbacusHelper.GetCellValue(abacusApplication, "CR", "SCFCIRUTR");
+                var apiPath = Convert.ToString(abacusApplication?.Evaluate("+GETCELLCONTENTS(&:GRAPP:TMENU2:CIR_BASE_URL)")) + "/api/Client/CIRReceipt?fileID=" + fileID + "&UTR=" + utr;
                 var fileName = Convert.ToString(abacusApplication?.Evaluate("+FILE"));
                 String serverPath = AbacusHelper.GetCellValue(abacusApplication, "SYS$VARS", "SERVERDOCPATH");
                 string fullpath = System.IO.Path.Combine(serverPath, fileName + "_CIR_submission_receipt.html");
                 // The receipt is requested only when a UTR exists, but the Guid parse above runs
                 // first and can throw even without one. On success the method returns an empty
                 // string.
-                if (!string.IsNullOrEmpty(UTL))
+                if (!string.IsNullOrEmpty(utr))
                 {
                     receiptResponse = GetSubmissionReceiptforCIR(apiPath);
                     if (!string.IsNullOrEmpty(receiptResponse))
@@ -961,7 +961,7 @@ namespace CALRERA.EFiling.Dutch
                 // There is one log file per calendar day in the offline directory. If that
                 // directory is unset, the path becomes "\BulkExport..." at the drive root. Write
                 // failures are silently dropped.
-                logFilePath = ServerOfllineDirectory + @"\" + "BulkExportComputation_LOG_" + DateTime.Today.ToString("yyyyMMdd") + "." + "log";
+                logFilePath = serverOfflineDirectory + @"\" + "BulkExportComputation_LOG_" + DateTime.Today.ToString("yyyyMMdd") + "." + "log";
 
                 using (FileStream fs = new FileStream(logFilePath, FileMode.Append))
                 {
