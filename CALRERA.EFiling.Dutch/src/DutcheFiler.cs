@@ -766,14 +766,14 @@ namespace CALRERA.EFiling.Dutch
         {
             string result = string.Empty;
             HttpResponseMessage response;
-            // 0xc00 is the numeric value of SecurityProtocolType.Tls12 (3072). A non-empty
+            // The default is TLS 1.2 (SecurityProtocolType.Tls12, 3072). A non-empty
             // EFILERSERVICE_TLSVERSION setting that does not parse as an integer falls back to it.
             // An empty or missing setting leaves the default in place. A parsed value is cast as
             // is, so it must be a valid SecurityProtocolType bit combination.
-            int tlsVersion = 0xc00;
+            int tlsVersion = (int)SecurityProtocolType.Tls12;
             if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["EFILERSERVICE_TLSVERSION"]) && !Int32.TryParse(ConfigurationManager.AppSettings["EFILERSERVICE_TLSVERSION"], out tlsVersion))
             {
-                tlsVersion = 0xc00;
+                tlsVersion = (int)SecurityProtocolType.Tls12;
             }
             // ServicePointManager.SecurityProtocol is process-wide. Setting it here changes the
             // protocol for every other connection the host process opens after this point.
@@ -799,10 +799,10 @@ namespace CALRERA.EFiling.Dutch
         {
             string result = string.Empty;
             HttpResponseMessage response;
-            int tlsVersion = 0xc00;
+            int tlsVersion = (int)SecurityProtocolType.Tls12;
             if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["EFILERSERVICE_TLSVERSION"]) && !Int32.TryParse(ConfigurationManager.AppSettings["EFILERSERVICE_TLSVERSION"], out tlsVersion))
             {
-                tlsVersion = 0xc00;
+                tlsVersion = (int)SecurityProtocolType.Tls12;
             }
             ServicePointManager.SecurityProtocol = (SecurityProtocolType)tlsVersion;
             try
@@ -846,10 +846,10 @@ namespace CALRERA.EFiling.Dutch
 
             string error = string.Empty;
 
-            int tlsVersion = 0xc00;
+            int tlsVersion = (int)SecurityProtocolType.Tls12;
             if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["EFILERSERVICE_TLSVERSION"]) && !Int32.TryParse(ConfigurationManager.AppSettings["EFILERSERVICE_TLSVERSION"], out tlsVersion))
             {
-                tlsVersion = 0xc00;
+                tlsVersion = (int)SecurityProtocolType.Tls12;
             }
             ServicePointManager.SecurityProtocol = (SecurityProtocolType)tlsVersion;
 
