@@ -339,7 +339,7 @@ namespace CALRERA.EFiling.Dutch
         public bool SaveTaxAssessmentXML(string sCoid, string sCoYear, string sFiscalNumber, string sOphaalKenMerk, string sXmlData)
         {
             int result = 0;
-            int nId = 0;
+            int recordCount = 0;
             this.sDBOpException = string.Empty;
             try
             {
@@ -363,13 +363,13 @@ namespace CALRERA.EFiling.Dutch
                             object resultVal = dbCommand.ExecuteScalar();
                             // A null or non-numeric scalar is treated as 0, which leads to the
                             // insert branch.
-                            nId = (resultVal != null) ? (int.TryParse(resultVal.ToString(), out nId) ? nId : 0) : 0;
+                            recordCount = (resultVal != null) ? (int.TryParse(resultVal.ToString(), out recordCount) ? recordCount : 0) : 0;
                         }
                         #endregion
 
                         // The count and the write run as separate commands with no transaction
                         // between them.
-                        if (nId <= 0)
+                        if (recordCount <= 0)
                         {
                             sqlString = @"INSERT INTO AssessmentXbrl([Coid], [CoYear], [FiscalNumber], [OphaalKenMerk], [AssessmentXbrl], [TimeStamp])  VALUES( ?, ?, ?, ?, ?, ? )";
 
@@ -398,13 +398,13 @@ namespace CALRERA.EFiling.Dutch
                                 // Parameters created without a size take their length from the
                                 // value. Binding is by position: the XML, then the timestamp, then
                                 // the four WHERE keys.
-                                OleDbParameter parameterPiTxblData = new OleDbParameter("@pAssessmentXbrl", OleDbType.VarChar);
-                                parameterPiTxblData.Value = sXmlData.Trim();
-                                dbCommand.Parameters.Add(parameterPiTxblData);
+                                OleDbParameter parameterAssessmentXbrl = new OleDbParameter("@pAssessmentXbrl", OleDbType.VarChar);
+                                parameterAssessmentXbrl.Value = sXmlData.Trim();
+                                dbCommand.Parameters.Add(parameterAssessmentXbrl);
 
-                                OleDbParameter parameterPiModifiedDateTime = new OleDbParameter("@pTimeStamp", OleDbType.VarChar);
-                                parameterPiModifiedDateTime.Value = DateTime.Now.ToString();
-                                dbCommand.Parameters.Add(parameterPiModifiedDateTime);
+                                OleDbParameter parameterTimeStamp = new OleDbParameter("@pTimeStamp", OleDbType.VarChar);
+                                parameterTimeStamp.Value = DateTime.Now.ToString();
+                                dbCommand.Parameters.Add(parameterTimeStamp);
 
                                 dbCommand.Parameters.Add("Coid", OleDbType.VarChar, 100).Value = sCoid.Trim();
                                 dbCommand.Parameters.Add("CoYear", OleDbType.Char, 4).Value = sCoYear.Trim();
