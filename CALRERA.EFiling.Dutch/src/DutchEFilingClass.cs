@@ -157,14 +157,11 @@ namespace CALRERA.EFiling.Dutch
 
 	public class VATMTDRequest : IVATMTDRequest
 	{
-		private string _valDueSales;
+		private string _vatDueSales;
 		private string _vatDueAcquisitions;
 		private string _totalVatDue;
 		private string _vatReclaimedCurrPeriod;
-		/// <summary>
-		/// The field name differs from NetVatDue, but the two map one to one.
-		/// </summary>
-		private string _netVatValue;
+		private string _netVatDue;
 		private string _totalValueSalesExVAT;
 		private string _totalValuePurchasesExVAT;
 		private string _totalValueGoodsSuppliedExVAT;
@@ -173,8 +170,8 @@ namespace CALRERA.EFiling.Dutch
 
 		public string VatDueSales
 		{
-			get { return _valDueSales; }
-			set { _valDueSales = value; }
+			get { return _vatDueSales; }
+			set { _vatDueSales = value; }
 		}
 
 		public string VatDueAcquisitions
@@ -197,8 +194,8 @@ namespace CALRERA.EFiling.Dutch
 
 		public string NetVatDue
 		{
-			get { return _netVatValue; }
-			set { _netVatValue = value; }
+			get { return _netVatDue; }
+			set { _netVatDue = value; }
 		}
 
 		public string TotalValueSalesExVAT
