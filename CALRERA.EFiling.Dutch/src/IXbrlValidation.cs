@@ -133,7 +133,7 @@ namespace CALRERA.EFiling.Dutch
                 XmlNode nodestylesheet = xsltDocument.SelectSingleNode(@"xsl:stylesheet", manager);
                 // The ruleset version is read from the value of an "xmlns:taxonomyVersion"
                 // namespace declaration on the stylesheet root.
-                XmlAttribute attstylesheet = (XmlAttribute)nodestylesheet.Attributes[@"xmlns:taxonomyVersion"];
+                XmlAttribute attstylesheet = nodestylesheet.Attributes[@"xmlns:taxonomyVersion"];
                 if (attstylesheet != null)
                 {
                     rulesetTaxonomyVersion = attstylesheet.Value;
