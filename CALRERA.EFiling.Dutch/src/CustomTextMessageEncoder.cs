@@ -51,7 +51,6 @@ namespace CALRERA.EFiling.Dutch
             {
                 OctComputation.sDigipoortResponseXml = text;
             }
-            XmlReader reader = XmlReader.Create(new StringReader(text));
             int i = 0;
 
             // Cuts from the '<' before the first "Header" to the '>' after the last "Header". For
@@ -129,8 +128,7 @@ namespace CALRERA.EFiling.Dutch
             byte[] totalBytes = bufferManager.TakeBuffer(totalLength);
             Array.Copy(messageBytes, 0, totalBytes, messageOffset, messageLength);
 
-            ArraySegment<byte> byteArray = new ArraySegment<byte>(totalBytes, messageOffset, messageLength);
-            return byteArray;
+            return new ArraySegment<byte>(totalBytes, messageOffset, messageLength);
         }
 
         /// <summary>
