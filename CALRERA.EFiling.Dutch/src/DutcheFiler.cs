@@ -40,7 +40,7 @@ namespace CALRERA.EFiling.Dutch
         }
         private VATMTDRequest vatMTDRequest;
         private Client client;
-        private CIRClient CIRClient;
+        private CIRClient cirClient;
         #region Declaration
 
         /// <summary>
@@ -481,26 +481,26 @@ namespace CALRERA.EFiling.Dutch
             string E2ESubmitPayload = string.Empty;
             string Gatewayurl = string.Empty;
             string submissionresponse = string.Empty;
-            List<string> connectReturnMessage = new List<string>();
+            List<string> jsonLibraryErrors = new List<string>();
             JSONGenLib.IJSONLibrary jsonGenInterface = new JSONGenLib.JSONLibrary();
             try
             {
-                connectReturnMessage = new List<string>();
-                CIRClient = new CIRClient();
+                jsonLibraryErrors = new List<string>();
+                cirClient = new CIRClient();
                 // The Guid constructor throws on an empty or malformed +FILEGUID. The outer catch
                 // then returns that message.
-                CIRClient.Fileid = new Guid(Convert.ToString(abacusApplication?.Evaluate("+FILEGUID")));
-                CIRClient.CompanyName = Convert.ToString(abacusApplication?.Evaluate("+FILE"));
-                CIRClient.UTR = AbacusHelper.GetCellValue(abacusApplication, "CR", "SCFCIRUTR");
-                CIRClient.UserName = Convert.ToString(abacusApplication?.Evaluate("+USER"));
-                CIRClient.Returntype = Convert.ToString(abacusApplication?.Evaluate("@IF(:[@]:CR:CIRFULLELECT=1,\"full\",\"abbreviated\")"));
-                CIRClient.Submissiontype = Convert.ToString(abacusApplication?.Evaluate("@IF(:[@]:CR:CIRREVISEDELECT=1,\"revised\",\"original\")"));
-                CIRClient.AgentName = Convert.ToString(abacusApplication?.Evaluate("@IF(:[@]:CR:CIRAGENTELECT=1,\"true\",\"false\")")) == "true" ? AbacusHelper.GetCellValue(abacusApplication, "CR", "CIRAGENTNAME") : string.Empty;
+                cirClient.Fileid = new Guid(Convert.ToString(abacusApplication?.Evaluate("+FILEGUID")));
+                cirClient.CompanyName = Convert.ToString(abacusApplication?.Evaluate("+FILE"));
+                cirClient.UTR = AbacusHelper.GetCellValue(abacusApplication, "CR", "SCFCIRUTR");
+                cirClient.UserName = Convert.ToString(abacusApplication?.Evaluate("+USER"));
+                cirClient.Returntype = Convert.ToString(abacusApplication?.Evaluate("@IF(:[@]:CR:CIRFULLELECT=1,\"full\",\"abbreviated\")"));
+                cirClient.Submissiontype = Convert.ToString(abacusApplication?.Evaluate("@IF(:[@]:CR:CIRREVISEDELECT=1,\"revised\",\"original\")"));
+                cirClient.AgentName = Convert.ToString(abacusApplication?.Evaluate("@IF(:[@]:CR:CIRAGENTELECT=1,\"true\",\"false\")")) == "true" ? AbacusHelper.GetCellValue(abacusApplication, "CR", "CIRAGENTNAME") : string.Empty;
                 var datevalue = AbacusHelper.GetCellValue(abacusApplication, "SYS$VARS", "PERIOD_END");
                 if (!string.IsNullOrEmpty(datevalue))
                 {
                     var period = Convert.ToDateTime(datevalue);
-                    CIRClient.PeriodTo = period.ToString("yyyy-MM-dd");
+                    cirClient.PeriodTo = period.ToString("yyyy-MM-dd");
                 }
                 // The return period starts the day after the previous period end. For example,
                 // LAST_PERIOD_END 31/12/2022 gives PeriodFrom 2023-01-01.
@@ -509,7 +509,7 @@ namespace CALRERA.EFiling.Dutch
                 {
                     var period = Convert.ToDateTime(datevalue);
                     period = period.AddDays(1);
-                    CIRClient.PeriodFrom = period.ToString("yyyy-MM-dd");
+                    cirClient.PeriodFrom = period.ToString("yyyy-MM-dd");
                 }
 
                 var encodedKey = EncryptedActivationKey(abacusApplication);
@@ -519,24 +519,24 @@ namespace CALRERA.EFiling.Dutch
                 // "XML_" and ".xml" are swapped, so a company name that contains either string is
                 // also rewritten in the derived names.
                 xmlFileLocation = AbacusHelper.GetCellValue(abacusApplication, "SYS$VARS", "SERVERDOCPATH") + "\\" + "XML_" +
-                                  CIRClient.CompanyName + "_" + CIRClient.Returntype + "_" +
-                                  CIRClient.Submissiontype + ".xml";
+                                  cirClient.CompanyName + "_" + cirClient.Returntype + "_" +
+                                  cirClient.Submissiontype + ".xml";
                 // An empty Returntype leaves the schema path empty, and XmlGeneration then fails
                 // to load it. Any value other than "full" selects the abbreviated schema.
-                xmlSchemaLocation = string.IsNullOrEmpty(CIRClient.Returntype) ? string.Empty : (CIRClient.Returntype.Equals("full") ? Convert.ToString(abacusApplication?.Evaluate("+HOME_DIRECTORY")) + "schema\\CTFiling\\CIR.XSD" : Convert.ToString(abacusApplication?.Evaluate("+HOME_DIRECTORY")) + "schema\\CTFiling\\AbbreviatedCIR.XSD");
+                xmlSchemaLocation = string.IsNullOrEmpty(cirClient.Returntype) ? string.Empty : (cirClient.Returntype.Equals("full") ? Convert.ToString(abacusApplication?.Evaluate("+HOME_DIRECTORY")) + "schema\\CTFiling\\CIR.XSD" : Convert.ToString(abacusApplication?.Evaluate("+HOME_DIRECTORY")) + "schema\\CTFiling\\AbbreviatedCIR.XSD");
                 XmlGeneration(abacusApplication, xmlSchemaLocation, xmlFileLocation);
 
                 // Connect, GenerateJSON and Disconnect each return a list of error messages, and
                 // an empty list means success. Disconnect is reached only when both earlier steps
                 // succeed. Any thrown error skips it.
-                connectReturnMessage = jsonGenInterface.Connect(Path.GetDirectoryName(xmlFileLocation), false, string.Empty);
-                if (connectReturnMessage.Count == 0)
+                jsonLibraryErrors = jsonGenInterface.Connect(Path.GetDirectoryName(xmlFileLocation), false, string.Empty);
+                if (jsonLibraryErrors.Count == 0)
                 {
                     XDocument xmlDoc = XDocument.Load(xmlFileLocation);
                     XmlReader rd = XmlReader.Create(xmlSchemaLocation);
                     XmlSchema xs = XmlSchema.Read(rd, null);
-                    connectReturnMessage = jsonGenInterface.GenerateJSON(xs, xmlDoc, Jurisdictions.CIR, null, ref json);
-                    if (connectReturnMessage.Count == 0)
+                    jsonLibraryErrors = jsonGenInterface.GenerateJSON(xs, xmlDoc, Jurisdictions.CIR, null, ref json);
+                    if (jsonLibraryErrors.Count == 0)
                     {
                         //write the json file...
                         jsonFilePath = xmlFileLocation.Replace("XML_", "JSON_").Replace(".xml", ".json");
@@ -544,7 +544,7 @@ namespace CALRERA.EFiling.Dutch
                     }
                     else
                     {
-                        foreach (var errorMsg in connectReturnMessage)
+                        foreach (var errorMsg in jsonLibraryErrors)
                         {
                             exceptionMessage = exceptionMessage + errorMsg + "\r\n";
                         }
@@ -553,17 +553,17 @@ namespace CALRERA.EFiling.Dutch
                 }
                 else
                 {
-                    foreach (var errorMsg in connectReturnMessage)
+                    foreach (var errorMsg in jsonLibraryErrors)
                     {
                         exceptionMessage = exceptionMessage + errorMsg + "\r\n";
                     }
                     throw new Exception("Errors while connecting to the json library" + "\r\n" + exceptionMessage);
                 }
 
-                connectReturnMessage = jsonGenInterface.Disconnect();
-                if (connectReturnMessage.Count > 0)
+                jsonLibraryErrors = jsonGenInterface.Disconnect();
+                if (jsonLibraryErrors.Count > 0)
                 {
-                    foreach (var errorMsg in connectReturnMessage)
+                    foreach (var errorMsg in jsonLibraryErrors)
                     {
                         exceptionMessage = exceptionMessage + errorMsg + "\r\n";
                     }
@@ -572,10 +572,10 @@ namespace CALRERA.EFiling.Dutch
 
                 // The CIR JSON goes in as a serialized string inside ClientData, so it is JSON
                 // encoded twice in the final body.
-                CIRClient.Payload = JsonConvert.SerializeObject(json);
+                cirClient.Payload = JsonConvert.SerializeObject(json);
                 var cirservicepayload = new
                 {
-                    ClientData = CIRClient,
+                    ClientData = cirClient,
                     ActivationKey = encodedKey
                 };
                 string sPayload = JsonConvert.SerializeObject(cirservicepayload, Newtonsoft.Json.Formatting.Indented);
