@@ -40,7 +40,7 @@ namespace CALRERA.EFiling.Irish
         /// Set once the process-wide certificate callback has been installed, so each instance
         /// installs it only on its first silent validation.
         /// </summary>
-        private Boolean bIgnoreServerCertAuthentication;
+        private Boolean certificateCallbackInstalled;
 
         public string FirstPeriodXml { get; set; }
         public string SecondPeriodXml { get; set; }
@@ -103,13 +103,13 @@ namespace CALRERA.EFiling.Irish
                      // ServerCertificateValidationCallback is static on ServicePointManager, so
                      // this replaces any callback already set for every HTTPS connection in the
                      // process.
-                     if (!bIgnoreServerCertAuthentication)
+                     if (!certificateCallbackInstalled)
                      {
                          // Accepts the server certificate only when the framework reports no SSL
                          // policy errors at all.
                          ServicePointManager.ServerCertificateValidationCallback
-                              = ((sender1, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None);
-                         bIgnoreServerCertAuthentication = true;
+                              = ((sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None);
+                         certificateCallbackInstalled = true;
                      }
 
                      // Only the value 1 selects the test endpoint; any other number uses the live
@@ -145,8 +145,8 @@ namespace CALRERA.EFiling.Irish
                     // Only add company details if response validated OK!
                     if (isvalid)
                     {
-                        var docCT1 = new XmlNamespaceManager(doc.NameTable);
-                        docCT1.AddNamespace("ns", ctNs);
+                        var ctNsMgr = new XmlNamespaceManager(doc.NameTable);
+                        ctNsMgr.AddNamespace("ns", ctNs);
 
                         string actPeriodStartDate;
                         string actPeriodEndDate;
@@ -157,38 +157,38 @@ namespace CALRERA.EFiling.Irish
                         // camelCase attributes with a nested name element.
                         if (version < 9)
                         {
-                            actPeriodStartDate = GetNodeValue(doc, "/ns:Ct1/ns:Company/ns:CompanyDetails/@OA1", docCT1);
-                            actPeriodEndDate = GetNodeValue(doc, "/ns:Ct1/ns:Company/ns:CompanyDetails/@OA2", docCT1);
+                            actPeriodStartDate = GetNodeValue(doc, "/ns:Ct1/ns:Company/ns:CompanyDetails/@OA1", ctNsMgr);
+                            actPeriodEndDate = GetNodeValue(doc, "/ns:Ct1/ns:Company/ns:CompanyDetails/@OA2", ctNsMgr);
                             companyName = null;
                             taxRefNumber = null;
                         }
                         else if(version < 15)
                         {
-                            actPeriodStartDate = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/@accountperiodstartdate", docCT1);
-                            actPeriodEndDate = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/@accountperiodenddate", docCT1);
-                            companyName = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/@nameofcompany", docCT1);
-                            taxRefNumber = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/@taxreferenceno", docCT1);
+                            actPeriodStartDate = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/@accountperiodstartdate", ctNsMgr);
+                            actPeriodEndDate = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/@accountperiodenddate", ctNsMgr);
+                            companyName = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/@nameofcompany", ctNsMgr);
+                            taxRefNumber = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/@taxreferenceno", ctNsMgr);
                         }
                         else
                         {
-                            actPeriodStartDate = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/@accountPeriodStartDate", docCT1);
-                            actPeriodEndDate = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/@accountPeriodEndDate", docCT1);
-                            companyName = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/ns:CompanyNameAndPpsn/@name", docCT1);
-                            taxRefNumber = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/ns:CompanyNameAndPpsn/@taxRefNumber", docCT1);
+                            actPeriodStartDate = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/@accountPeriodStartDate", ctNsMgr);
+                            actPeriodEndDate = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/@accountPeriodEndDate", ctNsMgr);
+                            companyName = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/ns:CompanyNameAndPpsn/@name", ctNsMgr);
+                            taxRefNumber = GetNodeValue(doc, "/ns:FormCt1/ns:CompanyDetails/ns:CompanyNameAndPpsn/@taxRefNumber", ctNsMgr);
                         }
 
                         var responseDoc = new XmlDocument();
                         responseDoc.LoadXml(responseXml);
 
-                        var summaryAttributes = new XmlNamespaceManager(responseDoc.NameTable);
+                        var responseNsMgr = new XmlNamespaceManager(responseDoc.NameTable);
                         // The acknowledgement is looked up in the return's own namespace, so a
                         // response in any other namespace is left unchanged.
-                        summaryAttributes.AddNamespace("ns1", ctNs);
+                        responseNsMgr.AddNamespace("ns1", ctNs);
                         var summaryElement = responseDoc == null
                                                  ? null
                                                  : responseDoc.SelectSingleNode(
                                                      "/ns1:Acknowledgement/ns1:SummaryCalculation",
-                                                     summaryAttributes) as XmlElement;
+                                                     responseNsMgr) as XmlElement;
                         if (summaryElement != null && summaryElement.LocalName == "SummaryCalculation")
                         {
                             // Restore periodstart/periodend attributes
