@@ -333,9 +333,9 @@ namespace CALRERA.EFiling.Irish
             args.AddExtensionObject("http://www.ixdavel.co.uk/calrera/xslt", functions);
 
             var result = new StringBuilder();
-            using (var stream = new StringWriter(result))
+            using (var writer = new StringWriter(result))
             {
-                xslt.Transform(response, args, stream);
+                xslt.Transform(response, args, writer);
             }
 
             return result.ToString();
@@ -375,10 +375,10 @@ namespace CALRERA.EFiling.Irish
                     wizard.CTFiler = this;
                     wizard.irishEfiler = new BrimeTorFiler();
                     wizard._abacusApplication = (Abacus._Application)abacusApplication;
-                    wizard.TestSubmission = (testSubmission ==1)? true :false;
-                    wizard.grpSubmissionPeriod.Visible = IsComputationLong == 1 ? true : false;
+                    wizard.TestSubmission = testSubmission == 1;
+                    wizard.grpSubmissionPeriod.Visible = IsComputationLong == 1;
 
-                    string authenticationKey = testSubmission == 1 ? "ROSAuthenticationTest" : "ROSAuthentication";
+                    string authenticationSection = testSubmission == 1 ? "ROSAuthenticationTest" : "ROSAuthentication";
                     string certificatePath = string.Empty;
                     // This assignment sets the static payload type on OctComputation as well as
                     // the wizard, so it affects every other user of that static.
@@ -387,12 +387,12 @@ namespace CALRERA.EFiling.Irish
                     // submit options are all left unset.
                     if (abacusApplication != null)
                     {
-                        wizard.localFolderPath = (String)((Abacus._Application)abacusApplication).Evaluate("+LOCALFOLDER");
-                        wizard.appDataPath = (String)((Abacus._Application)abacusApplication).Evaluate("+APPDATA");
-                        wizard.taxRefNumber = (String)((Abacus._Application)abacusApplication).Evaluate("+SCF_REGNO");
+                        wizard.localFolderPath = (String)wizard._abacusApplication.Evaluate("+LOCALFOLDER");
+                        wizard.appDataPath = (String)wizard._abacusApplication.Evaluate("+APPDATA");
+                        wizard.taxRefNumber = (String)wizard._abacusApplication.Evaluate("+SCF_REGNO");
                         wizard.SetWizardStrings();
                         XmlHelper.ConfigXmlPath = Path.Combine(wizard.localFolderPath, "RosConfig.xml");
-                        XmlHelper.ReadConfigValue(authenticationKey, "CertficatePath", out certificatePath);
+                        XmlHelper.ReadConfigValue(authenticationSection, "CertficatePath", out certificatePath);
 
                         // Submission is offered only when the config holds a certificate path;
                         // otherwise the wizard starts on credential management.
