@@ -373,7 +373,7 @@ namespace CALRERA.EFiling.Irish
                 using (FilingWizard wizard = new FilingWizard())
                 {
                     wizard.CTFiler = this;
-                    wizard.irishEfiler = new BrimeTorFiler();
+                    wizard.rosFiler = new BrimeTorFiler();
                     wizard._abacusApplication = (Abacus._Application)abacusApplication;
                     wizard.TestSubmission = testSubmission == 1;
                     wizard.grpSubmissionPeriod.Visible = IsComputationLong == 1;

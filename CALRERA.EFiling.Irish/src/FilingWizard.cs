@@ -14,7 +14,7 @@ namespace CALRERA.EFiling.Irish
     internal class FilingWizard : Form
     {
         internal EFiler CTFiler;
-        internal IBrimeTorFiler irishEfiler;
+        internal IBrimeTorFiler rosFiler;
         internal Abacus._Application _abacusApplication;
         internal bool TestSubmission;
         internal PayloadTypes payloadType;
@@ -143,7 +143,7 @@ namespace CALRERA.EFiling.Irish
                     schemaFile = Path.Combine(Path.GetDirectoryName(CTFiler.ResponseTransform), string.Format("CT1schema_s{0:00}.xsd", version));
                 }
                 string serviceUrl = TestSubmission ? Settings.Default.ROSService_Test : Settings.Default.ROSService;
-                filed = irishEfiler.RosFile(serviceUrl, xmlFile, certificatePath, password, schemaFile, out response, payloadType);
+                filed = rosFiler.RosFile(serviceUrl, xmlFile, certificatePath, password, schemaFile, out response, payloadType);
             }
             catch (Exception ex)
             {
