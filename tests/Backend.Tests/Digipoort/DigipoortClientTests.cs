@@ -80,10 +80,10 @@ namespace Backend.Tests.Digipoort
         [Fact]
         public void D8_sGetTaxAssesmentDetails_ReportsTheSignedBindingStopAsItsResponse()
         {
-            string status = Host("sGetTaxAssesmentDetails", "https://127.0.0.1:1/machtiging", "12345", "BECON", "000000001", "Fi", "SBA_VpB_2023", _pfx, "pw", "www.testcompany.example");
+            string response = Host("sGetTaxAssesmentDetails", "https://127.0.0.1:1/machtiging", "12345", "BECON", "000000001", "Fi", "SBA_VpB_2023", _pfx, "pw", "www.testcompany.example");
 
-            Assert.StartsWith("Error: MissingMethodException", status);
-            Assert.Contains("EnableUnsecuredResponse", status);
+            Assert.StartsWith("Error: MissingMethodException", response);
+            Assert.Contains("EnableUnsecuredResponse", response);
         }
 
         [Fact]
