@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Security;
@@ -113,7 +112,7 @@ namespace MelriZa
         /// <param name="ct1File">Complete xml payload includes soapenv:envelope and soapenv:body.</param>
         /// <param name="certificateFile">The file path to the certificate provided by ROS.</param>
         /// <param name="certificatePswrd">The password to the certificate provided by ROS.</param>
-        /// <param name="schemaFile">6G version xsd to be validated.</param>
+        /// <param name="schemaFile">Form 46G xsd to be validated.</param>
         /// <param name="response">Ros Engine response.</param>
         public bool Fourty6g(string rosServiceUri, string ct1File, string certificateFile, string certificatePswrd, string schemaFile, out string response)
         {
@@ -149,7 +148,6 @@ namespace MelriZa
                     ServicePointManager.ServerCertificateValidationCallback = ServiceCertHandler;
 
                     var type = client.GetType();
-                    new Form46G();
                     var meth = type.GetMethod("Form46gv1", BindingFlags.Public | BindingFlags.Instance);
                     object[] arg = { Operation.Form46gFile, form46g };
                     meth.Invoke(client, arg);
@@ -259,8 +257,7 @@ namespace MelriZa
                     ServicePointManager.ServerCertificateValidationCallback = ServiceCertHandler;
 
                     var type = client.GetType();
-                    var method = string.Empty;
-                    method = payLoadType == PayloadTypes.CT1 ? "CT1v" + ctVersion : "Form46gv1";
+                    var method = payLoadType == PayloadTypes.CT1 ? "CT1v" + ctVersion : "Form46gv1";
 
                     var operation = payLoadType == PayloadTypes.CT1 ? Operation.CT1File : Operation.Form46gFile;
 
@@ -320,8 +317,6 @@ namespace MelriZa
         /// <param name="response">Ros Engine response.</param>
         public bool Ct1Validate(string rosServiceUri, string ct1File, string schemaFile, out string response)
         {
-            var ack = new AcknowledgementCtBase();
-            var xsltCt1File = Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "CT1.xslt");
             var xmlDoc = new XmlDocument();
             xmlDoc.Load(ct1File);
             var xmlns = xmlDoc.DocumentElement.NamespaceURI;
@@ -406,14 +401,11 @@ namespace MelriZa
             response = "";
             OctComputation.responseXmlROS = null;
 
-            new AcknowledgementCtBase();
-
             var xmlDoc = new XmlDocument();
             xmlDoc.Load(xmlPayload);
 
             if (payLoadType == PayloadTypes.CT1)
             {
-                var xsltCt1File = Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "CT1.xslt");
                 nameSpace = xmlDoc.DocumentElement.NamespaceURI;
 
                 var regMatch = Regex.Match(nameSpace, "http://www.ros.ie/schemas/(form)?ct1/v(\\d+)/");
@@ -432,8 +424,7 @@ namespace MelriZa
                         ServicePointManager.ServerCertificateValidationCallback = ServiceCertHandler;
 
                         var type = client.GetType();
-                        var method = string.Empty;
-                        method = "CT1v" + ctVersion;
+                        var method = "CT1v" + ctVersion;
                         var operation = Operation.CT1Calculate ;
 
                         var meth = type.GetMethod(method, BindingFlags.Public | BindingFlags.Instance);
@@ -540,10 +531,9 @@ namespace MelriZa
                 trans.AllowCookies = false;
                 trans.ManualAddressing = false;
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 binding = null;
-                var msg = e.Message;
             }
             return binding;
         }
@@ -578,10 +568,9 @@ namespace MelriZa
                 trans.AllowCookies = false;
                 trans.ManualAddressing = false;
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 binding = null;
-                var msg = e.Message;
             }
             return binding;
         }
