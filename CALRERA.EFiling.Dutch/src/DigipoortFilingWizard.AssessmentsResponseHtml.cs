@@ -255,9 +255,9 @@ namespace CALRERA.EFiling.Dutch
 
                 if (bIsValidDocument)
                 {
-                    // In mode 3 only validation is performed; the method returns true with an
+                    // In the extensions mode only validation is performed; the method returns true with an
                     // empty dictionary.
-                    if (_nWizardMode == 3)
+                    if (_nWizardMode == (int)WizardMode.CT_UITSTEL)
                     {
                         bReturn = true;
                     }

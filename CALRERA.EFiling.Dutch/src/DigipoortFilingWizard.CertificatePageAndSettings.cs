@@ -326,15 +326,15 @@ namespace CALRERA.EFiling.Dutch
                 }
                 Cursor.Current = Cursors.Default;
             }
-            else if (this._nWizardMode == 1)
+            else if (this._nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT)
             {
                 this.Wizard.SelectedPage = this.wizard_FileSelectionPage;
             }
-            else if (this._nWizardMode == 3)
+            else if (this._nWizardMode == (int)WizardMode.CT_UITSTEL)
             {
                 this.Wizard.SelectedPage = this.wizard_TaxAssessmentPage;
             }
-            else if (this._nWizardMode == 4)
+            else if (this._nWizardMode == (int)WizardMode.CT_PRELIM_ASSESSMENT)
             {
                 this.Wizard.SelectedPage = this.wizard_UitStelPage;
             }

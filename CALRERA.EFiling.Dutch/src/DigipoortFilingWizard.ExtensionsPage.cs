@@ -172,9 +172,9 @@ namespace CALRERA.EFiling.Dutch
                 {
                     // Obtain the Fiscal number / VAT registration
                     string sFiscalNmbr;
-                    // Wizard mode 2 identifies the taxpayer by VAT registration number, and every
+                    // VAT e-filing identifies the taxpayer by VAT registration number, and every
                     // other mode uses the fiscal number.
-                    if (_nWizardMode != 2)
+                    if (_nWizardMode != (int)WizardMode.VAT_EFILER)
                     {
                         sFiscalNmbr = _abacusApplication.Evaluate("+SCFFISCNUM");
                     }

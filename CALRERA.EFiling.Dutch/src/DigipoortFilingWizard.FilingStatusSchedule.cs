@@ -60,10 +60,10 @@ namespace CALRERA.EFiling.Dutch
 
         /// <summary>
         /// Checks the gateway status for the given reference. When the call succeeds it records the
-        /// result in the workbook (except in mode 1), shows an error link or success text, and
-        /// stores the response on eFiler. It returns true only when the gateway call succeeds and
-        /// no acknowledgement error returns early; an empty reference returns false without
-        /// contacting the gateway.
+        /// result in the workbook (except in the tax assessment mode), shows an error link or
+        /// success text, and stores the response on eFiler. It returns true only when the gateway
+        /// call succeeds and no acknowledgement error returns early; an empty reference returns
+        /// false without contacting the gateway.
         /// </summary>
         private bool PopulateSYSEFileSched(string sKenMerk, string sEFilerResponse, string sXbrlFilePath)
         {
@@ -107,11 +107,11 @@ namespace CALRERA.EFiling.Dutch
 
                     if (b)
                     {
-                        // In mode 1 the success code to look for depends on the radio choice:
-                        // cancellation buttons select the cancellation code, and otherwise the
-                        // authorization code is used. All other modes keep the e-file code, which
-                        // may already have been swapped for its test variant above.
-                        sEFileSuccessStatusCodeDetailed = _nWizardMode == 1 ? (rdbCancelAuthStatus.Checked == true || rdbCancelAuthorization.Checked == true ? sCancellationSuccessStatusCodeDetailed : sAuthSuccessStatusCodeDetailed) : sEFileSuccessStatusCodeDetailed;
+                        // In the tax assessment mode the success code to look for depends on the
+                        // radio choice: cancellation buttons select the cancellation code, and
+                        // otherwise the authorization code is used. All other modes keep the e-file
+                        // code, which may already have been swapped for its test variant above.
+                        sEFileSuccessStatusCodeDetailed = _nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT ? (rdbCancelAuthStatus.Checked == true || rdbCancelAuthorization.Checked == true ? sCancellationSuccessStatusCodeDetailed : sAuthSuccessStatusCodeDetailed) : sEFileSuccessStatusCodeDetailed;
 
                         // The match is a case-insensitive substring test on the raw gateway
                         // response, made before the status suffix is appended.
@@ -124,17 +124,17 @@ namespace CALRERA.EFiling.Dutch
                         // characters are kept and the suffix brings the total to exactly 1000.
                         submissionResponse = (submissionResponse.Length > 1000 - validStatusText.Length ? submissionResponse.Substring(0, 1000 - validStatusText.Length) : submissionResponse) + validStatusText;
 
-                        if (_nWizardMode != 1)
+                        if (_nWizardMode != (int)WizardMode.CT_TAX_ASSESSMENT)
                         {
-                            if (_nWizardMode != 3 && _nWizardMode != 4)
+                            if (_nWizardMode != (int)WizardMode.CT_UITSTEL && _nWizardMode != (int)WizardMode.CT_PRELIM_ASSESSMENT)
                             {
-                                // The schedule sheet is created on first use. Mode 2 uses a
+                                // The schedule sheet is created on first use. VAT e-filing uses a
                                 // VAT-specific creator; the other modes that reach here use the
                                 // general one.
                                 if (_abacusApplication.Evaluate("SHEETEXISTS(:[@]:, \"SYS$EFILE\")") == 0)
                                 {
                                     appPath = _abacusApplication.Evaluate("+APPLICATION");
-                                    if (_nWizardMode == 2)
+                                    if (_nWizardMode == (int)WizardMode.VAT_EFILER)
                                         _abacusApplication.Execute("CALL(&:" + appPath + ":CREATEDUTCHVATEFILESCHEDULE)");
                                     else
                                         _abacusApplication.Execute("CALL(&:" + appPath + ":CREATEEFILESCHEDULE)");
@@ -216,11 +216,12 @@ namespace CALRERA.EFiling.Dutch
                             }
                             else
                             {
-                                // Mode 3 writes to the extension schedule and mode 4 to the
-                                // preliminary assessments schedule. Unlike the SYS$EFILE path,
-                                // this path never changes STATUS.
-                                abacusSheet = _nWizardMode == 3 ? "SYS$EXTENSION" : "SYS$PRELIMASSESSMENTS";
-                                string appMethod = _nWizardMode == 3 ? "CREATEEXTENSIONSCHEDULE" : "CREATEPRELIMASSESSMENTSSCHEDULE";
+                                // The extensions mode writes to the extension schedule and the
+                                // preliminary assessment mode to the preliminary assessments
+                                // schedule. Unlike the SYS$EFILE path, this path never changes
+                                // STATUS.
+                                abacusSheet = _nWizardMode == (int)WizardMode.CT_UITSTEL ? "SYS$EXTENSION" : "SYS$PRELIMASSESSMENTS";
+                                string appMethod = _nWizardMode == (int)WizardMode.CT_UITSTEL ? "CREATEEXTENSIONSCHEDULE" : "CREATEPRELIMASSESSMENTSSCHEDULE";
 
                                 if (_abacusApplication.Evaluate("SHEETEXISTS(:[@]:, \"" + abacusSheet + "\")") == 0)
                                 {
@@ -256,7 +257,7 @@ namespace CALRERA.EFiling.Dutch
                                 WritetoSYSSched("LATESTSUBMISSIONID", sSubmissionID, abacusSheet);
                                 WritetoSYSSched("KENMERK", ToAbacusStringContent(sKenMerk), abacusSheet);
                                 WritetoSYSSched("LATESTSUBMISSIONXML", ToAbacusStringContent(xbrlpath), abacusSheet);
-                                if (_nWizardMode == 3)
+                                if (_nWizardMode == (int)WizardMode.CT_UITSTEL)
                                 {
                                     WritetoSYSSched("FISCALID", _FiscalNumber, abacusSheet);
                                 }

@@ -77,7 +77,7 @@ namespace CALRERA.EFiling.Dutch
 
             //Assessment.
 
-            if (_nWizardMode == 1)
+            if (_nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT)
             {
                 if (OctComputation.StringDictionary.TryGetValue("ASSESSMENT_RQST_AUTHORIZATION", out StringValue))
                 {
@@ -135,9 +135,9 @@ namespace CALRERA.EFiling.Dutch
 
             }
 
-            if (_nWizardMode == 3 || _nWizardMode == 4)
+            if (_nWizardMode == (int)WizardMode.CT_UITSTEL || _nWizardMode == (int)WizardMode.CT_PRELIM_ASSESSMENT)
             {
-                if (_nWizardMode == 3)
+                if (_nWizardMode == (int)WizardMode.CT_UITSTEL)
                 {
                     if (OctComputation.StringDictionary.TryGetValue("EXTENSIONS_WIZARD_TITLE", out StringValue))
                     {
@@ -429,7 +429,7 @@ namespace CALRERA.EFiling.Dutch
             {
                 chkTestSubmission.Checked = chkTestSubmission.Visible = true;
             }
-            if (_nWizardMode == 1 || _nWizardMode == 3 || _nWizardMode == 4)
+            if (_nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT || _nWizardMode == (int)WizardMode.CT_UITSTEL || _nWizardMode == (int)WizardMode.CT_PRELIM_ASSESSMENT)
             {
                 rdbCheckEFileStatus.Visible = false;
                 rdbSubmitRtrns.Visible = false;
@@ -449,7 +449,7 @@ namespace CALRERA.EFiling.Dutch
             {
                 eFiler.bIgnoreServerCertValidation = true;
             }
-            if (_nWizardMode == 1 || _nWizardMode == 3 || _nWizardMode == 4)
+            if (_nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT || _nWizardMode == (int)WizardMode.CT_UITSTEL || _nWizardMode == (int)WizardMode.CT_PRELIM_ASSESSMENT)
             {
                 rdbCheckEFileStatus.Visible = false;
                 rdbSubmitRtrns.Visible = false;
@@ -526,9 +526,9 @@ namespace CALRERA.EFiling.Dutch
                 saveFileDialogue.FileName = OctComputation.sComputationFullName.Substring(OctComputation.sComputationFullName.LastIndexOf("\\") + 1);
                 saveFileDialogue.InitialDirectory = OctComputation.sComputationFullName.Substring(0, OctComputation.sComputationFullName.Length - saveFileDialogue.FileName.Length);
                 saveFileDialogue.FileName = saveFileDialogue.FileName +
-                    (_nWizardMode == 1 ? _bIsRetrieveResponseXml ? "_Assessment_SubmissionResponse.xml" : "_Assessment_SubmissionResponse.html" :
-                    (_nWizardMode == 3 ? _bIsRetrieveResponseXml ? "_Digipoort_UITSTEL_SubmissionResponse.xml" : "_Digipoort_UITSTEL_SubmissionResponse.html" :
-                    (_nWizardMode == 4 ? "_Digipoort_Preliminary_Assessment_SubmissionResponse" : "_Digipoort_SubmissionResponse") + ".html"));
+                    (_nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT ? _bIsRetrieveResponseXml ? "_Assessment_SubmissionResponse.xml" : "_Assessment_SubmissionResponse.html" :
+                    (_nWizardMode == (int)WizardMode.CT_UITSTEL ? _bIsRetrieveResponseXml ? "_Digipoort_UITSTEL_SubmissionResponse.xml" : "_Digipoort_UITSTEL_SubmissionResponse.html" :
+                    (_nWizardMode == (int)WizardMode.CT_PRELIM_ASSESSMENT ? "_Digipoort_Preliminary_Assessment_SubmissionResponse" : "_Digipoort_SubmissionResponse") + ".html"));
             }
 
             if (!_bIsRetrieveResponseXml)
@@ -629,7 +629,7 @@ namespace CALRERA.EFiling.Dutch
                 //fetching curnt Document,application Fiscal nmbr
                 string sFile_UniqueID_dates = string.Empty;
 
-                string sFiscNmbr = _nWizardMode != 2 ? (string)_abacusApplication.Evaluate("+SCFFISCNUM") : (string)_abacusApplication.Evaluate("+SCFVATREGNO");
+                string sFiscNmbr = _nWizardMode != (int)WizardMode.VAT_EFILER ? (string)_abacusApplication.Evaluate("+SCFFISCNUM") : (string)_abacusApplication.Evaluate("+SCFVATREGNO");
                 string sCurFile = (string)_abacusApplication.Evaluate("+FILE");
                 string sCurUniqueID = (string)_abacusApplication.Evaluate("+FILE_UNIQUE_ID");
 

@@ -32,10 +32,10 @@ namespace CALRERA.EFiling.Dutch {
 
         private void wizard_PrelimAssessmentsPage_Enter(object sender, EventArgs e) {
             try {
-                // Fields are filled only in wizard mode 4; in other modes they keep whatever text
-                // they already held.
-                if (_nWizardMode == 4) {
-                    string sFiscalNum = _nWizardMode == 2 ? (string)_abacusApplication.Evaluate("+SCFVATREGNO") : (string)_abacusApplication.Evaluate("+SCFFISCNUM");
+                // Fields are filled only in the preliminary assessment mode; in other modes they
+                // keep whatever text they already held.
+                if (_nWizardMode == (int)WizardMode.CT_PRELIM_ASSESSMENT) {
+                    string sFiscalNum = _nWizardMode == (int)WizardMode.VAT_EFILER ? (string)_abacusApplication.Evaluate("+SCFVATREGNO") : (string)_abacusApplication.Evaluate("+SCFFISCNUM");
                     string sBeconNumber = (string)_abacusApplication.Evaluate("+A901_EF_BECONNR_CONSULENT");
                     // Unboxing throws if a period value is null or not a DateTime. The empty catch
                     // below then leaves the remaining fields unchanged.

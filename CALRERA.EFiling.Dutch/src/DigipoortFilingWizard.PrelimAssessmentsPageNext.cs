@@ -23,7 +23,7 @@ namespace CALRERA.EFiling.Dutch
             try
             {
                 //get fiscal additional number/ VAT registration number
-                string strFiscalAdditionalNo = (_nWizardMode == 2 ? (string)_abacusApplication.Evaluate("+SCFVATREGNO") : (string)_abacusApplication.Evaluate("+SCFFISCNUM"));
+                string strFiscalAdditionalNo = (_nWizardMode == (int)WizardMode.VAT_EFILER ? (string)_abacusApplication.Evaluate("+SCFVATREGNO") : (string)_abacusApplication.Evaluate("+SCFFISCNUM"));
 
                 //get file name
                 string strFileName = _abacusApplication.Evaluate("+FILE");

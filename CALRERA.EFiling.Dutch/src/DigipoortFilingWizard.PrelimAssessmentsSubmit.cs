@@ -568,8 +568,8 @@ namespace CALRERA.EFiling.Dutch
 
         /// <summary>
         /// Saves a returned gateway XBRL document next to the computation and writes an HTML
-        /// rendering beside it. Mode 1 handles assessments and other modes handle extension
-        /// acknowledgements. sResponseOut always starts with the "TransformAssessmentsXbrltoHtml:"
+        /// rendering beside it. The tax assessment mode handles assessments and other modes handle
+        /// extension acknowledgements. sResponseOut always starts with the "TransformAssessmentsXbrltoHtml:"
         /// heading.
         /// </summary>
         private bool TransformResponseXbrltoHtml(string sXbrlFileStream, string sOphaalKenMerk, out string sHtmlFilePathOut, out string sResponseOut)
@@ -598,9 +598,9 @@ namespace CALRERA.EFiling.Dutch
                     Taxassessmentstimestamp = DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss");
 
                     // The reference is put in the name, so "calc.abc" with reference K becomes
-                    // "calc.abc_Assessments_(K)" in mode 1 and
+                    // "calc.abc_Assessments_(K)" in the tax assessment mode and
                     // "calc.abc_Digipoort_UITSTEL_Acknowledgement_(K)" otherwise.
-                    sCmptnFileNameWoExtn += (_nWizardMode == 1) ? "_Assessments_(" + sOphaalKenMerk + ")" : "_Digipoort_UITSTEL_Acknowledgement_(" + sOphaalKenMerk + ")";
+                    sCmptnFileNameWoExtn += (_nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT) ? "_Assessments_(" + sOphaalKenMerk + ")" : "_Digipoort_UITSTEL_Acknowledgement_(" + sOphaalKenMerk + ")";
 
                     sTempFileName = Path.Combine(sAppFoldrPath, sCmptnFileNameWoExtn) + ".xbrl";
 
@@ -621,15 +621,15 @@ namespace CALRERA.EFiling.Dutch
 
                     // Assessments are rendered from the extracted element list, and
                     // acknowledgements from the whole document.
-                    string sHtmlStream = (_nWizardMode == 1) ? sGetResponseHtmlStream(dictXbrlElementsList, nsMgr, out sResponseOut) : sGetResponseHtmlStreamforextensions(xbrlXmlDoc, nsMgr, out sResponseOut);
+                    string sHtmlStream = (_nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT) ? sGetResponseHtmlStream(dictXbrlElementsList, nsMgr, out sResponseOut) : sGetResponseHtmlStreamforextensions(xbrlXmlDoc, nsMgr, out sResponseOut);
 
                     if (!string.IsNullOrEmpty(sHtmlStream))
                     {
-                        // In mode 1, "X_Assessments_(K).xbrl" becomes
+                        // In the tax assessment mode, "X_Assessments_(K).xbrl" becomes
                         // "X_Assessments_(K)_2019-05-01-10-30-00.html". Other modes only swap the
                         // extension, so a later run overwrites the earlier HTML. No HTML is
                         // written when the rendered stream is empty.
-                        sHtmlFilePathOut = (_nWizardMode == 1) ? sTempFileName.Substring(0, sTempFileName.LastIndexOf(".")) + "_" + Taxassessmentstimestamp + ".html" : sTempFileName.Substring(0, sTempFileName.LastIndexOf(".")) + ".html";
+                        sHtmlFilePathOut = (_nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT) ? sTempFileName.Substring(0, sTempFileName.LastIndexOf(".")) + "_" + Taxassessmentstimestamp + ".html" : sTempFileName.Substring(0, sTempFileName.LastIndexOf(".")) + ".html";
                         File.WriteAllText(sHtmlFilePathOut, sHtmlStream);
                     }
                 }

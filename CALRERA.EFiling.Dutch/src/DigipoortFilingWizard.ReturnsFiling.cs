@@ -78,9 +78,9 @@ namespace CALRERA.EFiling.Dutch
                     string zZZPeriod = _abacusApplication.Evaluate("PERIOD_FROM") + " to " + _abacusApplication.Evaluate("PERIOD_TO");
                     
                     string sKvKorVAT = "";
-                    // Mode 2 is the VAT path and uses the VAT registration number. Every other
-                    // mode uses the fiscal number.
-                    if (_nWizardMode != 2)
+                    // VAT e-filing uses the VAT registration number. Every other mode uses the
+                    // fiscal number.
+                    if (_nWizardMode != (int)WizardMode.VAT_EFILER)
                     {
                         sKvKorVAT = _abacusApplication.Evaluate("+SCFFISCNUM");
                     }
@@ -102,7 +102,7 @@ namespace CALRERA.EFiling.Dutch
                     // The company name, period and paths are placed inside double quotes in the
                     // expression. A value that contains a quote changes the expression that gets
                     // evaluated. Both branches of the mode test pass sKvKorVAT.
-                    _abacusApplication.Evaluate("PRINTASXHTML(@CURRENTFILE(),\"" + sCompanyName + "\",\"" + zZZPeriod + "\",\"" + (_nWizardMode == 2 ? sKvKorVAT : sKvKorVAT) + "\",\"" + serverDocPath + "\",0,1)");
+                    _abacusApplication.Evaluate("PRINTASXHTML(@CURRENTFILE(),\"" + sCompanyName + "\",\"" + zZZPeriod + "\",\"" + (_nWizardMode == (int)WizardMode.VAT_EFILER ? sKvKorVAT : sKvKorVAT) + "\",\"" + serverDocPath + "\",0,1)");
                     // The server document path is read again after generation instead of reusing
                     // serverDocPath.
                     sReviewFilePath = System.IO.Path.Combine(_abacusApplication.Evaluate("+SERVERDOCPATH"), sFilename + ".html");
@@ -391,14 +391,14 @@ namespace CALRERA.EFiling.Dutch
                         sValidationStatus = Fenvolix.OctComputation.isLocalizationEnabled && Fenvolix.OctComputation.StringDictionary.ContainsKey("SERVICE_STATUSINFORMATIE") ? Fenvolix.OctComputation.StringDictionary["SERVICE_STATUSINFORMATIE"] : _resourceManager.GetString("SERVICE_STATUSINFORMATIE");
                         this._sStatusInformatieUrl = sValidationStatus;
                     }
-                    // Only mode 0 (corporate tax) and mode 2 (VAT) submit. In any other mode the
+                    // Only corporate tax and VAT e-filing submit. In any other mode the
                     // status stays false and the gateway's result text, still empty, is shown.
-                    if (_nWizardMode == 0)
+                    if (_nWizardMode == (int)WizardMode.CT_EFILER)
                     { 
                         submissionAcknowledgnmntStatus = eFiler.AanleverenSubmit(_sAanleverServiceUrl, ref submissionResult, ref sAanleverKenmerkSeqId);
                         IsReturnsFiling = true;
                     }
-                    else if (_nWizardMode == 2)
+                    else if (_nWizardMode == (int)WizardMode.VAT_EFILER)
                     {
                         submissionAcknowledgnmntStatus = eFiler.AanleverenVATSubmit(_sAanleverServiceUrl, ref submissionResult, ref sAanleverKenmerkSeqId);
                         IsReturnsFiling = true;

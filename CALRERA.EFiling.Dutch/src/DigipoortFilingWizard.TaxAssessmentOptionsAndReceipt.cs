@@ -122,12 +122,12 @@ namespace CALRERA.EFiling.Dutch
                 string sComputationFileName = string.Empty;
                 string sDocPath = string.Empty;
                 string sResponseFullFilePath = string.Empty;
-                // Modes 3, 1 and 4 get their own document titles, and every other mode uses the
-                // generic receipt title.
-                string sDocTitle = _nWizardMode == 3 ? "Electronic_filing_UITSTEL_submission_receipt_document" : _nWizardMode == 1 ? "Electronic_filing_Assessment_submission_receipt_document" : _nWizardMode == 4 ? "Electronic_filing_Preliminary_Assessment_SubmissionResponse" : "Electronic_filing_submission_receipt_document";
+                // The extensions, tax assessment and preliminary assessment modes get their own
+                // document titles, and every other mode uses the generic receipt title.
+                string sDocTitle = _nWizardMode == (int)WizardMode.CT_UITSTEL ? "Electronic_filing_UITSTEL_submission_receipt_document" : _nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT ? "Electronic_filing_Assessment_submission_receipt_document" : _nWizardMode == (int)WizardMode.CT_PRELIM_ASSESSMENT ? "Electronic_filing_Preliminary_Assessment_SubmissionResponse" : "Electronic_filing_submission_receipt_document";
                 // Each label comes from the localized dictionary when localization is on and it
                 // has the key. Otherwise it comes from the resource manager.
-                string sReceiptTitle = _nWizardMode == 3 ? (OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("RESPONSE_UITSTEL_TITLE") ? OctComputation.StringDictionary["RESPONSE_UITSTEL_TITLE"] : _resourceManager.GetString("RESPONSE_UITSTEL_TITLE")) : (OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("RESPONSE_EFILE_TITLE") ? OctComputation.StringDictionary["RESPONSE_EFILE_TITLE"] : _resourceManager.GetString("RESPONSE_EFILE_TITLE"));
+                string sReceiptTitle = _nWizardMode == (int)WizardMode.CT_UITSTEL ? (OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("RESPONSE_UITSTEL_TITLE") ? OctComputation.StringDictionary["RESPONSE_UITSTEL_TITLE"] : _resourceManager.GetString("RESPONSE_UITSTEL_TITLE")) : (OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("RESPONSE_EFILE_TITLE") ? OctComputation.StringDictionary["RESPONSE_EFILE_TITLE"] : _resourceManager.GetString("RESPONSE_EFILE_TITLE"));
                 string sResponseTableTitle = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("RESPONSE_TABLE_TITLE") ? OctComputation.StringDictionary["RESPONSE_TABLE_TITLE"] : _resourceManager.GetString("RESPONSE_TABLE_TITLE");
                 string sResponseStatus = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("RESPONSE_STATUS") ? OctComputation.StringDictionary["RESPONSE_STATUS"] : _resourceManager.GetString("RESPONSE_STATUS");
                 string sStatusText = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("RESPONSE_STATUS_TEXT") ? OctComputation.StringDictionary["RESPONSE_STATUS_TEXT"] : _resourceManager.GetString("RESPONSE_STATUS_TEXT");
@@ -135,9 +135,9 @@ namespace CALRERA.EFiling.Dutch
                 string sSubmissionText1 = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("RESPONSE_MESSSAGE_TEXT1") ? OctComputation.StringDictionary["RESPONSE_MESSSAGE_TEXT1"] : _resourceManager.GetString("RESPONSE_MESSSAGE_TEXT1");
                 string sReturnsFilingText1 = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("RESPONSE_RETURNS_FILING_MESSSAGE_TEXT1") ? OctComputation.StringDictionary["RESPONSE_RETURNS_FILING_MESSSAGE_TEXT1"] : _resourceManager.GetString("RESPONSE_RETURNS_FILING_MESSSAGE_TEXT1");
                 string sStatusCheckText1 = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("RESPONSE_STATUS_MESSSAGE_TEXT1") ? OctComputation.StringDictionary["RESPONSE_STATUS_MESSSAGE_TEXT1"] : _resourceManager.GetString("RESPONSE_STATUS_MESSSAGE_TEXT1");
-                // Modes 0 and 2 pick between the returns-filing text and the status-check text
-                // based on IsReturnsFiling. Every other mode keeps the generic submission text.
-                sSubmissionText1 = (_nWizardMode == 0 || _nWizardMode == 2) ? IsReturnsFiling ? sReturnsFilingText1 : sStatusCheckText1 : sSubmissionText1;
+                // Corporate tax and VAT e-filing pick between the returns-filing text and the
+                // status-check text based on IsReturnsFiling. Every other mode keeps the generic submission text.
+                sSubmissionText1 = (_nWizardMode == (int)WizardMode.CT_EFILER || _nWizardMode == (int)WizardMode.VAT_EFILER) ? IsReturnsFiling ? sReturnsFilingText1 : sStatusCheckText1 : sSubmissionText1;
                 // Text2 is padded with spaces because it sits between the fiscal number and the
                 // timestamp in one sentence.
                 string sSubmissionText2 = " " + (OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("RESPONSE_MESSSAGE_TEXT2") ? OctComputation.StringDictionary["RESPONSE_MESSSAGE_TEXT2"] : _resourceManager.GetString("RESPONSE_MESSSAGE_TEXT2")) + " ";
@@ -160,10 +160,10 @@ namespace CALRERA.EFiling.Dutch
                     // that.
                     sComputationFileName = OctComputation.sComputationFullName.Substring(OctComputation.sComputationFullName.LastIndexOf("\\") + 1);
                     sDocPath = this._abacusApplication.Evaluate("+SERVERDOCPATH");
-                    sComputationFileName = sComputationFileName + (_nWizardMode == 3 ? "_Digipoort_UITSTEL_SubmissionResponse" : _nWizardMode == 1 ? "_Assessment_SubmissionResponse" : _nWizardMode == 4 ? "_Digipoort_Preliminary_Assessment_SubmissionResponse" : "_Digipoort_SubmissionResponse");
-                    // The time rows are added only when a computation name exists. Modes 0 and 2
-                    // also get the accepted-time row before the status-check row.
-                    sResponseBody = sResponseBody + ((_nWizardMode == 0 || _nWizardMode == 2) ? sResponseSubmissionTimeRow : string.Empty) + sResponseStatusCheckTimeRow;
+                    sComputationFileName = sComputationFileName + (_nWizardMode == (int)WizardMode.CT_UITSTEL ? "_Digipoort_UITSTEL_SubmissionResponse" : _nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT ? "_Assessment_SubmissionResponse" : _nWizardMode == (int)WizardMode.CT_PRELIM_ASSESSMENT ? "_Digipoort_Preliminary_Assessment_SubmissionResponse" : "_Digipoort_SubmissionResponse");
+                    // The time rows are added only when a computation name exists. Corporate tax
+                    // and VAT e-filing also get the accepted-time row before the status-check row.
+                    sResponseBody = sResponseBody + ((_nWizardMode == (int)WizardMode.CT_EFILER || _nWizardMode == (int)WizardMode.VAT_EFILER) ? sResponseSubmissionTimeRow : string.Empty) + sResponseStatusCheckTimeRow;
                     sResponseFullFilePath = Path.Combine(sDocPath, sComputationFileName + ".html");
                 }
 
@@ -190,10 +190,10 @@ namespace CALRERA.EFiling.Dutch
             // Counts as successful only when the response contains the detailed success code,
             // ignoring case. An empty response is recorded as pending or in error.
             string sResult = (!string.IsNullOrEmpty(sStatusResponse) && sStatusResponse.ToUpper().Contains(this.sEFileSuccessStatusCodeDetailed.Trim().ToUpper())) ? "Submission successful." : "Submission pending tax validation, or in error.";
-            // The audit message depends on the mode: 3 for extensions, 1 for assessment, 4 for
-            // preliminary assessment, and anything else for general filing. "user" is concatenated
+            // The audit message depends on the mode: extensions, tax assessment, preliminary
+            // assessment, and anything else for general filing. "user" is concatenated
             // inside the expression that gets evaluated.
-            string sAddAudit = _nWizardMode == 3 ? "@Addaudit(@currentfile(),\"Digipoort UITSTEL Online Services - Extensions filing invoked by: \"+user,@now())" : _nWizardMode == 1 ? "@Addaudit(@currentfile(),\"Digipoort Tax Assessment Online Services - filing invoked by: \"+user,@now())" : _nWizardMode == 4 ? "@Addaudit(@currentfile(),\"Digipoort Preliminary Assessment Online Services - filing invoked by: \"+user,@now())" : "@Addaudit(@currentfile(),\"Digipoort Online Services  - filing invoked by: \"+user,@now())";
+            string sAddAudit = _nWizardMode == (int)WizardMode.CT_UITSTEL ? "@Addaudit(@currentfile(),\"Digipoort UITSTEL Online Services - Extensions filing invoked by: \"+user,@now())" : _nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT ? "@Addaudit(@currentfile(),\"Digipoort Tax Assessment Online Services - filing invoked by: \"+user,@now())" : _nWizardMode == (int)WizardMode.CT_PRELIM_ASSESSMENT ? "@Addaudit(@currentfile(),\"Digipoort Preliminary Assessment Online Services - filing invoked by: \"+user,@now())" : "@Addaudit(@currentfile(),\"Digipoort Online Services  - filing invoked by: \"+user,@now())";
             // Two audit entries are written in order: first who invoked the filing, then the
             // gateway result.
             this._abacusApplication.Execute(sAddAudit);

@@ -253,7 +253,7 @@ namespace CALRERA.EFiling.Dutch
             if (this.GetDotNetVersionInstalledOnMachine() < 378389)
             {
                 this.eFiler.sEfileStatus = ((!OctComputation.isLocalizationEnabled) || (!OctComputation.StringDictionary.ContainsKey("WIZARD_DOTNET_V45_NOTE"))) ? this._resourceManager.GetString("WIZARD_DOTNET_V45_NOTE") : OctComputation.StringDictionary["WIZARD_DOTNET_V45_NOTE"];
-                Wizard.SelectedPage = (ActiproSoftware.Wizard.WizardPage)this.wizard_SuccessStatusPage;
+                Wizard.SelectedPage = this.wizard_SuccessStatusPage;
                 return;
             }
             string sCompRegNumber = string.Empty,
@@ -276,21 +276,20 @@ namespace CALRERA.EFiling.Dutch
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                // Mode 2 takes the VAT registration number and every other mode takes the fiscal
-                // number. The same value is also stored as the fiscal number used later in the
-                // wizard.
-                string sCompUrl = this._nWizardMode == 2 ? (string)this._abacusApplication.Evaluate("+SCFVATREGNO") : (string)this._abacusApplication.Evaluate("+SCFFISCNUM");
+                // VAT e-filing takes the VAT registration number and every other mode takes the
+                // fiscal number. The same value is also stored as the fiscal number used later in
+                // the wizard.
+                sCompRegNumber = this._nWizardMode == (int)WizardMode.VAT_EFILER ? (string)this._abacusApplication.Evaluate("+SCFVATREGNO") : (string)this._abacusApplication.Evaluate("+SCFFISCNUM");
+                this._FiscalNumber = sCompRegNumber;
 
-                sCompRegNumber = sCompUrl;
-                this._FiscalNumber = sCompUrl;
-
-                // Only mode 1 needs the FUDB database. The connection is opened once and reused on
-                // later clicks. If the config gives no connection string, or the connection cannot
-                // be opened, the wizard goes straight to the status page with an error.
-                if (this._nWizardMode == 1)
+                // Only the tax assessment mode needs the FUDB database. The connection is opened
+                // once and reused on later clicks. If the config gives no connection string, or the
+                // connection cannot be opened, the wizard goes straight to the status page with an
+                // error.
+                if (this._nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT)
                 {
                     bool isFudbInitialized = false;
-                    if ((object)this._fudbHandle._FUDBConnection == null)
+                    if (this._fudbHandle._FUDBConnection == null)
                     {
                         this._sFudbConnectionStr = this.GetFUDBConnectionString();
                         if (!string.IsNullOrEmpty(this._sFudbConnectionStr))
@@ -301,7 +300,7 @@ namespace CALRERA.EFiling.Dutch
                         if (!isFudbInitialized)
                         {
                             this.eFiler.sEfileStatus = "Database connection to FUDB is failed. Please provide valid credentials in FUDB config file.";
-                            Wizard.SelectedPage = (ActiproSoftware.Wizard.WizardPage)this.wizard_SuccessStatusPage;
+                            Wizard.SelectedPage = this.wizard_SuccessStatusPage;
                             Cursor.Current = Cursors.Default;
                             return;
                         }
@@ -309,16 +308,17 @@ namespace CALRERA.EFiling.Dutch
                 }
                 else
                 {
-                    // Outside mode 1 the fiscal number is passed to the library with the
-                    // identification type "Fi". An empty or null value is stored as an empty
-                    // string.
+                    // Outside the tax assessment mode the fiscal number is passed to the library
+                    // with the identification type "Fi". An empty or null value is stored as an
+                    // empty string.
                     this.eFiler.FiscalNumber = !string.IsNullOrEmpty(sCompRegNumber) ? sCompRegNumber : "";
                     this.eFiler.FiscalType = "Fi";
                 }
 
                 // The test checkbox picks the INI section name and every service address together.
                 // Test and live settings therefore never mix. The machtiging and ophaal addresses
-                // are set only in modes 1 and 3. In other modes they keep their earlier values.
+                // are set only in the tax assessment and extensions modes. In other modes they keep
+                // their earlier values.
                 if (this.chkTestSubmission.Checked)
                 {
                     sSERVICE = "DigipoortAuthenticationTest";
@@ -331,7 +331,7 @@ namespace CALRERA.EFiling.Dutch
                     sAttr = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("SERVICE_TEST_STATUSINFORMATIE") ? OctComputation.StringDictionary["SERVICE_TEST_STATUSINFORMATIE"] : this._resourceManager.GetString("SERVICE_TEST_STATUSINFORMATIE");
                     this._sStatusInformatieUrl = sAttr;
 
-                    if (this._nWizardMode == 1 || this._nWizardMode == 3)
+                    if (this._nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT || this._nWizardMode == (int)WizardMode.CT_UITSTEL)
                     {
                         sAttr = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("SERVICE_MACHTGING_RAADPLEEG_TEST") ? OctComputation.StringDictionary["SERVICE_MACHTGING_RAADPLEEG_TEST"] : this._resourceManager.GetString("SERVICE_MACHTGING_RAADPLEEG_TEST");
                         this._sMachtigingUrl = sAttr;
@@ -348,7 +348,7 @@ namespace CALRERA.EFiling.Dutch
                     sAttr = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("SERVICE_STATUSINFORMATIE") ? OctComputation.StringDictionary["SERVICE_STATUSINFORMATIE"] : this._resourceManager.GetString("SERVICE_STATUSINFORMATIE");
                     this._sStatusInformatieUrl = sAttr;
 
-                    if (this._nWizardMode == 1 || this._nWizardMode == 3)
+                    if (this._nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT || this._nWizardMode == (int)WizardMode.CT_UITSTEL)
                     {
                         sAttr = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("SERVICE_MACHTGING_RAADPLEEG") ? OctComputation.StringDictionary["SERVICE_MACHTGING_RAADPLEEG"] : this._resourceManager.GetString("SERVICE_MACHTGING_RAADPLEEG");
                         this._sMachtigingUrl = sAttr;
@@ -380,8 +380,8 @@ namespace CALRERA.EFiling.Dutch
                 this.eFiler.CertficatePath = string.Empty;
 
                 // Configuration and page routing happen only when the selected INI section has a
-                // CompanyURL. Otherwise the wizard stays on the welcome page with the default
-                // cursor.
+                // CompanyURL. Otherwise no page is selected, so the wizard takes its normal next
+                // step to the certificate page, with the default cursor.
                 if (!string.Equals((sAttr), "\0"))
                 {
                     this.InitWithConfigValues(sSERVICE);
@@ -403,8 +403,9 @@ namespace CALRERA.EFiling.Dutch
                                 if (!string.IsNullOrEmpty(availFilingAcknowledgment))
                                 {
                                     // On success the status text uses "~" as its line separator,
-                                    // and each one is replaced with a real newline before the
-                                    // assessments page shows it.
+                                    // and each one is replaced with a real newline. Selecting the
+                                    // preliminary assessments page makes the wizard move on to the
+                                    // success status page, which shows it.
                                     isInitialized = this.PopulateSYSEFileSched(availFilingAcknowledgment, "", "-");
                                     if (isInitialized)
                                     {
@@ -427,7 +428,7 @@ namespace CALRERA.EFiling.Dutch
                                             this.eFiler.sEfileStatus = sCompUrlFailure + Environment.NewLine + Environment.NewLine + sServiceBusy + Environment.NewLine + Environment.NewLine + this.eFiler.sEfileStatus;
 
                                         }
-                                        Wizard.SelectedPage = (ActiproSoftware.Wizard.WizardPage)this.wizard_SuccessStatusPage;
+                                        Wizard.SelectedPage = this.wizard_SuccessStatusPage;
                                     }
                                     // Every early return resets the cursor first. A wait cursor
                                     // left behind would make the guard at the top ignore all later
@@ -439,34 +440,36 @@ namespace CALRERA.EFiling.Dutch
 
                             var fileReturnFailure = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("COMPUTATION_EFILE_ONCE") ? OctComputation.StringDictionary["COMPUTATION_EFILE_ONCE"] : this._resourceManager.GetString("COMPUTATION_EFILE_ONCE");
                             this.eFiler.sEfileStatus = fileReturnFailure + Environment.NewLine;
-                            Wizard.SelectedPage = (ActiproSoftware.Wizard.WizardPage)this.wizard_SuccessStatusPage;
+                            Wizard.SelectedPage = this.wizard_SuccessStatusPage;
                             Cursor.Current = Cursors.Default;
                             return;
                         }
-                        else if (this._nWizardMode == 1)
+                        else if (this._nWizardMode == (int)WizardMode.CT_TAX_ASSESSMENT)
                         {
-                            // Routing by mode: 1 goes to file selection, 3 to the tax assessment
-                            // page, 4 to the opt-out page, and any other mode to certificate
-                            // selection for company registration.
+                            // Routing by mode. The wizard moves on to the page after the one
+                            // selected here, so the tax assessment mode lands on the tax
+                            // assessment page, the extensions mode on the extensions (uitstel)
+                            // page, the preliminary assessment mode on the preliminary
+                            // assessments page, and the e-filing modes on file selection.
                             Wizard.SelectedPage = this.wizard_FileSelectionPage;
                             Cursor.Current = Cursors.Default;
                             return;
                         }
-                        else if (this._nWizardMode == 3)
+                        else if (this._nWizardMode == (int)WizardMode.CT_UITSTEL)
                         {
                             Wizard.SelectedPage = this.wizard_TaxAssessmentPage;
                             Cursor.Current = Cursors.Default;
                             return;
                         }
-                        else if (this._nWizardMode == 4)//Opt-out
+                        else if (this._nWizardMode == (int)WizardMode.CT_PRELIM_ASSESSMENT)
                         {
                             Wizard.SelectedPage = this.wizard_UitStelPage;
                             Cursor.Current = Cursors.Default;
                             return;
                         }
-                        else //Company Registration
+                        else
                         {
-                            this.Wizard.SelectedPage = (ActiproSoftware.Wizard.WizardPage)this.wizard_CertficateFileSelectionPage;
+                            this.Wizard.SelectedPage = this.wizard_CertficateFileSelectionPage;
                             Cursor.Current = Cursors.Default;
                             return;
                         }
@@ -501,18 +504,17 @@ namespace CALRERA.EFiling.Dutch
 
         /// <summary>
         /// Fills the extension request fields from the open workbook and the certificate. This only
-        /// runs in mode 3. Any exception is caught and ignored, so fields that were not reached
-        /// stay as they were.
+        /// runs in the extensions mode. Any exception is caught and ignored, so fields that were
+        /// not reached stay as they were.
         /// </summary>
         private void wizard_UitStelPage_Enter(object sender, EventArgs e)
         {
             try
             {
-                if (this._nWizardMode == 3)
+                if (this._nWizardMode == (int)WizardMode.CT_UITSTEL)
                 {
-                    // Inside this mode-3 branch, this always yields the fiscal number.
-                    string sCompUrl = this._nWizardMode == 2 ? (string)this._abacusApplication.Evaluate("+SCFVATREGNO") : (string)this._abacusApplication.Evaluate("+SCFFISCNUM");
-                    string sFiscalNmbr = sCompUrl;
+                    // Inside this extensions-mode branch, this always yields the fiscal number.
+                    string sFiscalNmbr = this._nWizardMode == (int)WizardMode.VAT_EFILER ? (string)this._abacusApplication.Evaluate("+SCFVATREGNO") : (string)this._abacusApplication.Evaluate("+SCFFISCNUM");
                     string sBeconNmbr = (string)this._abacusApplication.Evaluate("+A900_EF_BECONNR_CONSULENT");
 
                     // PERIOD_FROM and PERIOD_TO must evaluate to DateTime values. They are shown
