@@ -522,7 +522,7 @@ namespace CALRERA.EFiling.Dutch
             saveFileDialogue.CheckPathExists = true;
             if (!string.IsNullOrEmpty(OctComputation.sComputationFullName))
             {
-                //below line added for Issue# 85: Local Dutch Filings: 'Save file as' is not working as expected 
+                // Proposes the computation's own folder, and its file name with a response suffix.
                 saveFileDialogue.FileName = OctComputation.sComputationFullName.Substring(OctComputation.sComputationFullName.LastIndexOf("\\") + 1);
                 saveFileDialogue.InitialDirectory = OctComputation.sComputationFullName.Substring(0, OctComputation.sComputationFullName.Length - saveFileDialogue.FileName.Length);
                 saveFileDialogue.FileName = saveFileDialogue.FileName +

@@ -23,7 +23,7 @@ namespace CALRERA.EFiling.Dutch
             // Each code in this list becomes its own xbrli:unit element at the end, unless the
             // renamed template unit already carries that id. Entries are
             // added only after a Contains check, so a code appears once per pass.
-            List<string> sDistinctUnits = new List<string>(); //70166
+            List<string> sDistinctUnits = new List<string>();
             string localCurrency2016 = "2016";
             string localCurrency2017 = "2017";
             bool isFiscalYear2016 = false;
@@ -48,7 +48,7 @@ namespace CALRERA.EFiling.Dutch
             try
             {
                 //Instantiating the Important XML schema
-                System.Xml.XmlDocument oXmlDoc = new System.Xml.XmlDocument(); //70166
+                System.Xml.XmlDocument oXmlDoc = new System.Xml.XmlDocument();
                 // With no resolver, Load does not fetch any external DTD or entity the template
                 // refers to. The template is parsed from the local file alone.
                 oXmlDoc.XmlResolver = null;
@@ -109,7 +109,7 @@ namespace CALRERA.EFiling.Dutch
                     {
                         // The functional currency code is added first, with no Contains check.
                         // That is safe only because the list is still empty at this point.
-                        sDistinctUnits.Add(sFuncCurSchemeCurrency.Trim());//70166
+                        sDistinctUnits.Add(sFuncCurSchemeCurrency.Trim());
                         //ExchangeRateFinancialYearFuncCurSchemeAvrg
                         System.Xml.XmlNode oExchangeRateFinancialYearFuncCurSchemeAvrg = oXmlDoc.SelectSingleNode("/xbrli:xbrl/bd-bedr-tuple:FunctionalCurrencyOrderSpecification/bd-bedr:ExchangeRateFinancialYearFunctionalCurrencySchemeAverage", oNamespaceManager);
                         if (oExchangeRateFinancialYearFuncCurSchemeAvrg != null)
@@ -298,7 +298,7 @@ namespace CALRERA.EFiling.Dutch
                         System.Xml.XmlNode oSoftwareSupplierCode = oXmlDoc.SelectSingleNode("/xbrli:xbrl/bd-alg:SoftwareSupplierCode ", oNamespaceManager);
                         if (oSoftwareSupplierCode != null)
                         {
-                            oSoftwareSupplierCode.InnerXml = sSoftwareSupplierCode.Trim(); //70851
+                            oSoftwareSupplierCode.InnerXml = sSoftwareSupplierCode.Trim();
                         }
                     }
 
@@ -479,28 +479,29 @@ namespace CALRERA.EFiling.Dutch
                         }
                     }
 
-                    //New Element to create Unit in XBRL Document .. 70166 - Custom Currency :- Unit Creation on Non-empty inst
+                    // Creates an xbrli:unit element for each collected currency code, except the one
+                    // the template's renamed unit already carries.
                     foreach (string strUnit in sDistinctUnits)
                     {
                         if (oUnitNode != null && oUnitNode.Attributes["id"] != null && string.Equals(oUnitNode.Attributes["id"].Value, strUnit.Trim()))
                             continue;
-                        System.Xml.XmlNode oUnitNode70166 = oXmlDoc.CreateNode(XmlNodeType.Element, "xbrli:unit", "http://www.xbrl.org/2003/instance");
-                        //Create Unit_ref attribute
-                        System.Xml.XmlAttribute oUnitRefAttrb70166 = oXmlDoc.CreateAttribute("id");
+                        System.Xml.XmlNode oNewUnitNode = oXmlDoc.CreateNode(XmlNodeType.Element, "xbrli:unit", "http://www.xbrl.org/2003/instance");
+                        //Create the unit's id attribute
+                        System.Xml.XmlAttribute oUnitIdAttribute = oXmlDoc.CreateAttribute("id");
                         // Each code is trimmed again here, so the id matches the trimmed unitRef
                         // values set above.
-                        oUnitRefAttrb70166.Value = strUnit.Trim();
-                        oUnitNode70166.Attributes.Append(oUnitRefAttrb70166);
+                        oUnitIdAttribute.Value = strUnit.Trim();
+                        oNewUnitNode.Attributes.Append(oUnitIdAttribute);
                         //Create Measure Node
-                        System.Xml.XmlNode oUnitMeasureNode70166 = oXmlDoc.CreateNode(XmlNodeType.Element, "xbrli:measure", "http://www.xbrl.org/2003/instance");
-                        oUnitMeasureNode70166.InnerXml = "iso4217:" + strUnit.Trim();
+                        System.Xml.XmlNode oUnitMeasureNode = oXmlDoc.CreateNode(XmlNodeType.Element, "xbrli:measure", "http://www.xbrl.org/2003/instance");
+                        oUnitMeasureNode.InnerXml = "iso4217:" + strUnit.Trim();
 
                         //Append both newly created nodes to appropriate node(s)
-                        oUnitNode70166.AppendChild(oUnitMeasureNode70166);
+                        oNewUnitNode.AppendChild(oUnitMeasureNode);
                         // New units are appended after all existing children of the root.
                         // oXbrlNode is not null-checked, so a template without an xbrli:xbrl root
                         // throws here and ends up in the catch.
-                        oXbrlNode.AppendChild(oUnitNode70166);
+                        oXbrlNode.AppendChild(oNewUnitNode);
                     }
 
 

@@ -415,7 +415,7 @@ namespace CALRERA.EFiling.Dutch
                                 // before assessments can be fetched.
                                 if (chkTestSubmission.Checked || stTaxAssessment.OptOut19DayStatus.ToUpper().Trim().Contains(sOptOut19DaySuccessStatusCode.ToUpper().Trim()))
                                 {
-                                    #region stufiles_cob096315
+                                    #region Retrieve assessment
                                     // The first call lists the available assessments for the
                                     // period. sFileStatus maps each fiscal number to the KenMerk
                                     // of its assessment.
