@@ -235,8 +235,9 @@ namespace CALRERA.EFiling.Dutch
             {
                 strLabel = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("FILL_NOTIFICATION") ? OctComputation.StringDictionary["FILL_NOTIFICATION"] : this._resourceManager.GetString("FILL_NOTIFICATION");
                 MessageBox.Show(strLabel + Environment.NewLine + Environment.NewLine + sMissDetails);
-                // Any missing field sends the user back to the welcome page without saving
-                // anything.
+                // Any missing field keeps the user on this page without saving anything: the
+                // welcome page is selected, and the wizard moves on to the page after it, which
+                // is this certificate page.
                 this.Wizard.SelectedPage = this.wizard_WelcomePage;
                 Cursor.Current = Cursors.Default;
                 return;
@@ -302,8 +303,9 @@ namespace CALRERA.EFiling.Dutch
                     Cursor.Current = Cursors.Default;
                     return;
                 }
-                // On success the prelim assessments page is shown. On failure the status page is
-                // shown, and unless an acknowledgement error was already recorded, the
+                // On success the prelim assessments page is selected, so the wizard moves on to
+                // the success status page. On failure the success status page is selected, so the
+                // error status page is shown, and unless an acknowledgement error was already recorded, the
                 // service-failed and gateway-busy texts are placed before any existing status,
                 // joined by "or".
                 bool bFileChk = this.PopulateSYSEFileSched(sTransactionNumber, sCaseId, this.eFiler.XbrlFilePath);

@@ -135,8 +135,9 @@ namespace CALRERA.EFiling.Dutch
 
 
         /// <summary>
-        /// Back returns to the welcome page unless registration management was chosen, in which
-        /// case it returns to file selection.
+        /// Back returns to the welcome page unless registration management was chosen. In that
+        /// case file selection is selected, and the wizard steps back from it to the certificate
+        /// page.
         /// </summary>
         private void wizard_UitStelPage_BackButtonClick(object sender, WizardPageCancelEventArgs e)
         {
@@ -219,8 +220,9 @@ namespace CALRERA.EFiling.Dutch
                         else
                         {
                             eFiler.sEfileStatus = sRecentSubmissionStatus;
-                            // A successful submission continues to the preliminary assessments
-                            // page, and its status is kept in eFiler for later pages.
+                            // A successful submission selects the preliminary assessments page,
+                            // so the wizard moves on to the page after it, the success status
+                            // page. Its status is kept in eFiler for later pages.
                             Wizard.SelectedPage = wizard_PrelimAssessmentsPage;
                         }
 

@@ -17,8 +17,9 @@ namespace CALRERA.EFiling.Dutch {
         // -----------------------------------------------------------------------
         #region Event Handling Functions
         private void wizard_PrelimAssessmentsPage_BackButtonClick(object sender, WizardPageCancelEventArgs e) {
-            // Back skips straight to the welcome page unless registration is being managed, in
-            // which case the user returns to file selection.
+            // Back skips straight to the welcome page unless registration is being managed. In
+            // that case file selection is selected, and the wizard steps back from it to the
+            // certificate page.
             if (!chkMngRegistration.Checked)
                 Wizard.SelectedPage = wizard_WelcomePage;
             else

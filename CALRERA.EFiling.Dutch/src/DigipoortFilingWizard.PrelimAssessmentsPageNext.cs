@@ -194,12 +194,11 @@ namespace CALRERA.EFiling.Dutch
                      out sStatus,
                      out sServerMessage);
 
-                    // A failed submit shows the status page, which holds the details of the issue,
-                    // and returns so the status is not overwritten below.
+                    // A failed submit selects the success status page, so the wizard moves on to
+                    // the error status page, which shows the details of the issue. It returns so
+                    // the status is not overwritten below.
                     if (!bSend)
                     {
-                        //Some issue has been encountered during sending message. Hence move present wizard page to SuccessStatusPage as it contains
-                        //information about the issue
                         eFiler.sEfileStatus = sStatus;
                         Wizard.SelectedPage = wizard_SuccessStatusPage;
                         return;
@@ -207,8 +206,8 @@ namespace CALRERA.EFiling.Dutch
 
                     //Update the details on Status Page
                     eFiler.sEfileStatus = sStatus;
-                    // On success the wizard is set back to this same page with the status stored
-                    // for display.
+                    // On success this same page is selected, so the wizard moves on to the page
+                    // after it, the success status page, which shows the stored status.
                     Wizard.SelectedPage = wizard_PrelimAssessmentsPage;
                 }
                 else

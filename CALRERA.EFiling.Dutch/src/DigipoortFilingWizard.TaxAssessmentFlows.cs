@@ -26,9 +26,11 @@ namespace CALRERA.EFiling.Dutch
         {
             // Each click runs exactly one of five flows, picked by the radio buttons: request
             // authorization, check its status, retrieve assessments, cancel it, or check the
-            // cancellation. Every flow ends by setting Wizard.SelectedPage.
-            // wizard_SuccessStatusPage shows an error or end state in eFiler.sEfileStatus, and
-            // wizard_PrelimAssessmentsPage shows a result the user can go on from.
+            // cancellation. Every flow ends by setting Wizard.SelectedPage, and the wizard then
+            // moves on to the page after the one selected. Selecting wizard_SuccessStatusPage
+            // leads to wizard_ErrorStatusPage, which shows an error or end state in
+            // eFiler.sEfileStatus, and selecting wizard_PrelimAssessmentsPage leads to
+            // wizard_SuccessStatusPage, which shows the result.
             string sAuthSubmitStatus = string.Empty;
             string sMachtigingErrorResponse = string.Empty;
             string sAuthCancelSubmitStatus = string.Empty;
@@ -570,8 +572,9 @@ namespace CALRERA.EFiling.Dutch
                     string sCancelMsg2 = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("ASSESSMENT_CANCEL_SELECTED2") ? OctComputation.StringDictionary["ASSESSMENT_CANCEL_SELECTED2"] : _resourceManager.GetString("ASSESSMENT_CANCEL_SELECTED2");
                     string sCancelTitle = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("ASSESSMENT_CANCEL_TITLE") ? OctComputation.StringDictionary["ASSESSMENT_CANCEL_TITLE"] : _resourceManager.GetString("ASSESSMENT_CANCEL_TITLE");
 
-                    // Cancelling needs explicit confirmation. Choosing No sends the user back to
-                    // the file selection page without any call.
+                    // Cancelling needs explicit confirmation. Choosing No keeps the user on this
+                    // page without any call: file selection is selected, and the wizard moves on
+                    // to the page after it, which is this tax assessment page.
                     DialogResult dlg = MessageBox.Show(sCancelMsg1 + Environment.NewLine + sCancelMsg2, sCancelTitle, MessageBoxButtons.YesNo);
 
                     if (dlg == DialogResult.Yes)
@@ -835,7 +838,8 @@ namespace CALRERA.EFiling.Dutch
                             {
                                 string tempStr3 = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("ASSESSMENT_DIGI_RESPONSE") ? OctComputation.StringDictionary["ASSESSMENT_DIGI_RESPONSE"] : _resourceManager.GetString("ASSESSMENT_DIGI_RESPONSE");
 
-                                // A failed poll has already selected the error page, which is kept.
+                                // A failed poll has already selected the success status page,
+                                // which leads to the error status page, and that is kept.
                                 if (Wizard.SelectedPage == wizard_SuccessStatusPage)
                                     return;
 

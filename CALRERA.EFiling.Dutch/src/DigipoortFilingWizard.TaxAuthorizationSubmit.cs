@@ -187,9 +187,10 @@ namespace CALRERA.EFiling.Dutch
                             // The reference leads the text, and '~' in the existing status becomes
                             // line breaks. Example: "a~b" shows as "a" and "b" on separate lines.
                             eFiler.sEfileStatus = _resourceManager.GetString("AANLEVER_KENMERK") + " " + sKenMerk + Environment.NewLine + Environment.NewLine + (string.IsNullOrEmpty(eFiler.sEfileStatus) ? "" : eFiler.sEfileStatus.Replace("~", Environment.NewLine));
-                            // The preliminary assessments page is reached only when submission and
-                            // scheduling both succeed. Every other outcome lands on the status
-                            // page.
+                            // The preliminary assessments page, after which the wizard moves on to
+                            // the success status page, is selected only when submission and
+                            // scheduling both succeed. Every other outcome selects the success
+                            // status page, after which the error status page is shown.
                             this.Wizard.SelectedPage = wizard_PrelimAssessmentsPage;                       
                         
                         }
