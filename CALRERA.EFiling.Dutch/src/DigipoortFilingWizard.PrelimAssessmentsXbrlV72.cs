@@ -40,14 +40,7 @@ namespace CALRERA.EFiling.Dutch
       // Returns true only when the filled template was saved; on any other path the out values say
       // why, and sXbrlFilePathOut stays empty.
       bool bResult = false;
-      bool xValid = false;
-      string sResponseIn = string.Empty, sResponse = string.Empty;
-      string sCorporationTaxTaxableAmountUnitId = string.Empty, sLossesToBeSetOffThisYearTotalUnitId = string.Empty, sTaxableProfitUnitId = string.Empty,
-        sTaxForeignBusinessProfitSettledUnitId = string.Empty, sAdvanceLeviesTotalUnitId = string.Empty, sParticipatingInterestSettledUnitId = string.Empty, sTaxationElsewhereDeductionUnitId = string.Empty,
-        sExchngRateFinYearFuncCurSchemeAvrgUnitId = string.Empty, sTaxableAmountBaseForTaxCalcUnitId = string.Empty;
-      string sCorporationTaxTaxableAmountUnitName = string.Empty, sLossesToBeSetOffThisYearTotalUnitName = string.Empty, sTaxableProfitUnitName = string.Empty,
-        sTaxForeignBusinessProfitSettledUnitName = string.Empty, sAdvanceLeviesTotalUnitName = string.Empty, sParticipatingInterestSettledUnitName = string.Empty, sTaxationElsewhereDeductionUnitName = string.Empty,
-        sExchngRateFinYearFuncCurSchemeAvrgUnitName = string.Empty, sTaxableAmountBaseForTaxCalcUnitName = string.Empty;
+      string sResponseIn = string.Empty;
       sXbrlFilePathOut = sResponseOut = string.Empty;
       try
       {

@@ -24,8 +24,6 @@ namespace CALRERA.EFiling.Dutch
             // renamed template unit already carries that id. Entries are
             // added only after a Contains check, so a code appears once per pass.
             List<string> sDistinctUnits = new List<string>();
-            string localCurrency2016 = "2016";
-            string localCurrency2017 = "2017";
             bool isFiscalYear2016 = false;
             bool isFiscalYear2017 = false;
 
@@ -35,11 +33,11 @@ namespace CALRERA.EFiling.Dutch
             // through to the third set of namespaces and the VAVPB2018 template.
             if (!string.IsNullOrEmpty(sFiscalyear))
             {
-                if (sFiscalyear.Equals(localCurrency2016))
+                if (sFiscalyear.Equals("2016"))
                 {
                     isFiscalYear2016 = true;
                 }
-                else if (sFiscalyear.Equals(localCurrency2017))
+                else if (sFiscalyear.Equals("2017"))
                 {
                     isFiscalYear2017 = true;
                 }

@@ -179,9 +179,8 @@ namespace CALRERA.EFiling.Dutch
                     this._abacusApplication.Execute("ADDRELATEDDOCUMENT(@CURRENTFILE(),\"" + sDocTitle + "\",\"" + sResponseFullFilePath + "\")");
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string sEx = ex.Message;
             }
         }
 
