@@ -26,11 +26,11 @@ namespace CALRERA.EFiling.Dutch
 
         private string sGetResponseHtmlStream(Dictionary<XmlNode, XmlNodeList> XbrlNodesListPerContext, XmlNamespaceManager nsMgr, out string sErrorMsg)
         {
-            string sXbrlNodeName, sFiscalNumber, sStartDate, sEndDate, sLocalNodeName, sValueNodeValue;
+            string sPageTitle, sFiscalNumber, sStartDate, sEndDate, sLocalNodeName, sValueNodeValue;
             string sHtmlStream = "";
             string sTaxpayerNameAndAddress = "";
 
-            sXbrlNodeName = "Aanslag vennootschapsbelasting";
+            sPageTitle = "Aanslag vennootschapsbelasting";
             string sHTMLStart = "<HTML> <HEAD> <STYLE type=\"text/css\"> " +
                    "body { color: #333333; font-family: Tahoma, Verdana, Geneva, Arial, Helvetica, sans-serif; " +
                    "font-size: 10pt; margin: 0 0 0 0; position: relative; width: 600px; " +
@@ -44,7 +44,7 @@ namespace CALRERA.EFiling.Dutch
                    "td.header2 { vertical-align: baseline; font-size: 10pt; font-weight: bold; line-height: 12pt; text-indent: 2px; margin-top: 2px; }" +
                    "div.header { font-size: 10pt; font-weight: bold; line-height: 20pt; } </STYLE> </HEAD>";
 
-            string sBeginningHtml = "<BODY> <CENTER> <B>" + sXbrlNodeName + " </B>";
+            string sBeginningHtml = "<BODY> <CENTER> <B>" + sPageTitle + " </B>";
             string sEndingHtml = " </CENTER> </BODY> </HTML>";
 
             sErrorMsg = string.Empty;

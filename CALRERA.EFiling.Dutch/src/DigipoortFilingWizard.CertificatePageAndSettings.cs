@@ -47,9 +47,9 @@ namespace CALRERA.EFiling.Dutch
         /// </summary>
         private void Wizard_SelectionChanging(object sender, WizardPageCancelEventArgs e)
         {
-            string strFinishButtonLabel = "Submit";
-            string strWizardSubmissionButtonLabel = "Finish";
-            string strSubmissionButtonLabel = "Next >";
+            string strSubmitButtonLabel = "Submit";
+            string strFinishButtonLabel = "Finish";
+            string strNextButtonLabel = "Next >";
 
             if (this._nIsLocalizationRequired == 1)
             {
@@ -58,35 +58,35 @@ namespace CALRERA.EFiling.Dutch
                 string symbolName = this._abacusApplication.Evaluate("+APPLICATION");
                 string strLabel = string.Empty;
                 strLabel = this._abacusApplication.Evaluate("GETCELLVALUE(&:" + symbolName + ":EGOV:WIZARD_BUTTON_SUBMIT)"); 
-                strFinishButtonLabel = !string.IsNullOrEmpty(strLabel) ? strLabel : strFinishButtonLabel;
+                strSubmitButtonLabel = !string.IsNullOrEmpty(strLabel) ? strLabel : strSubmitButtonLabel;
                 // In validation-only mode the caption is always "Validate", replacing any
                 // localized submit label. This check sits inside the localization branch, so
                 // without localization the caption stays "Submit".
                 if (this.rdbValidationOnly.Checked)
                 {
-                    strFinishButtonLabel = "Validate";
+                    strSubmitButtonLabel = "Validate";
                 }
 
                 strLabel = this._abacusApplication.Evaluate("GETCELLVALUE(&:" + symbolName + ":EGOV:WIZARD_BUTTON_FINISH)"); 
-                strWizardSubmissionButtonLabel = !string.IsNullOrEmpty(strLabel) ? strLabel : strWizardSubmissionButtonLabel;
+                strFinishButtonLabel = !string.IsNullOrEmpty(strLabel) ? strLabel : strFinishButtonLabel;
 
                 strLabel = this._abacusApplication.Evaluate("GETCELLVALUE(&:" + symbolName + ":EGOV:WIZARD_BUTTON_NEXT)"); 
-                strSubmissionButtonLabel = !string.IsNullOrEmpty(strLabel) ? strLabel : strSubmissionButtonLabel;
+                strNextButtonLabel = !string.IsNullOrEmpty(strLabel) ? strLabel : strNextButtonLabel;
             }
 
             if (e.Page == this.wizard_FileSelectionPage)
             {
-                this.Wizard.NextButtonText = strFinishButtonLabel;
+                this.Wizard.NextButtonText = strSubmitButtonLabel;
             }
             else if (e.Page == this.wizard_SuccessStatusPage || e.Page == this.wizard_ErrorStatusPage)
             {
-                this.Wizard.NextButtonText = strWizardSubmissionButtonLabel;
+                this.Wizard.NextButtonText = strFinishButtonLabel;
                 // On the result pages Enter is mapped to the Cancel button.
                 this.Wizard.FormAcceptButton = ActiproSoftware.Wizard.WizardAcceptButtonDefault.CancelButton;
             }
             else
             {
-                this.Wizard.NextButtonText = strSubmissionButtonLabel;
+                this.Wizard.NextButtonText = strNextButtonLabel;
             }
         }
 
@@ -129,27 +129,27 @@ namespace CALRERA.EFiling.Dutch
         }
         private void wizard_CertficateFileSelectionPage_Enter(object sender, EventArgs e)
         {
-            string strKeyName;
+            string strConfigFileName;
             string strValue;
             string strConfigSection = "DigipoortAuthentication";
             // This buffer of 1024 spaces receives GetPrivateProfileString output. Trailing spaces
             // are trimmed afterwards, and a result equal to "\0" is read as "no CompanyURL key".
-            string sUtilityName = new string(' ', 1024);
+            string sCompanyUrlBuffer = new string(' ', 1024);
 
             if (this.chkTestSubmission.Checked)
             {
                 // Test submissions read and write a separate section of the settings file.
                 strConfigSection = "DigipoortAuthenticationTest";
             }
-              strKeyName = this._resourceManager.GetString("DIGIPOORT_CONFIG_FILE_NAME");
-            this._iniFilePath = this._localFolderPath + "\\" + strKeyName;
-            strValue = this._appDataPath + "\\" + strKeyName;
+              strConfigFileName = this._resourceManager.GetString("DIGIPOORT_CONFIG_FILE_NAME");
+            this._iniFilePath = this._localFolderPath + "\\" + strConfigFileName;
+            strValue = this._appDataPath + "\\" + strConfigFileName;
             // Prefers the settings file in the local folder, then the copy under the app-data
             // path. If neither exists, the local path is kept so that a later save creates the
             // file there.
             this._iniFilePath = System.IO.File.Exists(this._iniFilePath) ? this._iniFilePath : System.IO.File.Exists(strValue) ? strValue : this._iniFilePath;
-            GetPrivateProfileString(strConfigSection, "CompanyURL", "", sUtilityName, 1024, this._iniFilePath);
-            strValue = sUtilityName.TrimEnd(' ');
+            GetPrivateProfileString(strConfigSection, "CompanyURL", "", sCompanyUrlBuffer, 1024, this._iniFilePath);
+            strValue = sCompanyUrlBuffer.TrimEnd(' ');
             // When the section has a CompanyURL, all fields are loaded from the file. Otherwise
             // they are filled with test defaults or the values already held by eFiler.
             if (!string.Equals(strValue, "\0"))
@@ -179,7 +179,7 @@ namespace CALRERA.EFiling.Dutch
         {
             string sMissDetails = string.Empty;
             string strLabel = string.Empty;
-            string strWeekDays = string.Empty;
+            string strGatewayBusy = string.Empty;
 
             // A wait cursor means a previous click is still being processed, so the repeated click
             // is ignored.
@@ -243,9 +243,9 @@ namespace CALRERA.EFiling.Dutch
                 return;
             }
 
-            string strKeyName;
+            string strCompanyUrl;
             string strConfigSection = "DigipoortAuthentication";
-            string sUtilityName = new string(' ', 1024);
+            string sCompanyUrlBuffer = new string(' ', 1024);
 
             if (chkTestSubmission.Checked)
             {
@@ -256,12 +256,12 @@ namespace CALRERA.EFiling.Dutch
                 strConfigSection = "DigipoortAuthentication";
             }
             
-            GetPrivateProfileString(strConfigSection, "CompanyURL", "", sUtilityName, 1024, this._iniFilePath);
-            strKeyName = sUtilityName.TrimEnd(' ');
+            GetPrivateProfileString(strConfigSection, "CompanyURL", "", sCompanyUrlBuffer, 1024, this._iniFilePath);
+            strCompanyUrl = sCompanyUrlBuffer.TrimEnd(' ');
             // Settings are written only when the section has no CompanyURL yet or when
             // registration management is ticked. A failed save is reported, but the wizard
             // continues.
-            if (string.Equals(strKeyName, "\0") || this.chkMngRegistration.Checked)
+            if (string.Equals(strCompanyUrl, "\0") || this.chkMngRegistration.Checked)
             {
                 if (!this.SaveAuthenticationdetailsToINIFile(strConfigSection))
                 {
@@ -273,7 +273,7 @@ namespace CALRERA.EFiling.Dutch
             if (this.rdbCheckEFileStatus.Checked)
             {
                 string sTransactionNumber = string.Empty;
-                string sCaseId = string.Empty;
+                string sSuccessMsg = string.Empty;
                 // The path is set to a single space rather than empty; it is replaced below if the
                 // SYS$EFILE sheet exists.
                 this.eFiler.XbrlFilePath = " ";
@@ -285,9 +285,7 @@ namespace CALRERA.EFiling.Dutch
                 {
                     sTransactionNumber = this._abacusApplication.Evaluate("SYS$EFILE:KENMERK");
                     this.eFiler.XbrlFilePath = this._abacusApplication.Evaluate("SYS$EFILE:LATESTSUBMISSIONXML");
-                    // sCaseId is filled with the SUCCESS_MSG resource text, not with a case
-                    // number.
-                    sCaseId = this._resourceManager.GetString("SUCCESS_MSG");
+                    sSuccessMsg = this._resourceManager.GetString("SUCCESS_MSG");
                     if (string.IsNullOrEmpty(sTransactionNumber))
                     {
                         this.eFiler.sEfileStatus = strLabel + Environment.NewLine;
@@ -308,7 +306,7 @@ namespace CALRERA.EFiling.Dutch
                 // error status page is shown, and unless an acknowledgement error was already recorded, the
                 // service-failed and gateway-busy texts are placed before any existing status,
                 // joined by "or".
-                bool bFileChk = this.PopulateSYSEFileSched(sTransactionNumber, sCaseId, this.eFiler.XbrlFilePath);
+                bool bFileChk = this.PopulateSYSEFileSched(sTransactionNumber, sSuccessMsg, this.eFiler.XbrlFilePath);
                 if (bFileChk)
                 {
                     this.eFiler.sEfileStatus = string.IsNullOrEmpty(this.eFiler.sEfileStatus) ? "" : this.eFiler.sEfileStatus.Replace("~", Environment.NewLine);
@@ -320,9 +318,9 @@ namespace CALRERA.EFiling.Dutch
                     if (this.eFiler.bSubmsnAcknnldgmntGenError == false)
                     {
                         strLabel = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("STATUS_SERVICE_FAILED") ? OctComputation.StringDictionary["STATUS_SERVICE_FAILED"] : this._resourceManager.GetString("STATUS_SERVICE_FAILED");
-                        strWeekDays = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("STATUS_GATEWAY_BUSY") ? OctComputation.StringDictionary["STATUS_GATEWAY_BUSY"] : this._resourceManager.GetString("STATUS_GATEWAY_BUSY");
+                        strGatewayBusy = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("STATUS_GATEWAY_BUSY") ? OctComputation.StringDictionary["STATUS_GATEWAY_BUSY"] : this._resourceManager.GetString("STATUS_GATEWAY_BUSY");
                         this.eFiler.sEfileStatus = string.IsNullOrEmpty(this.eFiler.sEfileStatus) ? "" : "or" + Environment.NewLine + Environment.NewLine + this.eFiler.sEfileStatus;
-                        this.eFiler.sEfileStatus = strLabel + Environment.NewLine + Environment.NewLine + strWeekDays + Environment.NewLine + Environment.NewLine + this.eFiler.sEfileStatus;
+                        this.eFiler.sEfileStatus = strLabel + Environment.NewLine + Environment.NewLine + strGatewayBusy + Environment.NewLine + Environment.NewLine + this.eFiler.sEfileStatus;
                     }
                     this.Wizard.SelectedPage = this.wizard_SuccessStatusPage;
                 }

@@ -188,10 +188,10 @@ namespace CALRERA.EFiling.Dutch
                     string sSubmissionRef = _abacusApplication.Evaluate("+FILE");
                     string sProgram = _abacusApplication.Evaluate("+PROGRAM");
                     string sFirmVersion = _abacusApplication.Evaluate("+A900_VERSIENUMMERAPPLICATIE");
-                    string sAccountName = _abacusApplication.Evaluate("+A900_SOFTWAREVENDORACCOUNTNUMBER");
-                    string sLastName = _abacusApplication.Evaluate("+A900_EF_VOORNAAM_GEMACHTIGDE");
+                    string sVendorAccountNumber = _abacusApplication.Evaluate("+A900_SOFTWAREVENDORACCOUNTNUMBER");
+                    string sFirstName = _abacusApplication.Evaluate("+A900_EF_VOORNAAM_GEMACHTIGDE");
                     string sNamePreposition = _abacusApplication.Evaluate("+A900_EF_TUSSENNAAM_GEMACHTIGDE");
-                    string sFirstName = _abacusApplication.Evaluate("+A900_EF_NAAM_GEMACHTIGDE");
+                    string sLastName = _abacusApplication.Evaluate("+A900_EF_NAAM_GEMACHTIGDE");
                     string sAdvisorBecon = _abacusApplication.Evaluate("+A900_EF_BECONNR_CONSULENT");
                     string sContactRef = _abacusApplication.Evaluate("+A900_EF_DOORKIESNR_CONTACT_GEMACHTIGDE");
                     string sSignFirstName = _abacusApplication.Evaluate("+A900_EF_VOORNAAM_ONDERTEKENAAR");
@@ -206,10 +206,10 @@ namespace CALRERA.EFiling.Dutch
                     string sArchiveName = string.Empty;
                     // Validate all the required fields have the corresponding values
                     if (nErrorCount == 0 && !string.IsNullOrEmpty(sFiscalNmbr) && !string.IsNullOrEmpty(txtExtFnclStartDate.Text) && !string.IsNullOrEmpty(txtExtFnclEndDate.Text)
-                       && !string.IsNullOrEmpty(sAccountName) && !string.IsNullOrEmpty(sProgram) && !string.IsNullOrEmpty(sFirmVersion))
+                       && !string.IsNullOrEmpty(sVendorAccountNumber) && !string.IsNullOrEmpty(sProgram) && !string.IsNullOrEmpty(sFirmVersion))
                     {
-                        bResult = EFilingUitstelSubmit(sFiscalNmbr, "Fi", txtExtFnclStartDate.Text.Trim(), txtExtFnclEndDate.Text.Trim(), sLastName, sNamePreposition, sFirstName, sAdvisorBecon, sContactRef, sSignFirstName, sSignNamePreposition, sSignLastName,
-                                                      sAccountName, sProgram, sFirmVersion, sServerDocPath, sSubmissionRef, out sRecentSubmissionStatus, out sArchiveName);
+                        bResult = EFilingUitstelSubmit(sFiscalNmbr, "Fi", txtExtFnclStartDate.Text.Trim(), txtExtFnclEndDate.Text.Trim(), sFirstName, sNamePreposition, sLastName, sAdvisorBecon, sContactRef, sSignFirstName, sSignNamePreposition, sSignLastName,
+                                                      sVendorAccountNumber, sProgram, sFirmVersion, sServerDocPath, sSubmissionRef, out sRecentSubmissionStatus, out sArchiveName);
                         // If the submission fails, show the status page instead of moving to the next page
                         if (!bResult)
                         {
@@ -250,9 +250,9 @@ namespace CALRERA.EFiling.Dutch
                    DateTime dateTime = _abacusApplication.Evaluate("LAST_PERIOD_END + 1");
                     bool bRetrieveAcknowledge = false;
                     string sYear = dateTime.Year.ToString();
-                    Dictionary<string, string> sResponseIdentificationNumber = null;
+                    Dictionary<string, string> dictIdentificationNumbers = null;
                     string sIdentificationNumber = string.Empty;
-                    string sIdentificationNumber123 = string.Empty;
+                    string sIdentificationKey = string.Empty;
 
                     string sTransformedAckHtmlPath = string.Empty;
                     string sOfflineTransformationErr = string.Empty;
@@ -268,23 +268,23 @@ namespace CALRERA.EFiling.Dutch
                         {
                             // Test submissions look up the identification number under a fixed
                             // key. Live submissions use the fiscal number.
-                            sIdentificationNumber123 = "000000001";
+                            sIdentificationKey = "000000001";
                         }
                         else
                         {
-                            sIdentificationNumber123 = sFiscalNumber;
+                            sIdentificationKey = sFiscalNumber;
                         }                        
 
                         // The list call fills both the response and the identification dictionary
                         // by ref. The dictionary can stay null when nothing is found.
-                        bRetrieveAcknowledge = eFiler.OphaalenListSubmit(_sOphaalUrl.Trim(), eFiler.AuthorizationURL, "Beconuitstel_" + sYear.Trim(), dtFromDate.Value.Date, dtToDate.Value.Date, ref sResponseXbrl, ref sResponseIdentificationNumber);
+                        bRetrieveAcknowledge = eFiler.OphaalenListSubmit(_sOphaalUrl.Trim(), eFiler.AuthorizationURL, "Beconuitstel_" + sYear.Trim(), dtFromDate.Value.Date, dtToDate.Value.Date, ref sResponseXbrl, ref dictIdentificationNumbers);
                         //To get the identification number
-                        if (sResponseIdentificationNumber != null && sResponseIdentificationNumber.Count != 0)
+                        if (dictIdentificationNumbers != null && dictIdentificationNumbers.Count != 0)
                         {
                             // Live retrieval accepts exactly one identification number. More than
                             // one throws, and the catch below shows the message on the status
                             // page.
-                            if (!chkTestSubmission.Checked && sResponseIdentificationNumber.Count > 1)
+                            if (!chkTestSubmission.Checked && dictIdentificationNumbers.Count > 1)
                             {
                                 //Multiple identificaiton numbers are not supported for live submissions
                                 throw new Exception("Extensions retrieval failed with the error: More than one identification numbers (COC) found in the response");
@@ -293,14 +293,14 @@ namespace CALRERA.EFiling.Dutch
                             // Only the value from the last iteration survives. In test mode every
                             // iteration reads the fixed key, and the indexer throws
                             // KeyNotFoundException when that key is absent.
-                            foreach (KeyValuePair<string, string> item in sResponseIdentificationNumber)
+                            foreach (KeyValuePair<string, string> item in dictIdentificationNumbers)
                             {
-                                sIdentificationNumber = chkTestSubmission.Checked ? sResponseIdentificationNumber[sIdentificationNumber123] : (!string.IsNullOrEmpty(item.Value) ? item.Value : string.Empty);
+                                sIdentificationNumber = chkTestSubmission.Checked ? dictIdentificationNumbers[sIdentificationKey] : (!string.IsNullOrEmpty(item.Value) ? item.Value : string.Empty);
                             }
                         }
                         // The acknowledgement is fetched only when the list call succeeded and
                         // produced a non-empty identification number.
-                        if (bRetrieveAcknowledge && sResponseIdentificationNumber != null && !string.IsNullOrEmpty(sIdentificationNumber))
+                        if (bRetrieveAcknowledge && dictIdentificationNumbers != null && !string.IsNullOrEmpty(sIdentificationNumber))
                         {
                             bRetrieveAcknowledge = eFiler.OphaalenKenMerkSubmit(_sOphaalUrl.Trim(), txtIdntfctnNmbr.Text.Trim(), sIdentificationNumber.Trim(), dtFromDate.Value.Date, dtToDate.Value.Date, ref sResponseXbrl);
                             // retrieve acknowledge message

@@ -73,10 +73,7 @@ namespace CALRERA.EFiling.Dutch
             string sSubmissionID;
             // A fresh ID is generated on every call, so each status check produces its own
             // submission row, even for the same reference.
-            Guid guid = System.Guid.NewGuid();
-            guid.ToString();
-
-            sSubmissionID = guid.ToString();
+            sSubmissionID = System.Guid.NewGuid().ToString();
 
             string xbrlpath = sXbrlFilePath;
             string abacusRangeName = "LATESTSUBMISSIONID";
@@ -84,9 +81,9 @@ namespace CALRERA.EFiling.Dutch
             string errorMsg = string.Empty;
             string successPageText = string.Empty;
             string submissionResponse = string.Empty;
-            string sBackupStatus = string.Empty, abacusSheet = string.Empty, subdocid = string.Empty;
+            string sBackupStatus = string.Empty, abacusSheet = string.Empty, sSubmissionTime = string.Empty;
             bool validSuccessStatus = false;
-            string returnsSubmissiontime;
+            string sSubmissionTimeError;
 
             // The test codes must be applied before the mode-specific selection below, because
             // that selection reads these fields.
@@ -115,7 +112,7 @@ namespace CALRERA.EFiling.Dutch
 
                         // The match is a case-insensitive substring test on the raw gateway
                         // response, made before the status suffix is appended.
-                        validSuccessStatus = submissionResponse.ToUpper().Contains(sEFileSuccessStatusCodeDetailed.ToUpper()) ? true : false;
+                        validSuccessStatus = submissionResponse.ToUpper().Contains(sEFileSuccessStatusCodeDetailed.ToUpper());
 
                         string validStatusText = validSuccessStatus ? "~~" + (OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("RESPONSE_STATUS_TEXT1") ? OctComputation.StringDictionary["RESPONSE_STATUS_TEXT1"] : _resourceManager.GetString("RESPONSE_STATUS_TEXT1")) : "~~" + (OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("RESPONSE_STATUS_TEXT2") ? OctComputation.StringDictionary["RESPONSE_STATUS_TEXT2"] : _resourceManager.GetString("RESPONSE_STATUS_TEXT2"));
                         // Keeps the combined text within 1000 characters. The response is
@@ -146,7 +143,7 @@ namespace CALRERA.EFiling.Dutch
                                     // This timestamp is also passed to GetReturnsSubmissionTime
                                     // and SaveDigipoortResponse, so it stays empty when the
                                     // INSERTSUBMISSION name is missing.
-                                    subdocid = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                                    sSubmissionTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                                     // Cursor a is anchored on the INSERTSUBMISSION name. A new row
                                     // is inserted there and columns A to F and J of that row are
                                     // filled. The cursor is cleared afterwards so the later
@@ -155,7 +152,7 @@ namespace CALRERA.EFiling.Dutch
                                     _abacusApplication.Execute("INSERTROWS( &:[a]:[a]:[a][a] )");
                                     _abacusApplication.Execute("PUT(&:[a]:[a]:A[a],\"" + sSubmissionID + "\")");
                                     _abacusApplication.Execute("PUT(&:[a]:[a]:B[a],\"" + ToAbacusStringContent(sKenMerk) + "\")");
-                                    _abacusApplication.Execute("PUT(&:[a]:[a]:C[a], \"" + subdocid + "\")");
+                                    _abacusApplication.Execute("PUT(&:[a]:[a]:C[a], \"" + sSubmissionTime + "\")");
                                     _abacusApplication.Execute("PUT(&:[a]:[a]:D[a],\"" + ToAbacusStringContent(xbrlpath) + "\")");
                                     _abacusApplication.Execute("PUT(&:[a]:[a]:E[a],\"" + ToAbacusStringContent(submissionResponse) + "\")");
                                     _abacusApplication.Execute("PUT(&:[a]:[a]:F[a], +USER )");
@@ -175,12 +172,12 @@ namespace CALRERA.EFiling.Dutch
                                 WritetoSYSSched("KENMERK", ToAbacusStringContent(sKenMerk), abacusSheet);
                                 WritetoSYSSched("LATESTSUBMISSIONXML", ToAbacusStringContent(xbrlpath), abacusSheet);
 
-                                // A non-empty time returned here means acknowledgement generation
+                                // A non-empty error returned here means acknowledgement generation
                                 // failed. The flag set below makes the non-error branch return
                                 // false before the success page is shown.
-                                subdocid = GetReturnsSubmissionTime(sKenMerk, abacusSheet, subdocid, out returnsSubmissiontime);
+                                sSubmissionTime = GetReturnsSubmissionTime(sKenMerk, abacusSheet, sSubmissionTime, out sSubmissionTimeError);
 
-                                if (!string.IsNullOrEmpty(returnsSubmissiontime))
+                                if (!string.IsNullOrEmpty(sSubmissionTimeError))
                                 {
                                     eFiler.bSubmsnAcknnldgmntGenError = true;
                                     string err1 = OctComputation.StringDictionary.ContainsKey("CHECKEFILINGOPERATION") ? OctComputation.StringDictionary["CHECKEFILINGOPERATION"] : "Check efiling status operation is succeded, but submission response acknowledgement .html file generation failed with the below error:";
@@ -189,7 +186,7 @@ namespace CALRERA.EFiling.Dutch
                                     // The error text is placed in front of the response, so the
                                     // success-code check that follows still finds the code in the
                                     // original response.
-                                    submissionResponse = err1 + System.Environment.NewLine + System.Environment.NewLine + returnsSubmissiontime + System.Environment.NewLine + System.Environment.NewLine + err2 + System.Environment.NewLine + submissionResponse;
+                                    submissionResponse = err1 + System.Environment.NewLine + System.Environment.NewLine + sSubmissionTimeError + System.Environment.NewLine + System.Environment.NewLine + err2 + System.Environment.NewLine + submissionResponse;
                                 }
 
                                 if (!string.IsNullOrEmpty(submissionResponse) && submissionResponse.Trim().ToUpper().Contains(sEFileSuccessStatusCodeDetailed.Trim().ToUpper()))
@@ -311,7 +308,7 @@ namespace CALRERA.EFiling.Dutch
                                 // text, become HTML line breaks for the saved response, while the
                                 // audit entry keeps the tilde form.
                                 string strText = submissionResponse.Replace("~", "<BR/>");
-                                SaveDigipoortResponse(sKenMerk, strText, subdocid);
+                                SaveDigipoortResponse(sKenMerk, strText, sSubmissionTime);
                                 AddAudit(submissionResponse);
                             }
                         }

@@ -455,8 +455,8 @@ namespace CALRERA.EFiling.Dutch
                 rdbSubmitRtrns.Visible = false;
             }
             if (_abacusApplication == null) return;
-            DateTime chkCurPeriodEnd = (DateTime)_abacusApplication.Evaluate("LAST_PERIOD_END + 1");
-            sFiscalyear = chkCurPeriodEnd.Year.ToString().Trim();
+            DateTime dtDayAfterPeriodEnd = (DateTime)_abacusApplication.Evaluate("LAST_PERIOD_END + 1");
+            sFiscalyear = dtDayAfterPeriodEnd.Year.ToString().Trim();
            
 
         }
@@ -627,24 +627,24 @@ namespace CALRERA.EFiling.Dutch
                 txtIdntfctnType.Text = _sIdentityType.Trim();
 
                 //fetching curnt Document,application Fiscal nmbr
-                string sFile_UniqueID_dates = string.Empty;
+                string sCoId = string.Empty;
 
                 string sFiscNmbr = _nWizardMode != (int)WizardMode.VAT_EFILER ? (string)_abacusApplication.Evaluate("+SCFFISCNUM") : (string)_abacusApplication.Evaluate("+SCFVATREGNO");
                 string sCurFile = (string)_abacusApplication.Evaluate("+FILE");
                 string sCurUniqueID = (string)_abacusApplication.Evaluate("+FILE_UNIQUE_ID");
 
-                DateTime chkCurPeriodEnd = (DateTime)_abacusApplication.Evaluate("LAST_PERIOD_END + 1");
+                DateTime dtDayAfterPeriodEnd = (DateTime)_abacusApplication.Evaluate("LAST_PERIOD_END + 1");
 
                 if (!string.IsNullOrEmpty(sCurFile) && !string.IsNullOrEmpty(sCurUniqueID))
                 {
-                    sFile_UniqueID_dates = sCurFile.Trim() + "_" + sCurUniqueID.Trim();
+                    sCoId = sCurFile.Trim() + "_" + sCurUniqueID.Trim();
                 }
 
                 txtFiscalNummer.Text = !string.IsNullOrEmpty(sFiscNmbr) ? sFiscNmbr : string.Empty;
-                txtFiscalyear.Text = chkCurPeriodEnd.Year.ToString();
+                txtFiscalyear.Text = dtDayAfterPeriodEnd.Year.ToString();
 
 
-                EnableRequiredTaxAssessmentOptions(sFile_UniqueID_dates);
+                EnableRequiredTaxAssessmentOptions(sCoId);
             }
             catch (Exception ex)
             {

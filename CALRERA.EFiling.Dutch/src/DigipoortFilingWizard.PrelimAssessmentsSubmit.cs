@@ -81,8 +81,8 @@ namespace CALRERA.EFiling.Dutch
             bool bStoreStatus = false;
             bool bSuccessStatus = false;
 
-            string sErrorStream = string.Empty;
-            string sXbrlFileStream = string.Empty;
+            string sErrors = string.Empty;
+            string sXbrlFilePath = string.Empty;
             string sMessage = string.Empty;
             string sPopupMsg = string.Empty;
 
@@ -245,8 +245,8 @@ namespace CALRERA.EFiling.Dutch
                             , (unitTaxableAmountBaseForTaxCalc)
                             , (sPrelimAssessmntDestinationPath)
                             , (sFileName)
-                            , out sXbrlFileStream
-                            , out sErrorStream
+                            , out sXbrlFilePath
+                            , out sErrors
                             );
                     }
                     else if (sFiscalyear == "2014")
@@ -286,8 +286,8 @@ namespace CALRERA.EFiling.Dutch
                             , (sPrelimAssessmntDestinationPath)
                             , (sFileName)
                             , (sTaxConsultantPrefix)
-                            , out sXbrlFileStream
-                            , out sErrorStream
+                            , out sXbrlFilePath
+                            , out sErrors
                             );
                     }
                     else if (sFiscalyear == "2015")
@@ -326,8 +326,8 @@ namespace CALRERA.EFiling.Dutch
                             , (sPrelimAssessmntDestinationPath)
                             , (sFileName)
                             , (sTaxConsultantPrefix)
-                            , out sXbrlFileStream
-                            , out sErrorStream
+                            , out sXbrlFilePath
+                            , out sErrors
                             );
                     }
                     else if (sFiscalyear == "2016" || sFiscalyear == "2017" || sFiscalyear == "2018")
@@ -369,8 +369,8 @@ namespace CALRERA.EFiling.Dutch
                              , (sTaxConsultantPrefix)      // the most updated tax consultant prefix!
                              , (sPrelimAssessmntDestinationPath)
                              , (sFileName)
-                             , out sXbrlFileStream
-                             , out sErrorStream
+                             , out sXbrlFilePath
+                             , out sErrors
                              );
                     }
                     else // 2019 and above
@@ -409,8 +409,8 @@ namespace CALRERA.EFiling.Dutch
                             , (sFuncCurSchemeCurrency)                  // Functional currency used in computation!
                             , (sPrelimAssessmntDestinationPath)
                             , (sFileName)
-                            , out sXbrlFileStream
-                            , out sErrorStream
+                            , out sXbrlFilePath
+                            , out sErrors
                             );
                     }
 
@@ -441,12 +441,12 @@ namespace CALRERA.EFiling.Dutch
                         // validator counts as a failure and is shown to the user.
                         vXbrlValidator.transformStyleSheetLocation = _sXslFilePath.Trim();
 
-                        sErrorStream = vXbrlValidator.sValidateXbrlDocument(sXbrlFileStream.Trim());
+                        sErrors = vXbrlValidator.sValidateXbrlDocument(sXbrlFilePath.Trim());
 
-                        if (!String.IsNullOrEmpty(sErrorStream))
+                        if (!String.IsNullOrEmpty(sErrors))
                         {
                             bStatus = false;
-                            sMessage += sErrorStream;
+                            sMessage += sErrors;
                         }
                         else
                         {
@@ -458,7 +458,7 @@ namespace CALRERA.EFiling.Dutch
                             // Every value needed by the gateway call must be present. Otherwise
                             // nothing is sent and bStatus becomes false.
                             if (!String.IsNullOrEmpty(_sAanleverServiceUrl)
-                                && !String.IsNullOrEmpty(sXbrlFileStream)
+                                && !String.IsNullOrEmpty(sXbrlFilePath)
                                 && !String.IsNullOrEmpty(sFiscalNumber)
                                 && !String.IsNullOrEmpty(sTaxConsultantNumber)
                                 && !String.IsNullOrEmpty(eFiler.CompanyUrl)
@@ -468,7 +468,7 @@ namespace CALRERA.EFiling.Dutch
                             {
                                 // The file path is kept on eFiler so it can be stored with the
                                 // status record after submission.
-                                eFiler.XbrlFilePath = sXbrlFileStream.Trim();
+                                eFiler.XbrlFilePath = sXbrlFilePath.Trim();
 
                                 // On success the gateway reference comes back through
                                 // sStoredPrelimAmntKenMerk, which was cleared above. The raw
@@ -478,7 +478,7 @@ namespace CALRERA.EFiling.Dutch
                                     , eFiler.AuthorizationURL
                                     , eFiler.CertficatePath
                                     , eFiler.CertPassword
-                                    , sXbrlFileStream
+                                    , sXbrlFilePath
                                     , sFiscalNumber
                                     , sFiscalType
                                     , sTaxConsultantNumber
@@ -508,7 +508,7 @@ namespace CALRERA.EFiling.Dutch
                     {
                         // The builder failed, so the same invalid-report message is shown with
                         // whatever errors were collected.
-                        sMessage += sErrorStream;
+                        sMessage += sErrors;
                         sResponseOut = _resourceManager.GetString("PRELIMASSESSMENT_VAVPB_INVALID") + Environment.NewLine + Environment.NewLine + sMessage.Trim();
 
                         Wizard.SelectedPage = wizard_SuccessStatusPage;
@@ -574,7 +574,7 @@ namespace CALRERA.EFiling.Dutch
         /// </summary>
         private bool TransformResponseXbrltoHtml(string sXbrlFileStream, string sOphaalKenMerk, out string sHtmlFilePathOut, out string sResponseOut)
         {
-            string tmpStr = string.Empty;
+            string sElementsStatus = string.Empty;
             string sAppFoldrPath = string.Empty;
             string sTempFileName = string.Empty;
             string sCmptnFileNameWoExtn = string.Empty;
@@ -611,7 +611,7 @@ namespace CALRERA.EFiling.Dutch
 
                 // The elements are read from the saved file. On failure, the reader's message
                 // becomes the response.
-                bStatus = GetXbrlElements(sTempFileName, out dictXbrlElementsList, out tmpStr);
+                bStatus = GetXbrlElements(sTempFileName, out dictXbrlElementsList, out sElementsStatus);
 
                 if (bStatus)
                 {
@@ -635,7 +635,7 @@ namespace CALRERA.EFiling.Dutch
                 }
                 else
                 {
-                    sResponseOut = tmpStr;
+                    sResponseOut = sElementsStatus;
                 }
             }
             catch (Exception exceptionRsFrmDgpt)

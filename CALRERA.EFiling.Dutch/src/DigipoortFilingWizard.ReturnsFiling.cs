@@ -29,13 +29,11 @@ namespace CALRERA.EFiling.Dutch
             bool submissionSchedStatus = false;
             
             bool validFile = true;
-            bool isIXBRLSubmission = false;
             string sValidateMessage = string.Empty;
             string sValidationErrors = string.Empty;
             string sValidationStatus = string.Empty;
             string sGateway_Continuation = string.Empty;
             string sValidateTitle = string.Empty;
-            string KenmerkNummber = string.Empty;
             string Kenmerk = string.Empty;
             string submissionResult = string.Empty;
             string sGenerationMessage = string.Empty;
@@ -75,7 +73,7 @@ namespace CALRERA.EFiling.Dutch
                 {
                     string abacusProduct = _abacusApplication.Evaluate("+APPLICATION");
                     string sCompanyName = _abacusApplication.Evaluate("COMPANY_NAME");
-                    string zZZPeriod = _abacusApplication.Evaluate("PERIOD_FROM") + " to " + _abacusApplication.Evaluate("PERIOD_TO");
+                    string sPeriod = _abacusApplication.Evaluate("PERIOD_FROM") + " to " + _abacusApplication.Evaluate("PERIOD_TO");
                     
                     string sKvKorVAT = "";
                     // VAT e-filing uses the VAT registration number. Every other mode uses the
@@ -101,8 +99,8 @@ namespace CALRERA.EFiling.Dutch
                     }
                     // The company name, period and paths are placed inside double quotes in the
                     // expression. A value that contains a quote changes the expression that gets
-                    // evaluated. Both branches of the mode test pass sKvKorVAT.
-                    _abacusApplication.Evaluate("PRINTASXHTML(@CURRENTFILE(),\"" + sCompanyName + "\",\"" + zZZPeriod + "\",\"" + (_nWizardMode == (int)WizardMode.VAT_EFILER ? sKvKorVAT : sKvKorVAT) + "\",\"" + serverDocPath + "\",0,1)");
+                    // evaluated.
+                    _abacusApplication.Evaluate("PRINTASXHTML(@CURRENTFILE(),\"" + sCompanyName + "\",\"" + sPeriod + "\",\"" + sKvKorVAT + "\",\"" + serverDocPath + "\",0,1)");
                     // The server document path is read again after generation instead of reusing
                     // serverDocPath.
                     sReviewFilePath = System.IO.Path.Combine(_abacusApplication.Evaluate("+SERVERDOCPATH"), sFilename + ".html");

@@ -61,27 +61,25 @@ namespace CALRERA.EFiling.Dutch
             try
             {
                 string sDBCoRegNo = string.Empty;
-                string sDBCoName = string.Empty;
+                string sDBCoYear = string.Empty;
 
                 string appln = _abacusApplication.Evaluate("+APPLICATION");
 
                 string compName = _abacusApplication.Evaluate("COMPANY_NAME");
 
-                string scfLocalNum;
+                string sDBCoFiscalNumber;
 
                 // The fiscal number used as the database key and sent to the service comes from a
                 // different source in offline preparation mode. It is stored under the same
                 // variable, so every later step treats either value the same way.
                 if (_nWizardMode != EDialogMode.OFFLINEPREPARATION)
                 {
-                    scfLocalNum = (string)_abacusApplication.Evaluate("+SCFFISCNUM");
+                    sDBCoFiscalNumber = (string)_abacusApplication.Evaluate("+SCFFISCNUM");
                 }
                 else
                 {
-                    scfLocalNum = (string)_abacusApplication.Evaluate("+SCFVATREGNO");
+                    sDBCoFiscalNumber = (string)_abacusApplication.Evaluate("+SCFVATREGNO");
                 }
-
-                string sDBCoFiscalNumber = scfLocalNum;
 
                 string sCompFile = (string)_abacusApplication.Evaluate("+FILE");
 
@@ -93,10 +91,10 @@ namespace CALRERA.EFiling.Dutch
                 if (!string.IsNullOrEmpty(sCompFile) && !string.IsNullOrEmpty(sCompFileUniqueID))
                     sDBCoRegNo = sCompFile.Trim() + "_" + sCompFileUniqueID.Trim();
 
-                // sDBCoName holds the fiscal year typed by the user, not a company name. Later
-                // checks require it to be exactly 4 characters, and it forms the service name, for
-                // example "2023" gives "SBA_VpB_2023".
-                sDBCoName = !string.IsNullOrEmpty(txtFiscalyear.Text) ? txtFiscalyear.Text.Trim() : string.Empty;
+                // sDBCoYear holds the fiscal year typed by the user. Later checks require it to be
+                // exactly 4 characters, and it forms the service name, for example "2023" gives
+                // "SBA_VpB_2023".
+                sDBCoYear = !string.IsNullOrEmpty(txtFiscalyear.Text) ? txtFiscalyear.Text.Trim() : string.Empty;
 
                 // Without an identification number no flow can run, so the click ends here before
                 // any database or service call.
@@ -110,9 +108,9 @@ namespace CALRERA.EFiling.Dutch
                 // The stored record is read only when all inputs are present and the year has 4
                 // characters. Otherwise isAuthorisationCodeExists stays false and stTaxAssessment
                 // stays null, and each flow below treats that as no authorization on record.
-                if (!string.IsNullOrEmpty(txtIdntfctnNmbr.Text) && !string.IsNullOrEmpty(txtIdntfctnType.Text) && !string.IsNullOrEmpty(sDBCoFiscalNumber) && !string.IsNullOrEmpty(sDBCoName) && sDBCoName.Trim().Length == 4)
+                if (!string.IsNullOrEmpty(txtIdntfctnNmbr.Text) && !string.IsNullOrEmpty(txtIdntfctnType.Text) && !string.IsNullOrEmpty(sDBCoFiscalNumber) && !string.IsNullOrEmpty(sDBCoYear) && sDBCoYear.Trim().Length == 4)
                 {
-                    isAuthorisationCodeExists = _fudbHandle.RetrieveTaxAssessmentEntity(sDBCoRegNo, sDBCoName, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, out stTaxAssessment);
+                    isAuthorisationCodeExists = _fudbHandle.RetrieveTaxAssessmentEntity(sDBCoRegNo, sDBCoYear, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, out stTaxAssessment);
                 }
 
                 //option 1 request authorization for tax assessments
@@ -131,9 +129,9 @@ namespace CALRERA.EFiling.Dutch
                     {
                         // The flow submits only when this call returns true. A false result leads
                         // to the save-file message in the else branch.
-                        bool isCompanyNotExists = _fudbHandle.IsCompanyDataExists(sDBCoRegNo, sDBCoName, sDBCoFiscalNumber);
+                        bool isCompanyDataExists = _fudbHandle.IsCompanyDataExists(sDBCoRegNo, sDBCoYear, sDBCoFiscalNumber);
 
-                        if (isCompanyNotExists)
+                        if (isCompanyDataExists)
                         {
                             string scfFiscaIdentityType = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("MUMA_FISCAL_IDENTITY_TYPE") ? OctComputation.StringDictionary["MUMA_FISCAL_IDENTITY_TYPE"] : _resourceManager.GetString("MUMA_FISCAL_IDENTITY_TYPE");
 
@@ -143,7 +141,7 @@ namespace CALRERA.EFiling.Dutch
                             // calls the same method with "intrekken". The new reference (KenMerk)
                             // comes back in sKenMerkToSave and is the key later used to poll the
                             // request's status.
-                            bSubmitAutorization = TaxAuthorizationMuMaSubmit(txtIdntfctnNmbr.Text.Trim(), txtIdntfctnType.Text.Trim(), "Bedrijf", txtIdntfctnNmbr.Text.Trim(), txtIdntfctnType.Text.Trim(), sDBCoFiscalNumber, scfFiscaIdentityType.Trim(), "SBA_VpB_" + sDBCoName.Trim(), "opvoeren", sPathToSaveXML, sCompFile, out sAuthSubmitStatus, out sKenMerkToSave);
+                            bSubmitAutorization = TaxAuthorizationMuMaSubmit(txtIdntfctnNmbr.Text.Trim(), txtIdntfctnType.Text.Trim(), "Bedrijf", txtIdntfctnNmbr.Text.Trim(), txtIdntfctnType.Text.Trim(), sDBCoFiscalNumber, scfFiscaIdentityType.Trim(), "SBA_VpB_" + sDBCoYear.Trim(), "opvoeren", sPathToSaveXML, sCompFile, out sAuthSubmitStatus, out sKenMerkToSave);
 
                             if (bSubmitAutorization)
                             {
@@ -161,7 +159,7 @@ namespace CALRERA.EFiling.Dutch
                                 TaxAssessment eTaxAssessment = new TaxAssessment();
 
                                 eTaxAssessment.CoId = !string.IsNullOrEmpty(sDBCoRegNo) ? sDBCoRegNo.Trim() : string.Empty;
-                                eTaxAssessment.CoYear = !string.IsNullOrEmpty(sDBCoName) ? sDBCoName.Trim() : string.Empty;
+                                eTaxAssessment.CoYear = !string.IsNullOrEmpty(sDBCoYear) ? sDBCoYear.Trim() : string.Empty;
                                 eTaxAssessment.CoRepresentativeNumber = !string.IsNullOrEmpty(sDBCoFiscalNumber) ? sDBCoFiscalNumber : string.Empty;
                                 eTaxAssessment.AttorneyIdentityNumber = !string.IsNullOrEmpty(txtIdntfctnNmbr.Text) ? txtIdntfctnNmbr.Text.Trim() : string.Empty;
                                 eTaxAssessment.FiscalNumber = !string.IsNullOrEmpty(sDBCoFiscalNumber) ? sDBCoFiscalNumber : string.Empty;
@@ -188,7 +186,7 @@ namespace CALRERA.EFiling.Dutch
                                     {
                                         //save new authorization status with KenMerk to fu.db
 
-                                        bIsSaveOrUpdateSuccess = _fudbHandle.UpdateAutorizationStatus(sDBCoRegNo, sDBCoName, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, eTaxAssessment.AuthStatusCode.Trim(), eTaxAssessment.AuthStatusDescription.Trim(), eTaxAssessment.KenMerk.Trim());
+                                        bIsSaveOrUpdateSuccess = _fudbHandle.UpdateAutorizationStatus(sDBCoRegNo, sDBCoYear, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, eTaxAssessment.AuthStatusCode.Trim(), eTaxAssessment.AuthStatusDescription.Trim(), eTaxAssessment.KenMerk.Trim());
                                     }
 
                                     // A database failure does not undo the submission. The error
@@ -235,7 +233,7 @@ namespace CALRERA.EFiling.Dutch
                     try
                     {
                         #region CheckAuthorizationStatus
-                        if (!string.IsNullOrEmpty(txtIdntfctnNmbr.Text) && !string.IsNullOrEmpty(txtIdntfctnType.Text) && !string.IsNullOrEmpty(sDBCoFiscalNumber) && !string.IsNullOrEmpty(sDBCoName) && sDBCoName.Trim().Length == 4)
+                        if (!string.IsNullOrEmpty(txtIdntfctnNmbr.Text) && !string.IsNullOrEmpty(txtIdntfctnType.Text) && !string.IsNullOrEmpty(sDBCoFiscalNumber) && !string.IsNullOrEmpty(sDBCoYear) && sDBCoYear.Trim().Length == 4)
                         {
                             eFiler.FiscalNumber = sDBCoFiscalNumber;
 
@@ -261,7 +259,7 @@ namespace CALRERA.EFiling.Dutch
                                             string sAuthStatus = eFiler.sEfileStatus.ToUpper().Contains(sAuthSuccessStatusCodeDetailed.ToUpper().Trim())? sAuthorizationSuccessStatusCode: string.Empty;
                                             string sAuthStatusDesc = eFiler.sEfileStatus.Trim();                                           
 
-                                            var bIsUpdateSucceeded = _fudbHandle.UpdateAutorizationStatus(sDBCoRegNo, sDBCoName, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, sAuthStatus, sAuthStatusDesc, stTaxAssessment.KenMerk.Trim());
+                                            var bIsUpdateSucceeded = _fudbHandle.UpdateAutorizationStatus(sDBCoRegNo, sDBCoYear, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, sAuthStatus, sAuthStatusDesc, stTaxAssessment.KenMerk.Trim());
                                             // The record in memory is changed only when the
                                             // database update succeeds. That way the success check
                                             // below acts on the same state that was saved.
@@ -302,7 +300,7 @@ namespace CALRERA.EFiling.Dutch
                                     // On success the response text comes back through
                                     // sMachtigingErrorResponse despite its name. That text is what
                                     // gets shown and stored as the 19-day opt-out status.
-                                    bGetAutorizationStatus = eFiler.sGetTaxAuthorization19DaysOptOutStatus(_sMachtigingUrl, txtIdntfctnNmbr.Text.Trim(), txtIdntfctnType.Text.Trim(), sDBCoFiscalNumber, txtIdntfctnType.Text.Trim(), "SBA_VpB_" + sDBCoName.Trim(), ref sMachtigingErrorResponse);
+                                    bGetAutorizationStatus = eFiler.sGetTaxAuthorization19DaysOptOutStatus(_sMachtigingUrl, txtIdntfctnNmbr.Text.Trim(), txtIdntfctnType.Text.Trim(), sDBCoFiscalNumber, txtIdntfctnType.Text.Trim(), "SBA_VpB_" + sDBCoYear.Trim(), ref sMachtigingErrorResponse);
 
                                     if (bGetAutorizationStatus)
                                     {
@@ -318,7 +316,7 @@ namespace CALRERA.EFiling.Dutch
                                         // status in the database is kept.
                                         if (!string.IsNullOrEmpty(sMachtigingErrorResponse))
                                         {
-                                            bool bIsSuccess = _fudbHandle.UpdateOptOut19dayStatus(sDBCoRegNo, sDBCoName, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, sMachtigingErrorResponse.Trim());
+                                            bool bIsSuccess = _fudbHandle.UpdateOptOut19dayStatus(sDBCoRegNo, sDBCoYear, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, sMachtigingErrorResponse.Trim());
                                             if (!bIsSuccess)
                                             {
                                                 string tempStr3 = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("ASSESSMENT_RQST_SAVE_FAILD") ? OctComputation.StringDictionary["ASSESSMENT_RQST_SAVE_FAILD"] : _resourceManager.GetString("ASSESSMENT_RQST_SAVE_FAILD");
@@ -384,7 +382,7 @@ namespace CALRERA.EFiling.Dutch
                     {
                         // The authorization endpoint must also be set, because it is passed to the
                         // list request below.
-                        if (!string.IsNullOrEmpty(txtIdntfctnNmbr.Text) && !string.IsNullOrEmpty(txtIdntfctnType.Text) && !string.IsNullOrEmpty(sDBCoFiscalNumber) && !string.IsNullOrEmpty(sDBCoName) && sDBCoName.Trim().Length == 4 && !string.IsNullOrEmpty(eFiler.AuthorizationURL))
+                        if (!string.IsNullOrEmpty(txtIdntfctnNmbr.Text) && !string.IsNullOrEmpty(txtIdntfctnType.Text) && !string.IsNullOrEmpty(sDBCoFiscalNumber) && !string.IsNullOrEmpty(sDBCoYear) && sDBCoYear.Trim().Length == 4 && !string.IsNullOrEmpty(eFiler.AuthorizationURL))
                         {
                             #region RetrieveEhaalbehadencFlow                           
 
@@ -395,8 +393,8 @@ namespace CALRERA.EFiling.Dutch
 
                             string sAssessmentStatusKenMerk = string.Empty;
 
-                            string pfdPath_Out = string.Empty;
-                            string xbrlPath_Out = string.Empty;
+                            string sHtmlPathOut = string.Empty;
+                            string sTransformResponse = string.Empty;
 
                             if (chkTestSubmission.Checked)
                             {
@@ -421,7 +419,7 @@ namespace CALRERA.EFiling.Dutch
                                     // The first call lists the available assessments for the
                                     // period. sFileStatus maps each fiscal number to the KenMerk
                                     // of its assessment.
-                                    bSubmitOphaalen = eFiler.OphaalenListSubmit(_sOphaalUrl.Trim(), eFiler.AuthorizationURL, "SBA_VpB_" + sDBCoName.Trim(), dtFromDate.Value.Date, dtToDate.Value.Date, ref sReturnCodeDesc, ref sFileStatus);
+                                    bSubmitOphaalen = eFiler.OphaalenListSubmit(_sOphaalUrl.Trim(), eFiler.AuthorizationURL, "SBA_VpB_" + sDBCoYear.Trim(), dtFromDate.Value.Date, dtToDate.Value.Date, ref sReturnCodeDesc, ref sFileStatus);
 
                                     // The second call fetches the assessment itself. It runs only
                                     // when the list holds a non-empty KenMerk for this fiscal
@@ -449,7 +447,7 @@ namespace CALRERA.EFiling.Dutch
                                             if (!string.IsNullOrEmpty(sReturnCodeDesc))
                                             {
                                                 //save xbrl in db
-                                                bool bIsAssessmentOrDBError = _fudbHandle.SaveTaxAssessmentXML(sDBCoRegNo, sDBCoName, sDBCoFiscalNumber, sAssessmentStatusKenMerk, sReturnCodeDesc.Trim());
+                                                bool bIsAssessmentOrDBError = _fudbHandle.SaveTaxAssessmentXML(sDBCoRegNo, sDBCoYear, sDBCoFiscalNumber, sAssessmentStatusKenMerk, sReturnCodeDesc.Trim());
                                                 // A failure to save the XBRL is only reported. The
                                                 // response is still rendered and attached.
                                                 if (!bIsAssessmentOrDBError)
@@ -460,28 +458,28 @@ namespace CALRERA.EFiling.Dutch
                                                 }
 
                                                 // The rendered report path comes back in
-                                                // pfdPath_Out. On failure xbrlPath_Out carries the
-                                                // text shown to the user.
-                                                bool bIsAssessmentPdfSaved = TransformResponseXbrltoHtml(sReturnCodeDesc.Trim(), sAssessmentStatusKenMerk, out pfdPath_Out, out xbrlPath_Out);
+                                                // sHtmlPathOut. On failure sTransformResponse carries
+                                                // the text shown to the user.
+                                                bool bIsAssessmentHtmlSaved = TransformResponseXbrltoHtml(sReturnCodeDesc.Trim(), sAssessmentStatusKenMerk, out sHtmlPathOut, out sTransformResponse);
 
-                                                if (bIsAssessmentPdfSaved)
+                                                if (bIsAssessmentHtmlSaved)
                                                 {
-                                                    //send the pdf path to html report creation to add it as related document
+                                                    // The HTML report is added as a related document.
                                                     string strDocTitle = "Assessment_" + Taxassessmentstimestamp;
                                                     // The report is attached to the client file only if
                                                     // the file really exists. The title and path are
                                                     // placed between double quotes inside the command
                                                     // string.
-                                                    if (!string.IsNullOrEmpty(pfdPath_Out) && File.Exists(pfdPath_Out.Trim()))
+                                                    if (!string.IsNullOrEmpty(sHtmlPathOut) && File.Exists(sHtmlPathOut.Trim()))
                                                     {
-                                                        _abacusApplication.Execute("ADDRELATEDDOCUMENT(@CURRENTFILE(),\"" + strDocTitle + "\",\"" + pfdPath_Out + "\")");
+                                                        _abacusApplication.Execute("ADDRELATEDDOCUMENT(@CURRENTFILE(),\"" + strDocTitle + "\",\"" + sHtmlPathOut + "\")");
                                                     }
 
                                                     eFiler.sEfileStatus = tempStr1 + Environment.NewLine + Environment.NewLine + "The E-acknowledgement Html report has been saved under Related documents section for reference." + Environment.NewLine + Environment.NewLine + "Below is the Acknowledgement Xbrl file received from Digipoort:" + Environment.NewLine + sReturnCodeDesc;
                                                 }
                                                 else
                                                 {
-                                                    eFiler.sEfileStatus = tempStr1 + Environment.NewLine + Environment.NewLine + "Offline Xbrl to Html transformation failed." + Environment.NewLine + Environment.NewLine + xbrlPath_Out;
+                                                    eFiler.sEfileStatus = tempStr1 + Environment.NewLine + Environment.NewLine + "Offline Xbrl to Html transformation failed." + Environment.NewLine + Environment.NewLine + sTransformResponse;
                                                 }
                                             }
 
@@ -547,7 +545,7 @@ namespace CALRERA.EFiling.Dutch
                                 InvalidCredentials = "Fiscal number is invalid";
                             }
 
-                            if (string.IsNullOrEmpty(sDBCoName) || sDBCoName.Trim().Length != 4)
+                            if (string.IsNullOrEmpty(sDBCoYear) || sDBCoYear.Trim().Length != 4)
                             {
                                 InvalidCredentials = "Year is invalid";
                             }
@@ -595,9 +593,9 @@ namespace CALRERA.EFiling.Dutch
                         // authorization exists to cancel.
                         if (isAuthorisationCodeExists && stTaxAssessment != null && stTaxAssessment.AuthStatusCode.Trim().Equals(sAuthorizationSuccessStatusCode))
                         {
-                            bool isCompanyNotExists = _fudbHandle.IsCompanyDataExists(sDBCoRegNo, sDBCoName, sDBCoFiscalNumber);
+                            bool isCompanyDataExists = _fudbHandle.IsCompanyDataExists(sDBCoRegNo, sDBCoYear, sDBCoFiscalNumber);
 
-                            if (isCompanyNotExists)
+                            if (isCompanyDataExists)
                             {
                                 // If no cancellation has been submitted yet, one is sent now. If
                                 // one was already sent, the message depends on whether the 19-day
@@ -607,7 +605,7 @@ namespace CALRERA.EFiling.Dutch
                                     string scfFiscaIdentityType = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("MUMA_FISCAL_IDENTITY_TYPE") ? OctComputation.StringDictionary["MUMA_FISCAL_IDENTITY_TYPE"] : _resourceManager.GetString("MUMA_FISCAL_IDENTITY_TYPE");
 
                                     eFiler.FiscalNumber = sDBCoFiscalNumber.Trim();
-                                    bSubmitAutorization = TaxAuthorizationMuMaSubmit(txtIdntfctnNmbr.Text.Trim(), txtIdntfctnType.Text.Trim(), "Bedrijf", txtIdntfctnNmbr.Text.Trim(), txtIdntfctnType.Text.Trim(), sDBCoFiscalNumber, scfFiscaIdentityType, "SBA_VpB_" + sDBCoName.Trim(), "intrekken", sPathToSaveXML, sCompFile, out sAuthCancelSubmitStatus, out sKenMerkFound);
+                                    bSubmitAutorization = TaxAuthorizationMuMaSubmit(txtIdntfctnNmbr.Text.Trim(), txtIdntfctnType.Text.Trim(), "Bedrijf", txtIdntfctnNmbr.Text.Trim(), txtIdntfctnType.Text.Trim(), sDBCoFiscalNumber, scfFiscaIdentityType, "SBA_VpB_" + sDBCoYear.Trim(), "intrekken", sPathToSaveXML, sCompFile, out sAuthCancelSubmitStatus, out sKenMerkFound);
 
                                     if (bSubmitAutorization)
                                     {
@@ -631,11 +629,11 @@ namespace CALRERA.EFiling.Dutch
                                         bAuthcancel = 1;
 
                                         sDBCoRegNo = !string.IsNullOrEmpty(sDBCoRegNo) ? sDBCoRegNo.Trim() : string.Empty;
-                                        sDBCoName = !string.IsNullOrEmpty(sDBCoName) ? sDBCoName.Trim() : string.Empty;
+                                        sDBCoYear = !string.IsNullOrEmpty(sDBCoYear) ? sDBCoYear.Trim() : string.Empty;
 
-                                        if (!string.IsNullOrEmpty(sDBCoRegNo) && !string.IsNullOrEmpty(sDBCoName) && !string.IsNullOrEmpty(txtIdntfctnNmbr.Text.Trim()) && !string.IsNullOrEmpty(sDBCoFiscalNumber))
+                                        if (!string.IsNullOrEmpty(sDBCoRegNo) && !string.IsNullOrEmpty(sDBCoYear) && !string.IsNullOrEmpty(txtIdntfctnNmbr.Text.Trim()) && !string.IsNullOrEmpty(sDBCoFiscalNumber))
                                         {
-                                            bool bIsSuccess = _fudbHandle.UpdateCancelAutorizationStatus(sDBCoRegNo, sDBCoName, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, sKenMerkCancel, sAuthStatus, sAuthStatusDesc, bAuthcancel);
+                                            bool bIsSuccess = _fudbHandle.UpdateCancelAutorizationStatus(sDBCoRegNo, sDBCoYear, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, sKenMerkCancel, sAuthStatus, sAuthStatusDesc, bAuthcancel);
 
                                             // The cancellation KenMerk is kept in memory whether
                                             // or not the database update succeeded.
@@ -701,7 +699,7 @@ namespace CALRERA.EFiling.Dutch
                 {
                     // This flow checks a cancellation already submitted. It needs the same
                     // complete inputs and 4-character year as the other flows.
-                    if (!string.IsNullOrEmpty(txtIdntfctnNmbr.Text) && !string.IsNullOrEmpty(txtIdntfctnType.Text) && !string.IsNullOrEmpty(sDBCoFiscalNumber) && !string.IsNullOrEmpty(sDBCoName) && sDBCoName.Trim().Length == 4)
+                    if (!string.IsNullOrEmpty(txtIdntfctnNmbr.Text) && !string.IsNullOrEmpty(txtIdntfctnType.Text) && !string.IsNullOrEmpty(sDBCoFiscalNumber) && !string.IsNullOrEmpty(sDBCoYear) && sDBCoYear.Trim().Length == 4)
                     {
                         #region CancelAuthorizationFLOW
                         eFiler.FiscalNumber = sDBCoFiscalNumber.Trim();
@@ -744,7 +742,7 @@ namespace CALRERA.EFiling.Dutch
 
                                             // The existing cancel flag is passed back unchanged,
                                             // so polling never resets the cancelled state.
-                                            bool bIsUpdated = _fudbHandle.UpdateCancelAutorizationStatus(sDBCoRegNo, sDBCoName, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, stTaxAssessment.CancellationKenMerk.Trim(), sAuthStatus, sAuthStatusDesc, stTaxAssessment.CancelAuthorization);
+                                            bool bIsUpdated = _fudbHandle.UpdateCancelAutorizationStatus(sDBCoRegNo, sDBCoYear, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, stTaxAssessment.CancellationKenMerk.Trim(), sAuthStatus, sAuthStatusDesc, stTaxAssessment.CancelAuthorization);
                                             // Memory is updated only after a successful save, so
                                             // the check below matches the database.
                                             if (bIsUpdated)
@@ -784,7 +782,7 @@ namespace CALRERA.EFiling.Dutch
                             if (stTaxAssessment != null && !string.IsNullOrEmpty(stTaxAssessment.CancelAuthStatusCode) && stTaxAssessment.CancelAuthStatusCode.Trim().Equals(sCancellationSuccessStatusCode))
                             {
                                 #region authorizationsuccess get the 19 day status
-                                bGetAutorizationStatus = eFiler.sGetTaxAuthorization19DaysOptOutStatus(_sMachtigingUrl, txtIdntfctnNmbr.Text.Trim(), txtIdntfctnType.Text.Trim(), sDBCoFiscalNumber, txtIdntfctnType.Text.Trim(), "SBA_VpB_" + sDBCoName.Trim(), ref sMachtigingErrorResponse);
+                                bGetAutorizationStatus = eFiler.sGetTaxAuthorization19DaysOptOutStatus(_sMachtigingUrl, txtIdntfctnNmbr.Text.Trim(), txtIdntfctnType.Text.Trim(), sDBCoFiscalNumber, txtIdntfctnType.Text.Trim(), "SBA_VpB_" + sDBCoYear.Trim(), ref sMachtigingErrorResponse);
 
                                 if (bGetAutorizationStatus)
                                 {
@@ -815,7 +813,7 @@ namespace CALRERA.EFiling.Dutch
                                     // 19-day cancellation status.
                                     if (!string.IsNullOrEmpty(sMachtigingErrorResponse))
                                     {
-                                        bool bSucceeded = _fudbHandle.UpdateCancellationOptOut19dayStatus(sDBCoRegNo, sDBCoName, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, sMachtigingErrorResponse.Trim());
+                                        bool bSucceeded = _fudbHandle.UpdateCancellationOptOut19dayStatus(sDBCoRegNo, sDBCoYear, sDBCoFiscalNumber, txtIdntfctnNmbr.Text.Trim(), sDBCoFiscalNumber, sMachtigingErrorResponse.Trim());
 
                                         if (!bSucceeded)
                                         {
