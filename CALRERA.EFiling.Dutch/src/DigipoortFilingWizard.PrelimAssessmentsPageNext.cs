@@ -61,25 +61,25 @@ namespace CALRERA.EFiling.Dutch
                 //get Taxable amount
                 double? TaxableAmount = _abacusApplication.Evaluate("+A901_TAXABLE_AMOUNT");
 
-                //get balance of assets at start of year
-                double? funded_reserves = _abacusApplication.Evaluate("+A901_TOT_LOSS_SETTLED");
+                //get total of the losses settled
+                double? LossesToBeSetOffThisYearTotal = _abacusApplication.Evaluate("+A901_TOT_LOSS_SETTLED");
 
-                //get balance of assets at end of year
-                double? BalanceOfAssetsAtEndOfYear = _abacusApplication.Evaluate("+A901_TAXABLE_INCOME");
+                //get taxable income
+                double? TaxableProfit = _abacusApplication.Evaluate("+A901_TAXABLE_INCOME");
 
-                //get balance of the intake of assets during year
-                double? BalanceOfTheIntakeOfAssetsDuringYear = _abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_VERREKENDE_BUITENLANDSE_ONDERN\")") > 0 ? _abacusApplication.Evaluate("+A901_VERREKENDE_BUITENLANDSE_ONDERN") : null; //settlement of build in losses
+                //get settled foreign business profit
+                double? TaxForeignBusinessProfitSettled = _abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_VERREKENDE_BUITENLANDSE_ONDERN\")") > 0 ? _abacusApplication.Evaluate("+A901_VERREKENDE_BUITENLANDSE_ONDERN") : null;
 
                 //get balances of deducted withholding tax
-                double? TotalDeductedAmountForDividend = _abacusApplication.Evaluate("+A901_VOORHEFFINGEN_TOTAAL");
+                double? AdvanceLeviesTotal = _abacusApplication.Evaluate("+A901_VOORHEFFINGEN_TOTAAL");
 
-                //get balance of the withdrawal of assets during year
-                double? BalanceOfTheWithdrawalOfAssetsDuringYear = _abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_VERREKENDE_DEELNEMINGSVERREKENING\")") > 0 ? _abacusApplication.Evaluate("+A901_VERREKENDE_DEELNEMINGSVERREKENING") : null; //stock exemption
+                //get settled participating interest
+                double? ParticipatingInterestSettled = _abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_VERREKENDE_DEELNEMINGSVERREKENING\")") > 0 ? _abacusApplication.Evaluate("+A901_VERREKENDE_DEELNEMINGSVERREKENING") : null; //stock exemption
 
-                //get Deduction from other revenue
-                var DeductionFromOtherRevenue = _abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_DTR_TOTAL_AMOUNT\")") > 0 ? _abacusApplication.Evaluate("+A901_DTR_TOTAL_AMOUNT") : null;
+                //get deduction for taxation elsewhere (double taxation relief)
+                var TaxationElsewhereDeduction = _abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_DTR_TOTAL_AMOUNT\")") > 0 ? _abacusApplication.Evaluate("+A901_DTR_TOTAL_AMOUNT") : null;
 
-                //get amount of taxable profit
+                //get taxable amount base for the tax calculation
                 var BelastingbedragGrondslag = _abacusApplication.Evaluate("+A901_EF_BELASTINGBEDRAG_GRONDSLAG");
 
                 // Get foreign currency
@@ -93,18 +93,18 @@ namespace CALRERA.EFiling.Dutch
 
                 // Every amount is passed on as text, and a null amount becomes an empty string so
                 // the submit call can tell an absent value from zero.
-                string TaxableAmountDoubleString, strfunded_reservesString, BalanceOfAssetsAtEndOfYearString, BalanceOfTheIntakeOfAssetsDuringYearString, BalanceOfTheWithdrawalOfAssetsDuringYearString, DeductionFromOtherRevenueString,
-                    TotalDeductedAmountForDividendString, BelastingbedragGrondslagString, strValutaFactorString, strVCString;
+                string TaxableAmountDoubleString, LossesToBeSetOffThisYearTotalString, TaxableProfitString, TaxForeignBusinessProfitSettledString, ParticipatingInterestSettledString, TaxationElsewhereDeductionString,
+                    AdvanceLeviesTotalString, BelastingbedragGrondslagString, strValutaFactorString, strVCString;
                 //Convert to string
                 TaxableAmountDoubleString = TaxableAmount != null ? TaxableAmount.ToString() : string.Empty;
                 // The conversion uses ToString on the nullable value, so the text follows the
                 // current culture's number format and is not normalized like the average rate.
-                strfunded_reservesString = funded_reserves != null ? funded_reserves.ToString() : string.Empty;
-                BalanceOfAssetsAtEndOfYearString = BalanceOfAssetsAtEndOfYear != null ? BalanceOfAssetsAtEndOfYear.ToString() : string.Empty;
-                BalanceOfTheIntakeOfAssetsDuringYearString = BalanceOfTheIntakeOfAssetsDuringYear != null ? BalanceOfTheIntakeOfAssetsDuringYear.ToString() : string.Empty;
-                BalanceOfTheWithdrawalOfAssetsDuringYearString = BalanceOfTheWithdrawalOfAssetsDuringYear != null ? BalanceOfTheWithdrawalOfAssetsDuringYear.ToString() : string.Empty;
-                DeductionFromOtherRevenueString = DeductionFromOtherRevenue != null ? DeductionFromOtherRevenue.ToString() : string.Empty;
-                TotalDeductedAmountForDividendString = TotalDeductedAmountForDividend != null ? TotalDeductedAmountForDividend.ToString() : string.Empty;
+                LossesToBeSetOffThisYearTotalString = LossesToBeSetOffThisYearTotal != null ? LossesToBeSetOffThisYearTotal.ToString() : string.Empty;
+                TaxableProfitString = TaxableProfit != null ? TaxableProfit.ToString() : string.Empty;
+                TaxForeignBusinessProfitSettledString = TaxForeignBusinessProfitSettled != null ? TaxForeignBusinessProfitSettled.ToString() : string.Empty;
+                ParticipatingInterestSettledString = ParticipatingInterestSettled != null ? ParticipatingInterestSettled.ToString() : string.Empty;
+                TaxationElsewhereDeductionString = TaxationElsewhereDeduction != null ? TaxationElsewhereDeduction.ToString() : string.Empty;
+                AdvanceLeviesTotalString = AdvanceLeviesTotal != null ? AdvanceLeviesTotal.ToString() : string.Empty;
                 BelastingbedragGrondslagString = BelastingbedragGrondslag != null ? BelastingbedragGrondslag.ToString() : string.Empty;
 
                 strValutaFactorString = valutaFactor != null ? valutaFactor.ToString() : string.Empty;
@@ -122,20 +122,20 @@ namespace CALRERA.EFiling.Dutch
                 // With the ruling on, the first three amounts are reported in the code from the
                 // foreign currency cell; otherwise each amount takes the unit of its own cell.
                 string strCurrencyCodeTaxableAmount = (bRegeling) ? strVCString : _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_TAXABLE_AMOUNT\")");
-                string strCurrencyCodefunded_reserves = (bRegeling) ? strVCString : _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_TOT_LOSS_SETTLED\")");
-                string strCurrencyCodeBalanceOfAssetsAtEndOfYear = (bRegeling) ? strVCString : _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_TAXABLE_INCOME\")");
+                string strCurrencyCodeLossesToBeSetOffThisYearTotal = (bRegeling) ? strVCString : _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_TOT_LOSS_SETTLED\")");
+                string strCurrencyCodeTaxableProfit = (bRegeling) ? strVCString : _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_TAXABLE_INCOME\")");
                 // These three amounts only have a unit when their name exists in the file, so the
                 // existence check is repeated here rather than reading a unit from a missing cell.
-                string strCurrencyCodeBalanceOfTheIntakeOfAssetsDuringYear = (_abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_VERREKENDE_BUITENLANDSE_ONDERN\")") > 0 ? _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_VERREKENDE_BUITENLANDSE_ONDERN\")") : string.Empty);
+                string strCurrencyCodeTaxForeignBusinessProfitSettled = (_abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_VERREKENDE_BUITENLANDSE_ONDERN\")") > 0 ? _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_VERREKENDE_BUITENLANDSE_ONDERN\")") : string.Empty);
                 // The withholding tax unit is never switched by the ruling and is read without an
                 // existence check, unlike the optional amounts.
-                string strCurrencyCodeTotalDeductedAmountForDividend = _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_VOORHEFFINGEN_TOTAAL\")");
-                string strCurrencyCodeBalanceOfTheWithdrawalOfAssetsDuringYear = (_abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_VERREKENDE_DEELNEMINGSVERREKENING\")") > 0 ? _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_VERREKENDE_DEELNEMINGSVERREKENING\")") : string.Empty);
-                string strCurrencyCodeDeductionFromOtherRevenue = (_abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_DTR_TOTAL_AMOUNT\")") > 0 ? _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_DTR_TOTAL_AMOUNT\")") : string.Empty);
-                // The unit passed for the taxable profit amount is always empty; the unit read
-                // from that cell goes to the parameter in the next position instead.
-                string strCurrencyCodeBelastingbedragGrondslag = string.Empty;
-                string strCurrencyCodeSererDocPath = (_abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_EF_BELASTINGBEDRAG_GRONDSLAG\")") > 0 ? _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_EF_BELASTINGBEDRAG_GRONDSLAG\")") : string.Empty);
+                string strCurrencyCodeAdvanceLeviesTotal = _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_VOORHEFFINGEN_TOTAAL\")");
+                string strCurrencyCodeParticipatingInterestSettled = (_abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_VERREKENDE_DEELNEMINGSVERREKENING\")") > 0 ? _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_VERREKENDE_DEELNEMINGSVERREKENING\")") : string.Empty);
+                string strCurrencyCodeTaxationElsewhereDeduction = (_abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_DTR_TOTAL_AMOUNT\")") > 0 ? _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_DTR_TOTAL_AMOUNT\")") : string.Empty);
+                // No unit is passed for the average exchange rate. The taxable amount base takes
+                // the unit of its own cell when that name exists in the file.
+                string strCurrencyCodeAverageValue = string.Empty;
+                string strCurrencyCodeBelastingbedragGrondslag = (_abacusApplication.Evaluate("@NAMEEXISTSINFILE(@Cursor(), \"A901_EF_BELASTINGBEDRAG_GRONDSLAG\")") > 0 ? _abacusApplication.Evaluate("+GETCELLUNIT(\"A901_EF_BELASTINGBEDRAG_GRONDSLAG\")") : string.Empty);
                 string strAbacusServerDocPath = _abacusApplication.Evaluate("+SERVERDOCPATH");
 
                 // Every value checked here must be non-empty before anything is sent; the build
@@ -168,24 +168,24 @@ namespace CALRERA.EFiling.Dutch
                      strVersion,
                      strBuildId,
                      TaxableAmountDoubleString,
-                     strfunded_reservesString,
-                     BalanceOfAssetsAtEndOfYearString,
-                     BalanceOfTheIntakeOfAssetsDuringYearString,
-                     TotalDeductedAmountForDividendString,
-                     BalanceOfTheWithdrawalOfAssetsDuringYearString,
-                     DeductionFromOtherRevenueString,
+                     LossesToBeSetOffThisYearTotalString,
+                     TaxableProfitString,
+                     TaxForeignBusinessProfitSettledString,
+                     AdvanceLeviesTotalString,
+                     ParticipatingInterestSettledString,
+                     TaxationElsewhereDeductionString,
                      strAverageValue,
                      BelastingbedragGrondslagString,
                      strValutaFactorString,
                      strCurrencyCodeTaxableAmount,
-                     strCurrencyCodefunded_reserves,
-                     strCurrencyCodeBalanceOfAssetsAtEndOfYear,
-                     strCurrencyCodeBalanceOfTheIntakeOfAssetsDuringYear,
-                     strCurrencyCodeTotalDeductedAmountForDividend,
-                     strCurrencyCodeBalanceOfTheWithdrawalOfAssetsDuringYear,
-                     strCurrencyCodeDeductionFromOtherRevenue,
+                     strCurrencyCodeLossesToBeSetOffThisYearTotal,
+                     strCurrencyCodeTaxableProfit,
+                     strCurrencyCodeTaxForeignBusinessProfitSettled,
+                     strCurrencyCodeAdvanceLeviesTotal,
+                     strCurrencyCodeParticipatingInterestSettled,
+                     strCurrencyCodeTaxationElsewhereDeduction,
+                     strCurrencyCodeAverageValue,
                      strCurrencyCodeBelastingbedragGrondslag,
-                     strCurrencyCodeSererDocPath,
                      strAbacusServerDocPath,
                      strFileName,
                      strMiddleName,
