@@ -635,12 +635,12 @@ namespace CALRERA.EFiling.Dutch
                 if (!string.IsNullOrEmpty(submissionresponse))
                 {
                     // Only responses over 1700 characters are first written in full to the
-                    // application log, with line breaks removed. The caller gets the truncated
-                    // text. A '"' in the response would end the quoted argument of @LOGMESSAGE
-                    // early.
+                    // application log, with line breaks removed and double quotes made single,
+                    // so that they stay inside the quoted argument of @LOGMESSAGE. The caller
+                    // gets the truncated text.
                     if (submissionresponse.Length > 1700)
                     {
-                        E2ESubmitPayload = string.Format("@LOGMESSAGE(\"{0}\",\"{1}\")", "CIR online efiling - ", submissionresponse.Replace("\r","").Replace("\n", ""));
+                        E2ESubmitPayload = string.Format("@LOGMESSAGE(\"{0}\",\"{1}\")", "CIR online efiling - ", submissionresponse.Replace("\r","").Replace("\n", "").Replace("\"", "'"));
                         abacusApplication.Execute(E2ESubmitPayload);
                         submissionresponse = submissionresponse.Substring(0, 1700);
                     }

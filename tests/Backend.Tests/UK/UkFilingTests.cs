@@ -75,9 +75,9 @@ namespace Backend.Tests.UK
             return new CellsApplication(file);
         }
 
-        CellsApplication CirCells()
+        CellsApplication CirCells(string gatewayUrl = null)
         {
-            return Cells("uk-cir.cells", "GRAPP:TMENU2:CIR_BASE_URL\t\"" + _gateway.Url + "/\"", "SYS$VARS:SERVERDOCPATH\t\"" + _dir + "\"",
+            return Cells("uk-cir.cells", "GRAPP:TMENU2:CIR_BASE_URL\t\"" + (gatewayUrl ?? _gateway.Url) + "/\"", "SYS$VARS:SERVERDOCPATH\t\"" + _dir + "\"",
                 "+HOME_DIRECTORY\t\"" + Path.Combine(_gateway.Repo, "CALRERA.EFiling.Dutch", "example") + "/\"");
         }
 
@@ -120,6 +120,28 @@ namespace Backend.Tests.UK
             Assert.Contains("\"groupCompany\": [", File.ReadAllText(Path.Combine(_dir, "JSON_" + name + ".json")));
             Assert.Contains("\"ActivationKey\"", File.ReadAllText(Path.Combine(_dir, "MetaDataDoc_" + name + ".json")));
             Assert.StartsWith("@SHELLEXECUTE(\"" + _gateway.Url + "/MTD/CIREFile?DocId=", app.Log.Last());
+
+            // A gateway error over 1700 characters goes to the host's log as one quoted argument.
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            using (var gateway = new HttpListener())
+            {
+                gateway.Prefixes.Add(url + "/");
+                gateway.Start();
+                Task.Run(() =>
+                {
+                    var context = gateway.GetContext();
+                    byte[] body = Encoding.UTF8.GetBytes(string.Concat(Enumerable.Repeat("Field \"UTR\" is invalid. ", 80)));
+                    context.Response.StatusCode = 400;
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                });
+                app = CirCells(url);
+                Assert.Equal(1700, ((string)Call(app, "Processandsubmitpayload")).Length);
+            }
+            Assert.Equal(4, app.Log.Single(command => command.StartsWith("@LOGMESSAGE")).Count(c => c == '"'));
         }
 
         [Fact]
