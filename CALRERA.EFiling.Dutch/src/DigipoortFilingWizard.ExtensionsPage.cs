@@ -34,12 +34,9 @@ namespace CALRERA.EFiling.Dutch
 
             try
             {
-                if(chkTestSubmission.Checked)
-                {
-                    // Test submissions are matched against the test success code, so every status
-                    // comparison below uses whichever code is chosen here.
-                    sEFileSuccessStatusCodeDetailed = sTestEFileSuccessStatusCodeDetailed;
-                }
+                // Test submissions are matched against the test success code, so every status
+                // comparison below uses whichever code is chosen here.
+                sEFileSuccessStatusCodeDetailed = chkTestSubmission.Checked ? sTestEFileSuccessStatusCodeDetailed : sLiveEFileSuccessStatusCodeDetailed;
 
                 // Check whether the Extension Module exists
                 if (_abacusApplication.Evaluate("SHEETEXISTS(:[@]:, \"SYS$EXTENSION\")") != 0)

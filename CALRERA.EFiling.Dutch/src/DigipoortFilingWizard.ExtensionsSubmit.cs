@@ -51,13 +51,9 @@ namespace CALRERA.EFiling.Dutch
             sResponseOut = string.Empty;
             sKenMerkOut = string.Empty;
 
-            // Test submissions are judged against the test success status. This assignment
-            // overwrites the field and is never restored within this method, so later calls see
-            // the test value too.
-            if (chkTestSubmission.Checked)
-            {
-                sEFileSuccessStatusCodeDetailed = sTestEFileSuccessStatusCodeDetailed;
-            }
+            // Test submissions are judged against the test success status, live ones against the
+            // live status.
+            sEFileSuccessStatusCodeDetailed = chkTestSubmission.Checked ? sTestEFileSuccessStatusCodeDetailed : sLiveEFileSuccessStatusCodeDetailed;
 
             // An earlier extension leaves its kenmerk, fiscal id and latest status on the
             // SYS$EXTENSION sheet. Without that sheet all three stay empty and a new submission is

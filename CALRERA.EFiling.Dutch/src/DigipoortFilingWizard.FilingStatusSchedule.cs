@@ -85,14 +85,11 @@ namespace CALRERA.EFiling.Dutch
             bool validSuccessStatus = false;
             string sSubmissionTimeError;
 
-            // The test codes must be applied before the mode-specific selection below, because
-            // that selection reads these fields.
-            if (chkTestSubmission.Checked)
-            {
-                sEFileSuccessStatusCodeDetailed = sTestEFileSuccessStatusCodeDetailed;
-                sAuthSuccessStatusCodeDetailed = sTestAuthSuccessStatusCodeDetailed;
-                sCancellationSuccessStatusCodeDetailed = sTestCancellationSuccessStatusCodeDetailed;
-            }
+            // The test or live codes must be chosen before the mode-specific selection below,
+            // because that selection reads these fields.
+            sEFileSuccessStatusCodeDetailed = chkTestSubmission.Checked ? sTestEFileSuccessStatusCodeDetailed : sLiveEFileSuccessStatusCodeDetailed;
+            sAuthSuccessStatusCodeDetailed = chkTestSubmission.Checked ? sTestAuthSuccessStatusCodeDetailed : sLiveAuthSuccessStatusCodeDetailed;
+            sCancellationSuccessStatusCodeDetailed = chkTestSubmission.Checked ? sTestCancellationSuccessStatusCodeDetailed : sLiveCancellationSuccessStatusCodeDetailed;
 
             if (!String.IsNullOrEmpty(sKenMerk))
             {

@@ -91,12 +91,9 @@ namespace CALRERA.EFiling.Dutch
             sResponseOut = string.Empty;
             sKenMerkOut = string.Empty;
 
-            // A test submission replaces the success status code held in the shared field, not
-            // just for this call. Later status checks then compare against the test code.
-            if (chkTestSubmission.Checked)
-            {
-                sEFileSuccessStatusCodeDetailed = sTestEFileSuccessStatusCodeDetailed;
-            }
+            // A test submission is judged against the test success status code, a live one
+            // against the live code.
+            sEFileSuccessStatusCodeDetailed = chkTestSubmission.Checked ? sTestEFileSuccessStatusCodeDetailed : sLiveEFileSuccessStatusCodeDetailed;
 
             // Both stored values are read only when the SYS$PRELIMASSESSMENTS sheet exists.
             // Otherwise they stay empty, which is taken to mean no earlier submission.

@@ -47,16 +47,13 @@ namespace CALRERA.EFiling.Dutch
             // this click even when the retrieve flow exits early.
             _bIsRetrieveResponseXml = rdbRetrvAssessmnt.Checked;
 
-            // In test mode the four success codes are replaced with their test counterparts before
-            // any comparison. Every later check of a status code or detailed status against these
-            // fields then uses the test values.
-            if (chkTestSubmission.Checked)
-            {
-                sAuthorizationSuccessStatusCode = sTestAuthorizationSuccessStatusCode;
-                sAuthSuccessStatusCodeDetailed = sTestAuthSuccessStatusCodeDetailed;
-                sCancellationSuccessStatusCodeDetailed = sTestCancellationSuccessStatusCodeDetailed;
-                sCancellationSuccessStatusCode = sTestCancellationSuccessStatusCode;
-            }
+            // In test mode the four success codes are their test counterparts, otherwise the live
+            // codes, before any comparison. Every later check of a status code or detailed status
+            // against these fields then uses the chosen values.
+            sAuthorizationSuccessStatusCode = chkTestSubmission.Checked ? sTestAuthorizationSuccessStatusCode : sLiveAuthorizationSuccessStatusCode;
+            sAuthSuccessStatusCodeDetailed = chkTestSubmission.Checked ? sTestAuthSuccessStatusCodeDetailed : sLiveAuthSuccessStatusCodeDetailed;
+            sCancellationSuccessStatusCodeDetailed = chkTestSubmission.Checked ? sTestCancellationSuccessStatusCodeDetailed : sLiveCancellationSuccessStatusCodeDetailed;
+            sCancellationSuccessStatusCode = chkTestSubmission.Checked ? sTestCancellationSuccessStatusCode : sLiveCancellationSuccessStatusCode;
 
             try
             {

@@ -21,11 +21,9 @@ namespace CALRERA.EFiling.Dutch
             // check in the database for existing Gateway Authorization Requests for the fiscal number + fiscal year combination
             TaxAssessment oTaxAssessmentRow = new TaxAssessment();
             bool bExistingRows = false;
-            // Test submissions are judged against the test success code. This overwrites the field
-            // for the rest of the dialog's life, so later production checks also see the test
-            // code.
-            if (this.chkTestSubmission.Checked)
-                this.sAuthorizationSuccessStatusCode = this.sTestAuthorizationSuccessStatusCode;
+            // Test submissions are judged against the test success code, live ones against the
+            // live code.
+            this.sAuthorizationSuccessStatusCode = this.chkTestSubmission.Checked ? this.sTestAuthorizationSuccessStatusCode : this.sLiveAuthorizationSuccessStatusCode;
             // The database is queried only when every key is present and the fiscal year has
             // exactly four characters. Otherwise the user can only start a new authorization
             // request.

@@ -102,6 +102,13 @@ namespace CALRERA.EFiling.Dutch
         string sTestEFileSuccessStatusCodeDetailed = "Status code: 400;";
         string sTestCancellationSuccessStatusCodeDetailed = "Status code: 1450;";
         string sTestCancellationSuccessStatusCode = @"1450";
+        // The live codes the fields above return to when the dialog is used again without the
+        // test checkbox.
+        readonly string sLiveCancellationSuccessStatusCode = @"1550";
+        readonly string sLiveAuthorizationSuccessStatusCode = @"1500";
+        readonly string sLiveAuthSuccessStatusCodeDetailed = "Status code: 1500;";
+        readonly string sLiveCancellationSuccessStatusCodeDetailed = "Status code: 1550;";
+        readonly string sLiveEFileSuccessStatusCodeDetailed = "Status code: 500;";
         internal string _sMachtigingUrl = string.Empty;
         internal string _sOphaalUrl = string.Empty;
         internal string _sAanleverServiceUrl = string.Empty;

@@ -124,6 +124,27 @@ namespace Backend.Tests.Digipoort
         }
 
         [Fact]
+        public void D4_LiveRunAfterATestRunJudgesTheStoredStatusByTheLiveCode()
+        {
+            var app = new CellsApplication(Example("dutch-wizard.cells"));
+            app["SHEETEXISTS(:[@]:, \"SYS$EXTENSION\")"] = 1.0;
+            app["NAMEEXISTS(:[@]:SYS$EXTENSION:, \"FISCALID\")"] = 0.0;
+            app["SYS$EXTENSION:KENMERK"] = "KM-1";
+            app["SYS$EXTENSION:LATESTSTATUS"] = "Status code: 500;";
+            app["+APPDATA"] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppData") + "/";
+            Drive(app, wizard =>
+            {
+                var extensionPage = Field<ActiproSoftware.Wizard.WizardPage>(wizard, "wizard_UitStelPage");
+                Field<CheckBox>(wizard, "chkTestSubmission").Checked = true;
+                wizard.Wizard.SelectedPage = extensionPage;
+                wizard.Wizard.SelectedPage = Field<ActiproSoftware.Wizard.WizardPage>(wizard, "wizard_WelcomePage");
+                Field<CheckBox>(wizard, "chkTestSubmission").Checked = false;
+                wizard.Wizard.SelectedPage = extensionPage;
+                Assert.True(Field<RadioButton>(wizard, "rdbRetrvExtnsnAcknwldg").Checked);
+            }, 3);
+        }
+
+        [Fact]
         public void D4_TestRetrievalRendersTheBundledAcknowledgement()
         {
             Assert.Contains("2023-05-01", RenderSample(3, () => OctComputation.sExtensionResponseXbrl));
