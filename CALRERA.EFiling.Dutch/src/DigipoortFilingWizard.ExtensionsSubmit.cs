@@ -324,9 +324,8 @@ namespace CALRERA.EFiling.Dutch
                         }
 
                         // The instance is saved, and _iXbrlFilePath set, only when the destination
-                        // folder exists. Otherwise bSuccess stays true and _iXbrlFilePath keeps
-                        // whatever value it had before, so validation below may read a different
-                        // or empty path.
+                        // folder exists. Otherwise nothing is validated or submitted: the failure
+                        // is reported as the invalid-extension message naming the folder.
                         if (!string.IsNullOrEmpty(sUitstelDestinationPath) && System.IO.Directory.Exists(sUitstelDestinationPath.Trim()))
                         {
                             string sUitFileFullName = System.IO.Path.Combine(sUitstelDestinationPath, sUitstelFileName + "_UITSTEL.xbrl");
@@ -335,6 +334,13 @@ namespace CALRERA.EFiling.Dutch
                             _iXbrlFilePath = sUitFileFullName;
 
                             bSuccess = true;
+                        }
+                        else
+                        {
+                            bSuccess = false;
+                            _iXbrlFilePath = string.Empty;
+                            sMessage = OctComputation.isLocalizationEnabled && OctComputation.StringDictionary.ContainsKey("EXTENSIONS_UITSTEL_INVALID") ? OctComputation.StringDictionary["EXTENSIONS_UITSTEL_INVALID"] : _resourceManager.GetString("EXTENSIONS_UITSTEL_INVALID");
+                            sResponseOut = sMessage + Environment.NewLine + Environment.NewLine + "Error details:" + Environment.NewLine + "Folder not found: " + sUitstelDestinationPath;
                         }
                     }
                     else

@@ -168,6 +168,14 @@ namespace Backend.Tests.Xbrl
             var doc = new XmlDocument();
             doc.Load(xbrl);
             Assert.Equal("123456782", doc.DocumentElement.GetElementsByTagName("TaxpayerIdentificationNumber", "http://www.nltaxonomie.nl/nt15/bd/20210217/dictionary/bd-data-ext1")[0].InnerText);
+
+            // With no destination folder nothing is built, so nothing is validated or submitted.
+            var app = Computation(out folder);
+            string missing = Path.Combine(folder, "missing");
+            app["+SERVERDOCPATH"] = missing;
+            status = Wizard(app, Example("vpb2021.html"), 3, "wizard_UitStelPage", wizard => { });
+            Assert.StartsWith("The extension (uitstel) XBRL is invalid.", status);
+            Assert.Contains(missing, status);
         }
 
         [Fact]
