@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Abacus;
+using ActiproSoftware.Wizard;
 using CALRERA.EFiling.Dutch;
 using Xunit;
 
@@ -134,10 +135,10 @@ namespace Backend.Tests.Digipoort
             app["+APPDATA"] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppData") + "/";
             Drive(app, wizard =>
             {
-                var extensionPage = Field<ActiproSoftware.Wizard.WizardPage>(wizard, "wizard_UitStelPage");
+                var extensionPage = Field<WizardPage>(wizard, "wizard_UitStelPage");
                 Field<CheckBox>(wizard, "chkTestSubmission").Checked = true;
                 wizard.Wizard.SelectedPage = extensionPage;
-                wizard.Wizard.SelectedPage = Field<ActiproSoftware.Wizard.WizardPage>(wizard, "wizard_WelcomePage");
+                wizard.Wizard.SelectedPage = Field<WizardPage>(wizard, "wizard_WelcomePage");
                 Field<CheckBox>(wizard, "chkTestSubmission").Checked = false;
                 wizard.Wizard.SelectedPage = extensionPage;
                 Assert.True(Field<RadioButton>(wizard, "rdbRetrvExtnsnAcknwldg").Checked);
